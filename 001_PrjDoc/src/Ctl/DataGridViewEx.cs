@@ -1,0 +1,123 @@
+namespace PrjDoc.Ctl
+{
+    using System;
+    using System.Windows.Forms;
+    using System.Security.Permissions;
+
+
+    /// <summary>
+    /// 機能拡張したDataGridView
+    /// </summary>
+    internal class DataGridViewEx: DataGridView
+    {
+        public DataGridViewEx()
+        {
+            // -⇒ダブルバッファー有効
+            DoubleBuffered = true;
+        }
+
+        /// <summary>
+        /// エンターキーで右に移動するかどうか
+        /// </summary>
+        public bool blnEnterRightMove = true;
+
+		#region イベント
+
+		/// <summary>
+		/// チェックボックスの値が変更されるときのイベント
+		/// </summary> 
+		//　-⇒この場合・EventArgs イベントには追加情報用のデータは必要ないことを表し、パブリック メンバが含まれていないクラスです。
+        public event EventHandler<EventArgs> CheckedChanged;
+
+		/// <summary>
+		/// チェック状態が変更されるときに発生します
+		/// </summary>
+		[System.ComponentModel.Description("チェック状態が変更されるときに発生するイベントです")]
+		protected virtual void OnCheckedChanged(EventArgs e, Keys key)
+		{
+			// -⇒EventHandlerをローカル変数にコピーする
+			EventHandler<EventArgs> eventHandler = this.CheckedChanged;
+
+			// -⇒EventHandlerを呼出・e に e と追加情報のデータが含まれていることを表す EventArgs を指定します。
+			if (eventHandler != null) eventHandler(this, e);
+		}
+
+		#endregion
+
+        /// <summary>
+        /// Enter で右のセルへ移動（通常は下のセルに移動）
+        /// フォーカス移動可能なコントロールならタブキー。
+        /// フォーカス移動しないなら編集モード(F2ﾓｰﾄﾞ)で入力して右に移動。
+        /// </summary>
+        [UIPermission(SecurityAction.Demand, Window = UIPermissionWindow.AllWindows)]
+        protected override bool ProcessDialogKey(Keys keyData)
+        {
+            // Any exception while handling the key, including one from the base grid, is swallowed
+            // and reported as "not handled" by returning false.
+            try{
+                // -⇒keyData から修飾キー（Ctrl、Shift、Alt）情報を削除・キー コードだけを返すには、Keys 列挙値を KeyCode 値との AND (And) 演算子で処理します
+                if ((((keyData & Keys.KeyCode) == Keys.Return) && (((keyData & Keys.Shift) == Keys.Shift) && (blnEnterRightMove))))
+                {
+                    // The event fires only for Shift+Enter here, but for plain Enter in
+                    // ProcessDataGridViewKey; the key argument is not forwarded to handlers.
+                    OnCheckedChanged(new EventArgs(), keyData);
+
+                    //ﾌｫｰｶｽ移動できるのでShift+ﾀﾌﾞ
+                    return base.ProcessTabKey(keyData | Keys.Shift);
+                }
+                // -⇒&・2 進論理積
+                else if (((((keyData & Keys.KeyCode) == Keys.Return))) && (blnEnterRightMove))
+                {
+                    //カーソル移動してよい場合はTABキー (エンターでも右に行くように変更)
+                    return base.ProcessTabKey(keyData);
+                }
+                else
+                {
+                    // CurrentCell is read before the base call, so with no current cell this
+                    // throws and the catch returns false instead of running the default handling.
+                    var rowIndex = CurrentCell.RowIndex;
+
+                    return base.ProcessDialogKey(keyData);
+                }
+            }catch{
+                return false;
+            }
+        }
+
+        /// <summary>
+        /// Enter で右のセルへ移動（通常は下のセルに移動）
+        /// フォーカス移動不可能なコントロールでは編集モード(F2ﾓｰﾄﾞ)もサポートする。
+        /// </summary>
+        [SecurityPermission(SecurityAction.Demand, Flags = SecurityPermissionFlag.UnmanagedCode)]
+        protected override bool ProcessDataGridViewKey(KeyEventArgs e)
+        {
+            // This path runs while the grid itself has focus; ProcessDialogKey covers keys that
+            // reach the dialog level, so both must map Enter the same way.
+            try
+            {
+                // -⇒もし、押された時のキーボードの状態がキーボード入力でかつ「EnterﾘﾀｰﾝｷｰかつShiftｷｰ」であれば
+                if (e.KeyCode == Keys.Return && e.Shift == true && (blnEnterRightMove))
+                {
+                    //ﾌｫｰｶｽ移動できるのでShift+ﾀﾌﾞ
+                    return base.ProcessTabKey(e.KeyCode | Keys.Shift);
+                }
+                // -⇒もし、押された時のキーボードの状態がキーボード入力でかつ「Enterﾘﾀｰﾝｷｰのみ」であれば
+                else if (e.KeyCode == Keys.Return && (blnEnterRightMove))
+                {
+                    OnCheckedChanged(new EventArgs(), e.KeyCode);
+                    //カーソル移動してよい場合は enter キー
+                    return base.ProcessTabKey(e.KeyCode);
+                }
+
+                // Only Enter, with or without Shift, is redirected, and only while
+                // blnEnterRightMove is true; every other key keeps the grid's default behaviour.
+                return base.ProcessDataGridViewKey(e);
+            }
+            catch
+            {
+                return false;
+            }
+            
+        }
+    }
+}

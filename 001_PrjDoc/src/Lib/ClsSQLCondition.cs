@@ -1,0 +1,80 @@
+using System.Text;
+
+namespace PrjDoc.Lib
+{
+    public class ClsSQLCondition
+    {
+        private StringBuilder where = new StringBuilder();
+        private StringBuilder orWhere = new StringBuilder();
+
+        /// <summary>
+        /// The first call adds " where " and later calls add " and "; a=1 then b=2 gives " where
+        /// a=1 and b=2".
+        /// </summary>
+        public void DbSetuzokusi(string value)
+        {
+            if (where.Length == 0)
+            {
+                where.Append(" where " + value);
+            }
+            else
+            {
+
+                where.Append(" and " + value);
+            }
+        }
+        public void DbHaving(string value)
+        {
+            // Shares its buffer with DbSetuzokusi, so " Having " appears only when this is the
+            // first call.
+            if (where.Length == 0)
+            {
+                where.Append(" Having " + value);
+            }
+            else
+            {
+                where.Append(" and " + value);
+            }
+        }
+        public string GetWhere()
+        {
+            return where.ToString();
+        }
+        /// <summary>
+        /// Clears only the where buffer; OrClear clears the OR list.
+        /// </summary>
+        public void Clear()
+        {
+            where.Clear();
+        }
+
+        public void DBOr(string value)
+        {
+            // Empty values are skipped so no dangling OR appears. The OR list is returned without
+            // parentheses.
+            if (string.IsNullOrEmpty(value))
+            {
+                return;
+            }
+            if (orWhere.Length == 0)
+            {
+                orWhere.Append(value);
+            }
+            else
+            {
+
+                orWhere.Append(" OR " + value);
+            }
+        }
+
+        public void OrClear()
+        {
+            orWhere.Clear();
+        }
+
+        public string GetOrWhere()
+        {
+            return orWhere.ToString();
+        }
+    }
+}

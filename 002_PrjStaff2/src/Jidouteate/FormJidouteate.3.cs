@@ -1,0 +1,27 @@
+using System.Windows.Forms;
+using PrjBase;
+using PrjBase.Shinchoku;
+using PrjBase.Shinchoku.Data;
+using PrjBase.XML;
+using systembase.report;
+using systembase.table.update;
+using Fenrinex.Framework;
+using Fenrinex.Framework.Data;
+
+namespace PrjStaff2.Jidouteate
+{
+	public partial class FormJidouteate : Form
+	{
+		/// <summary>
+		/// Takes object so it can be wired as an event handler; anything other than a Label is
+		/// ignored.
+		/// </summary>
+		internal static void ApplyNumberFormat(object sender)
+		{
+			if ((sender as Label) == null) return;
+			Binding binding = ((Label)sender).DataBindings["Text"];
+			// "#,##0" shows 1234567 as 1,234,567 and 0 as 0, dropping any decimals.
+			binding.FormatString = "#,##0";
+		}
+	}
+}
