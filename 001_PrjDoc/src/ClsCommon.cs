@@ -232,6 +232,26 @@ namespace PrjDoc
             if ( !wrboj.Contains ( "令和" ) ) wrboj.Add ( "令和" );
             return wrboj;
         }
+        /// <summary>
+        /// 元号コンボボックス用の元号リスト（昭和を含む）
+        /// </summary>
+        public static List<string> Get_GengoList()
+        {
+            List<string> gengoList = CleateWarekiGengoList();
+            gengoList.Add("昭和");
+            return gengoList;
+        }
+        /// <summary>
+        /// 満年数（年齢、勤続年数）を取得
+        /// </summary>
+        /// <param name="from">起算日（誕生日等）</param>
+        /// <param name="to">基準日</param>
+        public static int GetAge(DateTime from, DateTime to)
+        {
+            int age = to.Year - from.Year;
+            if (to.Month < from.Month || (to.Month == from.Month && to.Day < from.Day)) age--;
+            return age;
+        }
         public static string GetTodayGengo()
         {
             return GetGengo(DateTime.Today);

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 using Color = System.Drawing.Color;
@@ -32,6 +33,32 @@ namespace PrjDoc
         {
             ctl.BackColor = Color.White;
 
+        }
+            /// <summary>
+        /// アクティブでないときはコントロールの背景色を暗くし、アクティブになったら元に戻す
+        /// </summary>
+        public static void Make_Shadows(Form form)
+        {
+            Dictionary<Control, Color> colors = new Dictionary<Control, Color>();
+            form.Deactivate += (s, e) => Make_Shadows(form, colors);
+            form.Activated += (s, e) =>
+            {
+                foreach (KeyValuePair<Control, Color> item in colors) item.Key.BackColor = item.Value;
+                colors.Clear();
+            };
+        }
+
+        private static void Make_Shadows(Control parent, Dictionary<Control, Color> colors)
+        {
+            foreach (Control ctl in parent.Controls)
+            {
+                if (!colors.ContainsKey(ctl))
+                {
+                    colors.Add(ctl, ctl.BackColor);
+                    ctl.BackColor = ControlPaint.Dark(ctl.BackColor, 0.1f);
+                }
+                Make_Shadows(ctl, colors);
+            }
         }
     }
 }

@@ -17,6 +17,15 @@ namespace PrjDoc.Ctl
         }
 
         /// <summary>
+        /// 行の描画後（Monoでは行のスタイルにフォントが継承されないため、グリッドのフォントを渡す）
+        /// </summary>
+        protected override void OnRowPostPaint(DataGridViewRowPostPaintEventArgs e)
+        {
+            if (e.InheritedRowStyle.Font == null) e.InheritedRowStyle.Font = DefaultCellStyle.Font ?? Font;
+            base.OnRowPostPaint(e);
+        }
+
+        /// <summary>
         /// エンターキーで右に移動するかどうか
         /// </summary>
         public bool blnEnterRightMove = true;

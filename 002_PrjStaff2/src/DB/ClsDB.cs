@@ -38,7 +38,7 @@ namespace PrjStaff2.DB
             DBName_Str[(int)DBName.祝日] = "Holidays";
             DBName_Str[(int)DBName.課程] = "Katei";
             DBName_Str[(int)DBName.勤務状況] = "KinmuJyoukyou";
-            DBName_Str[(int)DBName.決裁者] = "KinmuSeirisya";
+            DBName_Str[(int)DBName.勤務整理者] = "KinmuSeirisya";
             DBName_Str[(int)DBName.校務分掌] = "KoumuBunsyou";
             DBName_Str[(int)DBName.教科] = "Kyouka";
             DBName_Str[(int)DBName.職] = "Syoku";
@@ -46,16 +46,16 @@ namespace PrjStaff2.DB
             DBName_Str[(int)DBName.続柄] = "Zokugara";
             DBName_Str[(int)DBName.扶養台帳] = "HuyouDaityou";
             DBName_Str[(int)DBName.在学] = "Zaigaku";
-            DBName_Str[(int)DBName.日勤教育手当] = "Hikansan";
-            DBName_Str[(int)DBName.自動車手当] = "Jidouteategaku";
-            DBName_Str[(int)DBName.通勤手当] = "TuukinDaityou";
+            DBName_Str[(int)DBName.日換算] = "Hikansan";
+            DBName_Str[(int)DBName.児童手当額] = "Jidouteategaku";
+            DBName_Str[(int)DBName.通勤台帳] = "TuukinDaityou";
             DBName_Str[(int)DBName.通勤] = "Tuukin";
             DBName_Str[(int)DBName.定期券] = "Teikiken";
-            DBName_Str[(int)DBName.繰越休暇] = "Kurikoshi";
+            DBName_Str[(int)DBName.繰越台帳] = "Kurikoshi";
             DBName_Str[(int)DBName.新規採用年休] = "ShinkiNenkyuu";
-            DBName_Str[(int)DBName.決裁日] = "Kessaisya";
-            DBName_Str[(int)DBName.自動車兼用手当] = "Jidouteate";
-            DBName_Str[(int)DBName.通勤届出住居] = "Post_Address";
+            DBName_Str[(int)DBName.決裁者] = "Kessaisya";
+            DBName_Str[(int)DBName.児童手当] = "Jidouteate";
+            DBName_Str[(int)DBName.住所録] = "Post_Address";
         }
 
         /// <summary>
@@ -126,7 +126,12 @@ namespace PrjStaff2.DB
                 case DBName.新規採用年休:
                     return new string[] { "採用月", "年休日数" };
                 case DBName.決裁者:
+                case DBName.勤務整理者:
                     return new string[] { "No", "氏　名" };
+                case DBName.日換算:
+                    return new string[] { "No", "時間", "日数" };
+                case DBName.児童手当額:
+                    return new string[] { "No", "3歳未満", "3歳～小学校修了前（第1子・第2子）", "3歳～小学校修了前（第3子以降）", "中学生", "特例給付" };
                 default:
                     return null;
 
@@ -737,9 +742,9 @@ namespace PrjStaff2.DB
         /// </summary>
         /// <param name="row"></param>
         /// <param name="Name_Flag"></param>
-        /// <param name="Field_List"></param>
+        /// <param name="fields"></param>
         /// <returns></returns>
-        public static string Get_Values(DataRow row, bool Name_Flag, params string[] Field_List)
+        public static string Get_Values(DataRow row, bool Name_Flag = false, params string[] fields)
         {
             if (row == null || row.RowState == DataRowState.Deleted) return null;
 
@@ -747,7 +752,7 @@ namespace PrjStaff2.DB
 
             foreach (DataColumn item in row.Table.Columns)
             {
-                if (Field_List.Contains(item.ColumnName))
+                if (fields.Contains(item.ColumnName))
                 {
                     rowdatas.Add(new rowdata()
                     {

@@ -174,7 +174,8 @@ namespace PrjStaff2.DataMaster
                 // changes do not trigger a check.
                 case ListChangedType.ItemChanged:
                 case ListChangedType.ItemDeleted:
-                    Error_Chk();
+                    // RowErrorの設定でもItemChangedが発生するため、チェック中は再チェックしない
+                    if (!Error_Chk_Running) Error_Chk();
                     break;
 
                 default:
@@ -215,6 +216,7 @@ namespace PrjStaff2.DataMaster
         /// </summary>
         private void Error_Chk()
         {
+            Error_Chk_Running = true;
 
             foreach (DataRow row in dataTable.Rows)
             {
@@ -334,9 +336,15 @@ namespace PrjStaff2.DataMaster
 
                 }
             }
+            Error_Chk_Running = false;
             // Repaints the grid so the error marks match the new RowError values.
             dataGridViewEx1.Refresh();
         }
+
+        /// <summary>
+        /// データエラーチェック中
+        /// </summary>
+        private bool Error_Chk_Running;
 
         /// <summary>
         /// DataTableの行が削除されたとき
