@@ -60,6 +60,8 @@ namespace PrjStaff2
             StaticDB.KihonDBPathName = Get_Path(folder, Settings["KihonDB"]);
             Create_DB(StaticDB.DBPathName, Path.Combine(folder, "db", "staff.sql"));
             Create_DB(StaticDB.KihonDBPathName, Path.Combine(folder, "db", "kihon.sql"));
+            PrjDoc.Ini.StaticDB.DBPathName = Get_Path(folder, Settings["DocDB"]);
+            Create_DB(PrjDoc.Ini.StaticDB.DBPathName, Path.Combine(folder, "db", "doc.sql"));
 
             // 学校名
             DataTable kihon = ClsDB.SelectDB(DBName.基本情報, "ID");
@@ -111,7 +113,7 @@ namespace PrjStaff2
 
             // [kurikoshi]
 
-            // [docbase]
+            Add_Menu("文書マスタ", () => new PrjDoc.Master.FormMaster { strDataSource = PrjDoc.Ini.StaticDB.DBPathName });
 
             // [doclist]
 

@@ -7,41 +7,11 @@ using System.Data.SQLite;
 
 using QsJbaLibCs.SYS;
 using QsJbaLibCs.Log;
-using QsJbaLibCs.Ctl;
 
 using PrjDoc.Lib;
 
 namespace PrjDoc.Master
 {
-    /// <summary>
-    /// Each entry is one table: field 0 is the table name and the remaining fields are the grid
-    /// header texts in column order. SubDisp skips field 0 and gives the rest to columns 0 onward.
-    /// </summary>
-    internal class ClsMasterColums
-    {
-        ArrayList _columsList;
-        public ClsMasterColums()
-        {
-            _columsList = new ArrayList();
-            Add();
-        }
-        void Add()
-        {
-            _columsList.Add("Mhsn100,コード,項目");
-            _columsList.Add("Mjsn100,コード,項目");
-            _columsList.Add("Myyb100,コード,項目");
-            _columsList.Add("Myyt100,コード,項目");
-            // Twelve header names, matching the 12 values KiriCsvLoad writes into each imported
-            // row.
-            _columsList.Add("MbnruiA, 大コード,大分類項目名,中コード,中分類項目名,小コード,小分類項目名,簿番,簿冊名,保存期間,保管庫番号,備考,係名");
-            _columsList.Add("Haifusaki,コード,項目");
-            _columsList.Add("Hozonnen,コード,項目");
-        }
-        public ArrayList GetColumsList()
-        {
-            return _columsList;
-        }
-    }
     public class FormMaster : Form
     {
         public QsJbaLibCs.Log.ClsLog cLog = new QsJbaLibCs.Log.ClsLog();
@@ -50,7 +20,7 @@ namespace PrjDoc.Master
         ClsDbSql cDbSql;
         DataTable dtBunsho = new DataTable();
         ClsMasterColums MasterColumns = new ClsMasterColums();
-        ClsDataList cDbColumns = new ClsDataList();
+        PrjDoc.Lib.ClsDataList cDbColumns = new PrjDoc.Lib.ClsDataList();
 
         /// <summary>
         /// Index into both strTable and strTitle, so the two arrays must stay parallel. It starts
@@ -70,7 +40,7 @@ namespace PrjDoc.Master
         private ToolStripMenuItem MenuDB;
         private ToolStripMenuItem MenuDbHasn;
         private ToolStripMenuItem MenuDbJusn;
-        private QsJbaLibCs.Ctl.DataGridViewEx dataGridViewEx1;
+        private PrjDoc.Ctl.DataGridViewEx dataGridViewEx1;
         private ToolStripMenuItem MenuUpDate;
         private ToolStripMenuItem MenuDbMyyb;
         private ToolStripMenuItem MenuDbMyyt;
@@ -374,7 +344,7 @@ namespace PrjDoc.Master
             this.MenuKiriCsvLoad = new System.Windows.Forms.ToolStripMenuItem();
             this.openFileDialog1 = new System.Windows.Forms.OpenFileDialog();
             this.saveFileDialog1 = new System.Windows.Forms.SaveFileDialog();
-            this.dataGridViewEx1 = new QsJbaLibCs.Ctl.DataGridViewEx();
+            this.dataGridViewEx1 = new PrjDoc.Ctl.DataGridViewEx();
             this.menuStrip1.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.dataGridViewEx1)).BeginInit();
             this.SuspendLayout();
