@@ -115,7 +115,7 @@ namespace PrjStaff2
 
             Add_Menu("文書マスタ", () => new PrjDoc.Master.FormMaster { strDataSource = PrjDoc.Ini.StaticDB.DBPathName });
 
-            // [doclist]
+            Add_Menu("文書", () => new PrjDoc.Search.FormListInput());
 
             // [doccsv]
 

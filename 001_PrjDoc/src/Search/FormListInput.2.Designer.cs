@@ -2,8 +2,6 @@ using System;
 using System.Drawing;
 using System.Data.SQLite;
 using System.Windows.Forms;
-using QsLib;
-using QsJbaLib;
 
 namespace PrjDoc.Search
 {

@@ -402,11 +402,11 @@ namespace PrjDoc.Search
                 string strHshnValue = "";
                 if (string.IsNullOrWhiteSpace(TbHaifi.Text))
                 {
-                    strHshnValue = " hsn =''";
+                    strHshnValue = " haifusaki =''";
                 }
                 else
                 {
-                    strHshnValue = " hsn Like " + LikeEscape(TbHaifi.Text);
+                    strHshnValue = " haifusaki Like " + LikeEscape(TbHaifi.Text);
                 }
                 dbWhere.DbSetuzokusi(strHshnValue);
             }

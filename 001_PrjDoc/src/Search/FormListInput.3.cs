@@ -2,13 +2,9 @@ using System;
 using System.ComponentModel;
 using System.Security.Permissions;
 using System.Windows.Forms;
-using QsJbaLibCsB;
-using PrjDoc.Config;
-using PrjDoc.DB_Access;
 using Microsoft.VisualBasic;
 using System.Data;
 using System.Drawing;
-using static QsJbaLibCsB.ClsInput;
 using System.Runtime.CompilerServices;
 
 namespace PrjDoc.Search
@@ -383,7 +379,7 @@ namespace PrjDoc.Search
 					// then moves on.
 					CmdReg_Click(null, null);
 				}
-				if (ctr.Name == "CmdEnd")
+				if (ctr.Name == "CmdEND")
 				{
 					Dispose();
 				}

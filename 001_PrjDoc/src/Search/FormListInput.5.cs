@@ -6,7 +6,6 @@ using System.Globalization;
 using System.Linq;
 using System.Windows.Forms;
 
-using QsjLib;
 
 namespace PrjDoc.Search
 {
@@ -508,7 +507,7 @@ namespace PrjDoc.Search
 			// 文書一覧の処理
 			// チェックボックス
 			if (_tableData.AsEnumerable().Where(x =>
-												x["selectChkbox"].ToString() == "True"
+												x.RowState != DataRowState.Deleted && x["selectChkbox"].ToString() == "True"
 											   ).Count() == 0)
 			{
 				MessageBox.Show("削除するデータがありません", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -518,11 +517,10 @@ namespace PrjDoc.Search
 			if (MessageBox.Show("選択されているデータを削除します。削除してもよろしいですか？", "確認", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
 			{
 				// Counts down so each removal leaves the indices still to be visited unchanged.
-				// Index i in _bindingSource is taken to be the same row as _tableData.Rows[i].
-				for (int i = _tableData.Rows.Count - 1; i >= 0; i--)
+				for (int i = _bindingSource.Count - 1; i >= 0; i--)
 				{
 					// チェックボックスがTrueのものだけ削除
-					if (_tableData.Rows[i]["selectChkbox"].ToString() == "True")
+					if (((DataRowView)_bindingSource[i])["selectChkbox"].ToString() == "True")
 					{
 						_bindingSource.RemoveAt(i);
 					}
@@ -541,7 +539,8 @@ namespace PrjDoc.Search
 		{
 			for (int i = 0; i < _tableData.Rows.Count; i++)
 			{
-				_tableData.Rows[i]["selectChkBox"] = chkAllOn.Checked;
+				if (_tableData.Rows[i].RowState != DataRowState.Deleted)
+					_tableData.Rows[i]["selectChkBox"] = chkAllOn.Checked;
 			}
 		}
 

@@ -4,9 +4,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Drawing.Printing;
 using System.Windows.Forms;
-using CSCGDI = systembase.report.renderer.gdi.CSharp;
-using PrjDoc.Comon;
-using PrjDoc.Book;
 
 namespace PrjDoc.Search
 {

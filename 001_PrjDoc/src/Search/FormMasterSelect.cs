@@ -52,7 +52,7 @@ namespace PrjDoc.Search
         public FormMasterSelect(string strSQL, string val = "")
         {
             this.InitializeComponent();
-            ClsMasterSelect cs = new ClsMasterSelect();
+            Master.ClsMaster cs = new Master.ClsMaster();
             // 引数パラメータの問い合わせ SQLを実行して、取得結果を _dt 変数へセット（このあとにdataGridViewExにセットしてます。）
             this._dt = cs.SelectDB(strSQL);
             // This is the row that gets focus on Shown. It stays 0 when val matches no row, which

@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using PrjDoc.Ctl;
 using System.Globalization;
-using QsJbaLibCsB;
 
 namespace PrjDoc.Search
 {
