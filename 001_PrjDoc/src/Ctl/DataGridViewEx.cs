@@ -26,6 +26,14 @@ namespace PrjDoc.Ctl
         }
 
         /// <summary>
+        /// 行ヘッダーの幅の自動調整（Monoでは行が無いと幅0で例外になるため、行が無いときは調整しない）
+        /// </summary>
+        public new void AutoResizeRowHeadersWidth(DataGridViewRowHeadersWidthSizeMode rowHeadersWidthSizeMode)
+        {
+            if (Rows.Count > 0) base.AutoResizeRowHeadersWidth(rowHeadersWidthSizeMode);
+        }
+
+        /// <summary>
         /// エンターキーで右に移動するかどうか
         /// </summary>
         public bool blnEnterRightMove = true;

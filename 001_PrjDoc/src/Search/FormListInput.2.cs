@@ -11,6 +11,9 @@ namespace PrjDoc.Search
     {
         private void _bindingSource_PositionChanged(object sender, EventArgs e)
         {
+            // Monoでは空の一覧から行のある一覧に替わるとき、位置 -1 のまま呼ばれる（Current が例外になる）
+            if (_bindingSource.Position < 0 && _bindingSource.Count > 0) return;
+
             //行が追加されたらステータスを更新する
             Row_Status_Update();
 

@@ -355,8 +355,8 @@ namespace PrjDoc.Search
 			// DB再読込が発生するため、暫く止める
 			dataGridViewEx1.RowValidated -= dataGridViewEx1_RowValidated;
 
-			// 新規追加
-			_bindingSource.AddNew();
+			// 新規追加（Monoでは追加行へ移動しないため、位置を合わせる）
+			_bindingSource.Position = _bindingSource.IndexOf(_bindingSource.AddNew());
 
 			dataGridViewEx1.RowValidated += dataGridViewEx1_RowValidated;
 		}
