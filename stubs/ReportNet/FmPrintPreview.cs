@@ -15,30 +15,42 @@ namespace jp.co.systembase.report.renderer.gdi
         internal readonly PrintDocument Document = new PrintDocument();
         readonly ReportPages pages;
         int pageIndex;
+        int lineIndex;
 
         public Printer(ReportPages pages)
         {
             this.pages = pages;
-            Document.BeginPrint += (s, e) => pageIndex = 0;
+            Document.BeginPrint += (s, e) => { pageIndex = 0; lineIndex = 0; };
             Document.PrintPage += PrintPage;
         }
 
+        /// <summary>
+        /// 1頁分を描画する。長い行は折り返し、入りきらない行は次の用紙へ送る。
+        /// </summary>
         void PrintPage(object sender, PrintPageEventArgs e)
         {
             using (Font font = new Font(FontFamily.GenericMonospace, 9F))
             {
-                float y = e.MarginBounds.Top;
-                float height = font.GetHeight(e.Graphics);
-                if (pageIndex < pages.Count)
+                RectangleF area = e.MarginBounds;
+                float y = area.Top;
+                string[] lines = pageIndex < pages.Count ? pages[pageIndex] : new string[0];
+                while (lineIndex < lines.Length)
                 {
-                    foreach (string line in pages[pageIndex])
-                    {
-                        e.Graphics.DrawString(line, font, Brushes.Black, e.MarginBounds.Left, y);
-                        y += height;
-                    }
+                    string line = lines[lineIndex].Length == 0 ? " " : lines[lineIndex];
+                    float height = e.Graphics.MeasureString(line, font, (int)area.Width).Height;
+                    if (y + height > area.Bottom && y > area.Top) break;
+                    e.Graphics.DrawString(line, font, Brushes.Black, new RectangleF(area.Left, y, area.Width, height));
+                    y += height;
+                    lineIndex++;
                 }
             }
+            if (pageIndex < pages.Count && lineIndex < pages[pageIndex].Length)
+            {
+                e.HasMorePages = true;
+                return;
+            }
             pageIndex++;
+            lineIndex = 0;
             e.HasMorePages = pageIndex < pages.Count;
         }
     }
