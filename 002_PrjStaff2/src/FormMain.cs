@@ -107,7 +107,7 @@ namespace PrjStaff2
 
             // [kinmu]
 
-            // [print]
+            Add_Menu("出勤簿・休暇処理簿", () => new SyukkinKyuuka.FormSyukkinKyuuka());
 
             // [kurikoshi]
 

@@ -519,9 +519,9 @@ namespace PrjStaff2.Holiday
             this.dataTable_Holidays.TableName = "Holidays";
             this.dataSet.Tables.Add(this.dataTable);
             this.dataSet.Tables.Add(this.dataTable_Holidays);
-            // By default the relation also adds a foreign key, so every non-null holiday Year must
-            // be one of the years built by Create_Year_Table.
-            this.dataRelation = new DataRelation("YearANDHolidays", this.dataTable.Columns["Year"], this.dataTable_Holidays.Columns["Year"]);
+            // The relation adds no foreign key, so holidays of years outside Create_Year_Table's
+            // five are kept but not listed.
+            this.dataRelation = new DataRelation("YearANDHolidays", this.dataTable.Columns["Year"], this.dataTable_Holidays.Columns["Year"], false);
             this.dataSet.Relations.Add(this.dataRelation);
             this.bindingSource.DataSource = this.dataSet;
             this.bindingSource.DataMember = "Years";

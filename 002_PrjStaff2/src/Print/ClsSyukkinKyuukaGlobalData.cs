@@ -11,5 +11,16 @@ namespace PrjStaff2.Print
         public DateTime KijyunYMD { get; set; }
         public int SyokuCDKBN { get; set; }
 
+        /// <summary>
+        /// 職員番号印刷区分
+        /// </summary>
+        public static class PrintSyokuinCodeKBN
+        {
+            /// <summary>職員名のみ</summary>
+            public const int SyokuinName = 0;
+            /// <summary>職員番号も印刷</summary>
+            public const int Syokuin = 1;
+        }
+
     }
 }
