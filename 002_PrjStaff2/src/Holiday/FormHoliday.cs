@@ -21,6 +21,7 @@ namespace PrjStaff2.Holiday
     public class FormHoliday : Form
     {
         private DataRelation dataRelation;
+        private bool checking;
         private ComboBox CmbYear;
         private Button Cmd_Csv;
         private DataGridViewEx dataGridViewEx1;
@@ -59,10 +60,12 @@ namespace PrjStaff2.Holiday
         private void Child_bindingSource_ListChanged(object sender, ListChangedEventArgs e)
         {
             // ItemAdded is left out, so a new row is only checked once it is edited or another row
-            // is deleted.
-            if ((e.ListChangedType == ListChangedType.ItemChanged) || (e.ListChangedType == ListChangedType.ItemDeleted))
+            // is deleted. Error_Chk's own error marks raise ListChanged again (Mono's BindingSource,
+            // unlike .NET's, passes them on), so they are not checked again.
+            if (!this.checking && ((e.ListChangedType == ListChangedType.ItemChanged) || (e.ListChangedType == ListChangedType.ItemDeleted)))
             {
-                this.Error_Chk();
+                this.checking = true;
+                try { this.Error_Chk(); } finally { this.checking = false; }
             }
         }
 
