@@ -706,7 +706,7 @@ namespace PrjStaff2.Tuukin
         {
             // 入力を許可する文字列
             bool Flg = false;
-            string Chk = "";
+            string Chk = "0123456789\b";
 
             //数値のみクリップボード でペースト可能
             int Check_Int;
@@ -728,7 +728,7 @@ namespace PrjStaff2.Tuukin
         {
             // 入力を許可する文字列
             bool Flg = false;
-            string Chk = "";
+            string Chk = "0123456789.\b";
 
             //数値のみクリップボード でペースト可能
             int _i;
@@ -1005,7 +1005,7 @@ namespace PrjStaff2.Tuukin
             int Index = 0;
             switch (reportName)
             {
-                case ReportName.一覧:
+                case ReportName.確認簿:
                 case ReportName.個人確認簿:
                     Index = 1; break;
                 default: Index = 2; break;
