@@ -19,6 +19,8 @@ namespace Tests
         private static FormMaster Save(FormMaster form, Action<DataTable> edit)
         {
             Ui.Show(form);
+            // The grid's pending new row (Mono adds one on open) is dropped before editing.
+            Ui.Get<BindingSource>(form, "bindingSource").CancelEdit();
             edit(Ui.Get<DataTable>(form, "dataTable"));
             Ui.Call(form, "Cmd_Enter_Click");
             return form;

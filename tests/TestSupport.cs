@@ -14,6 +14,7 @@ using Xunit;
 // The program keeps its database paths in static settings, so tests run one at a time.
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
 
+// Mono WinForms quirks met while testing forms: /work/brief/mono-notes.md (integrator's notes).
 namespace Tests
 {
     /// <summary>

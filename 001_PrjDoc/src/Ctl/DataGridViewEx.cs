@@ -26,6 +26,18 @@ namespace PrjDoc.Ctl
         }
 
         /// <summary>
+        /// 新規行の追加（Monoでは追加による位置の移動で再び追加され、空の行が登録されるため一度だけ追加する）
+        /// </summary>
+        protected override void OnUserAddedRow(DataGridViewRowEventArgs e)
+        {
+            if (userAddingRow) return;
+            userAddingRow = true;
+            base.OnUserAddedRow(e);
+            userAddingRow = false;
+        }
+        private bool userAddingRow;
+
+        /// <summary>
         /// エンターキーで右に移動するかどうか
         /// </summary>
         public bool blnEnterRightMove = true;
