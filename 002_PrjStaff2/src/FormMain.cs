@@ -103,7 +103,7 @@ namespace PrjStaff2
 
             // [jidou]
 
-            // [tuukin]
+            Add_Menu("通勤", () => new Tuukin.FormTuukin());
 
             // [kinmu]
 

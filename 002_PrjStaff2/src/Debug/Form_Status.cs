@@ -26,7 +26,7 @@ namespace PrjStaff2.Debug
         private static void Show_Status(Form form, string caption, BindingSource[] bindingSources)
         {
             form.Text = caption + " [" + string.Join(" / ", bindingSources.Select(b =>
-                (b.Current as DataRowView)?.Row.RowState.ToString() ?? "-")) + "]";
+                (b.Position >= 0 && b.Position < b.Count ? b.Current as DataRowView : null)?.Row.RowState.ToString() ?? "-")) + "]";
         }
     }
 }

@@ -179,6 +179,11 @@ namespace PrjStaff2.Tuukin
             DataRow Dr = (bindingSource.Current as DataRowView)?.Row;
             if (Dr == null)
             {
+                // 通勤データの無い職員では、前の職員の表示を残さない
+                foreach (Control item in new Control[] { lb_Teate }.Concat(tb_Kukan_E).Concat(tb_Kyori).Concat(Cmb_Tuukin).Concat(Cmb_Teiki).Concat(tb_Kingaku))
+                {
+                    item.Text = null;
+                }
                 lb_Kukan_B2.Text = null;
                 lb_Kukan_B3.Text = null;
                 lb_Kukan_B4.Text = null;
@@ -507,6 +512,11 @@ namespace PrjStaff2.Tuukin
             {
                 e.Value = DBNull.Value;
             }
+            else if (e.DesiredType == typeof(long))
+            {
+                // 書式（#,##0）付きの金額を数値に戻す
+                e.Value = long.Parse(e.Value.ToString(), System.Globalization.NumberStyles.Any);
+            }
         }
 
         internal static object NZ(string item)
@@ -550,6 +560,7 @@ namespace PrjStaff2.Tuukin
             if (Updated)
             {
                 dataTable.AcceptChanges();
+                dataTable.RowChanged += DataTable_RowChanged;
                 MessageBox.Show("登録しました。", "情報", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             else
@@ -568,6 +579,7 @@ namespace PrjStaff2.Tuukin
             if (Updated)
             {
                 dataTable.AcceptChanges();
+                dataTable.RowChanged += DataTable_RowChanged;
                 return true;
             }
             else
@@ -827,6 +839,7 @@ namespace PrjStaff2.Tuukin
             if (Ret == DialogResult.Yes)
             {
                 dataTable.RejectChanges();
+                bindingSource.ResetBindings(false);
                 dataTable.TableNewRow += DataTable_TableNewRow;
                 dataTable.RowChanged += DataTable_RowChanged;
                 foreach (DataRow Dr in dataTable_Syokuin.GetErrors())
