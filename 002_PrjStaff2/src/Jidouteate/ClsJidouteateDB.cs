@@ -55,11 +55,13 @@ namespace PrjStaff2.Jidouteate
                     using (SQLiteDataAdapter da = new SQLiteDataAdapter(cm.CommandText, cn)) { da.Fill(dt); }
                 }
             }
-            // カラム名: Select結果の名称がtable.column形式になるので変更
-            dt.Columns["HuyouDaityou2.SyokuinID"].ColumnName = "SyokuinID";
-            // Both renames must stay: the SQLite adapter names joined columns as table.column, and
-            // callers read SyokuinID and HuyouID.
-            dt.Columns["HuyouDaityou2.HuyouID"].ColumnName = "HuyouID";
+            // カラム名: Select結果の名称がtable.column形式になる場合は変更
+            if (dt.Columns.Contains("HuyouDaityou2.SyokuinID"))
+                dt.Columns["HuyouDaityou2.SyokuinID"].ColumnName = "SyokuinID";
+            // Older SQLite adapters name joined columns as table.column, current ones give the plain
+            // names already; callers read SyokuinID and HuyouID.
+            if (dt.Columns.Contains("HuyouDaityou2.HuyouID"))
+                dt.Columns["HuyouDaityou2.HuyouID"].ColumnName = "HuyouID";
 
             // Year is set here because the selected Year column is null on rows that have no match
             // in the join.

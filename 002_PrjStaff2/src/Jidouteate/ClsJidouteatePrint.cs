@@ -1,5 +1,3 @@
-using systembase.report;
-using systembase.json;
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;

@@ -9,8 +9,6 @@ namespace PrjStaff2.Jidouteate
 {
     public partial class FormJidouteate : Form
     {
-        private TextBox tb_1_5;
-
         private void bindingSource_Syokuin_PositionChanged(object sender, EventArgs e)
         {
             DataRow Cur_Syokuin;
@@ -331,10 +329,10 @@ namespace PrjStaff2.Jidouteate
             lb_Teate10.DataBindings.Add("Text", bindingSource_Syokuin, "Total10", true);
             lb_Teate2.DataBindings.Add("Text", bindingSource_Syokuin, "Total2", true);
 
-            u(lb_Teate);
-            u(lb_Teate6);
-            u(lb_Teate10);
-            u(lb_Teate2);
+            ApplyNumberFormat(lb_Teate);
+            ApplyNumberFormat(lb_Teate6);
+            ApplyNumberFormat(lb_Teate10);
+            ApplyNumberFormat(lb_Teate2);
         }
 
         private void Cmd_Enter_Click(object sender, EventArgs e)
@@ -589,7 +587,7 @@ namespace PrjStaff2.Jidouteate
         private void Common_KeyPress(object sender, KeyPressEventArgs e)
         {
             bool Flag = false;
-            string tmp = "";
+            string tmp = "0123456789\b";
             if(int.TryParse(Clipboard.GetText(),out int i))
             {
                 tmp += '\x16';

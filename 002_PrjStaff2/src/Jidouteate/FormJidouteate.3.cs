@@ -1,12 +1,4 @@
 using System.Windows.Forms;
-using PrjBase;
-using PrjBase.Shinchoku;
-using PrjBase.Shinchoku.Data;
-using PrjBase.XML;
-using systembase.report;
-using systembase.table.update;
-using Fenrinex.Framework;
-using Fenrinex.Framework.Data;
 
 namespace PrjStaff2.Jidouteate
 {
