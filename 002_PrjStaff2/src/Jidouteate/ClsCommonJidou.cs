@@ -148,11 +148,22 @@ namespace PrjStaff2.Jidouteate
             public int Tokurei;
         }
 
+        /// <summary>
+        /// 児童手当額テーブルの先頭行（No順）。未設定の額は 0。
+        /// </summary>
         private static Teategaku Get_Teategaku()
         {
-            DataTable dt = ClsDB.SelectDB(DBName.児童手当額, null);
+            DataTable dt = ClsDB.SelectDB(DBName.児童手当額, "ID");
             var gaku = new Teategaku();
-            // TODO: layout of Jidouteategaku from the base
+            if (dt.Rows.Count > 0)
+            {
+                DataRow row = dt.Rows[0];
+                int.TryParse(row["Sansai"].ToString(), out gaku.Sansai_Miman);
+                int.TryParse(row["Syougaku12"].ToString(), out gaku.Syougaku);
+                int.TryParse(row["Syougaku3"].ToString(), out gaku.Syougaku_Dai3);
+                int.TryParse(row["Cyuugaku"].ToString(), out gaku.Cyugaku);
+                int.TryParse(row["Tokurei"].ToString(), out gaku.Tokurei);
+            }
             return gaku;
         }
     }
