@@ -101,7 +101,7 @@ namespace PrjStaff2
 
             // [huyou]
 
-            // [jidou]
+            Add_Menu("児童手当", () => new Jidouteate.FormJidouteate());
 
             // [tuukin]
 

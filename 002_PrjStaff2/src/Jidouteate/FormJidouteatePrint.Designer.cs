@@ -200,6 +200,7 @@ namespace PrjStaff2.Jidouteate
             // dtp_SikyuYMD
             // 
             dtp_SikyuYMD.Font = new System.Drawing.Font("MS UI Gothic", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 128);
+            dtp_SikyuYMD.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             dtp_SikyuYMD.Location = new System.Drawing.Point(118, 352);
             dtp_SikyuYMD.Name = "dtp_SikyuYMD";
             dtp_SikyuYMD.Size = new System.Drawing.Size(200, 24);
@@ -220,6 +221,7 @@ namespace PrjStaff2.Jidouteate
             // dtp_HassoDay
             // 
             dtp_HassoDay.Font = new System.Drawing.Font("MS UI Gothic", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 128);
+            dtp_HassoDay.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             dtp_HassoDay.Location = new System.Drawing.Point(118, 382);
             dtp_HassoDay.Name = "dtp_HassoDay";
             dtp_HassoDay.Size = new System.Drawing.Size(200, 24);

@@ -1,3 +1,4 @@
+using jp.co.systembase.report.data;
 using PrjStaff2.DB;
 using PrjStaff2.Print;
 using System;
@@ -83,7 +84,7 @@ namespace PrjStaff2.Jidouteate
             switch (reportNumber)
             {
                 case 1:
-                    print.PrintPreview(Make_Daityou(syokuin), Make_Daityou_Group(syokuin), globalData, reportNumber);
+                    print.PrintPreview(Make_Daityou(syokuin), new GroupDataProvider(), globalData, reportNumber);
                     break;
                 case 2:
                     print.PrintPreview(Make_Daityou_Ura(syokuin), globalData, reportNumber);
@@ -176,44 +177,54 @@ namespace PrjStaff2.Jidouteate
                 G_HassoDay = dtp_HassoDay.Value.Date,
                 G_Name = ClsGlobalVar._schoolName,
             };
-            DataTable kihon = ClsDB.SelectDB(DBName.基本情報, null);
+            DataTable kihon = ClsDB.SelectDB(DBName.基本情報, "ID");
             if (kihon.Rows.Count > 0)
             {
                 DataRow row = kihon.Rows[0];
-                globalData.G_GakkoNo = Get_Int(row["学校番号"]);
-                globalData.G_Name = row["学校名"].ToString();
-                globalData.G_KoucyoName = row["校長名"].ToString();
+                globalData.G_GakkoNo = Get_Int(row["SchoolNo"]);
+                globalData.G_Name = row["SchoolName"].ToString();
+                globalData.G_KoucyoName = row["KoutyouName"].ToString();
             }
             return globalData;
         }
 
         /// <summary>
-        /// 受給者台帳（表）：職員
+        /// 受給者台帳（表）：職員の列に児童の列（受給台帳表_児童）を加え、児童ごとに1行（児童のない職員は1行）
         /// </summary>
         private DataTable Make_Daityou(DataRow[] syokuin)
         {
             DataTable dt = ClsJidouteatePrint.Get_Report_Tablelayout(ReportName.受給台帳表_職員);
-            foreach (DataRow row in syokuin)
+            foreach (DataColumn column in ClsJidouteatePrint.Get_Report_Tablelayout(ReportName.受給台帳表_児童).Columns)
             {
-                dt.Rows.Add(row["SyokuinID"], row["SyokuinName"], row["SyokuinKana"], Get_Date(row["Birthday"]), row["PostNo"], row["Address"], row["Tel"]);
-            }
-            return dt;
-        }
-
-        /// <summary>
-        /// 受給者台帳（表）：職員ごとの児童（職員番号でグループ）
-        /// </summary>
-        private GroupDataProvider Make_Daityou_Group(DataRow[] syokuin)
-        {
-            DataTable dt = ClsJidouteatePrint.Get_Report_Tablelayout(ReportName.受給台帳表_児童);
-            foreach (DataRow row in syokuin)
-            {
-                foreach (DataRow child in Get_Children(row))
+                if (!dt.Columns.Contains(column.ColumnName))
                 {
-                    dt.Rows.Add(row["SyokuinID"], child["Name"], child["Zokugara"], Get_Date(child["Birthday"]), child["ChildCount"]);
+                    dt.Columns.Add(column.ColumnName, column.DataType);
                 }
             }
-            return Make_GroupDataProvider(dt);
+            foreach (DataRow row in syokuin)
+            {
+                DataRow[] children = Get_Children(row);
+                foreach (DataRow child in children.DefaultIfEmpty())
+                {
+                    DataRow dr = dt.NewRow();
+                    dr["SyokuinNo"] = row["SyokuinID"];
+                    dr["SyokuinName"] = row["SyokuinName"];
+                    dr["SyokuinKana"] = row["SyokuinKana"];
+                    dr["BirthdayYMDCast"] = Get_Date(row["Birthday"]);
+                    dr["PostCD"] = row["PostNo"];
+                    dr["Address"] = row["Address"];
+                    dr["Tel"] = row["Tel"];
+                    if (child != null)
+                    {
+                        dr["Jido_Name"] = child["Name"];
+                        dr["Zokugara"] = child["Zokugara"];
+                        dr["Jido_BirthdayCast"] = Get_Date(child["Birthday"]);
+                        dr["Jido_Pcount"] = child["ChildCount"];
+                    }
+                    dt.Rows.Add(dr);
+                }
+            }
+            return dt;
         }
 
         /// <summary>
