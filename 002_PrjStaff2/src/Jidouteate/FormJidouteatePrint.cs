@@ -121,8 +121,7 @@ namespace PrjStaff2.Jidouteate
             {
                 filter += " And SyokuinID = '" + SyokuinID.Replace("'", "''") + "'";
             }
-            string sort = dataTable_Syokuin.Columns.Contains("SortID") ? "SyokuID ASC, SortID ASC, SyokuinID ASC" : "SyokuinID ASC";
-            return dataTable_Syokuin.Select(filter, sort);
+            return dataTable_Syokuin.Select(filter, "SyokuID ASC, SortID ASC, SyokuinID ASC");
         }
 
         /// <summary>
