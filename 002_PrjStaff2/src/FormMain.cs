@@ -105,7 +105,8 @@ namespace PrjStaff2
 
             // [tuukin]
 
-            // [kinmu]
+            Add_Menu("勤務状況入力職員選択", () => new KinmuJyoukyou.FormKinmuInput());
+            Add_Menu("勤務状況", () => new KinmuJyoukyou.FormKinmuJyoukyou());
 
             // [print]
 
