@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
+using PrjStaff2;
 using PrjStaff2.KinmuJyoukyou;
 using Xunit;
 
@@ -188,6 +189,41 @@ namespace Tests
             var saved = TestDb.Query("SELECT Month, Syukkin FROM KinmuJyoukyou ORDER BY Year, Month");
             Assert.Equal(new[] { before.Month + ":18", LastMonth.Month + ":21" },
                 saved.Rows.Cast<DataRow>().Select(r => r[0] + ":" + r[1]));
+        }
+
+        [Fact]
+        public void Kinmu_Print_PreviewsTheMonthWithSeiriName()
+        {
+            Seed();
+            TestDb.Exec("UPDATE SyokuinDaityou SET KinmuCheck = 1 WHERE SyokuinID = '100002'");
+            TestDb.Exec("INSERT INTO KinmuSeirisya VALUES (1, '山田 花子')");
+            TestDb.Exec("INSERT INTO kihon (ID, KoutyouName) VALUES (1, '佐藤 一郎')", PrjStaff2.Ini.StaticDB.KihonDBPathName);
+            // The layout is read from Application.StartupPath\report: the test host's folder here.
+            string layout = System.IO.Path.Combine("report", "教職員勤務状況報告書.rrpt");
+            System.IO.Directory.CreateDirectory(System.IO.Path.Combine(Application.StartupPath, "report"));
+            System.IO.File.Copy(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, layout), System.IO.Path.Combine(Application.StartupPath, layout), true);
+            string[] page = null;
+            var timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                var preview = Application.OpenForms.OfType<jp.co.systembase.report.renderer.gdi.FmPrintPreview>().FirstOrDefault();
+                if (preview == null) return;
+                timer.Stop();
+                page = Ui.Get<jp.co.systembase.report.ReportPages>(Ui.Get<object>(preview, "printer"), "pages")[0];
+                preview.Close();
+            };
+            using (var form = OpenMonth(LastMonth))
+            {
+                Shown(form)[0]["Syukkin"] = 20L;
+                timer.Start();
+                Ui.Call(form, "Cmd_Print_Click");
+            }
+            Assert.Equal(new string[0], Ui.Messages);
+            Assert.Equal("教職員勤務状況報告書", page[0]);
+            Assert.Contains("G_KoucyoName: 佐藤 一郎", page);
+            Assert.Contains("G_Seiri: 山田 花子", page);
+            Assert.Contains("KinmuDay: " + LastMonth.ToWarekinenString() + LastMonth.Month.ToString("00") + "月", page);
+            Assert.StartsWith("100002  教諭  井上    20", page.Last());
         }
 
         [Fact]

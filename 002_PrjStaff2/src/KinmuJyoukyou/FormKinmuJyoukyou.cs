@@ -201,7 +201,7 @@ namespace PrjStaff2.KinmuJyoukyou
             var tbl_Kihon = ClsDB.SelectDB(DBName.基本情報, "ID");
             var tbl_Seiri = ClsDB.SelectDB(DBName.勤務整理者, "ID");
 
-            var GData = new //PRINTSTUB Print.ClsKinmuJyoukyouGlobalData
+            var GData = new Print.ClsKinmuJyoukyouGlobalData
             {
                 G_Name = ClsGlobalVar._schoolName,
                 G_KoucyoName = tbl_Kihon.Rows.Count == 0 ? null : tbl_Kihon.Rows[0]["KoutyouName"].ToString(),
@@ -210,7 +210,7 @@ namespace PrjStaff2.KinmuJyoukyou
             };
 
             this.Hide();
-            //PRINTSTUB new Print.ClsPrintKinmuJyouKyou().PrintPreview(dt, GData);
+            new Print.ClsPrintKinmuJyouKyou().PrintPreview(dt, GData);
             this.Show();
         }
 
