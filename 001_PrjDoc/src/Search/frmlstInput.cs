@@ -163,7 +163,7 @@ namespace PrjDoc.Search
 
             var koumoku = PrjDoc.Csv.ClsKoumoku.GetKoumoku("DbunshoD");
 
-            PrjFee.Csv.csv_read frmCsvRead = new PrjFee.Csv.csv_read(clsSearch.DBSelectTop1("", ""), koumoku);
+            PrjStaff2.Csv.csv_read frmCsvRead = new PrjStaff2.Csv.csv_read(clsSearch.DBSelectTop1("", ""), koumoku);
 
             // The form is hidden while the modal import dialog is shown.
             this.Hide();

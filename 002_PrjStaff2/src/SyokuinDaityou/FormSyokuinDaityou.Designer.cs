@@ -100,6 +100,9 @@ namespace PrjStaff2.SyokuinDaityou
         private DataGridViewEx dataGridViewEx2;
         private System.Windows.Forms.Button Cmd_CSV;
         private System.Windows.Forms.Button Cmd_Csv_Out;
+        private System.Windows.Forms.ComboBox cmbPrint;
+        private System.Windows.Forms.Button Cmd_Print;
+        private System.Windows.Forms.Button Cmd_Tenkin;
 
         /// <summary>
         /// 使用されているリソースに後処理を実行します。
@@ -212,6 +215,9 @@ namespace PrjStaff2.SyokuinDaityou
             this.dataGridViewEx2 = new DataGridViewEx();
             this.Cmd_CSV = new System.Windows.Forms.Button();
             this.Cmd_Csv_Out = new System.Windows.Forms.Button();
+            this.cmbPrint = new System.Windows.Forms.ComboBox();
+            this.Cmd_Print = new System.Windows.Forms.Button();
+            this.Cmd_Tenkin = new System.Windows.Forms.Button();
 
             this.tableLayoutPanel9.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.dataGridViewEx1)).BeginInit();
@@ -1532,11 +1538,61 @@ namespace PrjStaff2.SyokuinDaityou
             this.Cmd_Csv_Out.UseVisualStyleBackColor = true;
             this.Cmd_Csv_Out.Click += new System.EventHandler(this.Cmd_Csv_Out_Click);
             // 
+            // cmbPrint
+            // 
+            this.cmbPrint.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.cmbPrint.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cmbPrint.Font = new System.Drawing.Font("MS UI Gothic", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.cmbPrint.FormattingEnabled = true;
+            this.cmbPrint.Items.AddRange(new object[] {
+            "職員名票（職員番号順）",
+            "職員名票（教科順）",
+            "クラス担任票",
+            "学校要覧職員原稿（A4横）",
+            "職員住所録",
+            "職員録原稿（教育会館）",
+            "職員年齢等一覧",
+            "職員名票（職員番号順）職番有"});
+            this.cmbPrint.Location = new System.Drawing.Point(442, 607);
+            this.cmbPrint.Name = "cmbPrint";
+            this.cmbPrint.Size = new System.Drawing.Size(190, 24);
+            this.cmbPrint.TabIndex = 9;
+            this.cmbPrint.TabStop = false;
+            // 
+            // Cmd_Print
+            // 
+            this.Cmd_Print.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.Cmd_Print.Font = new System.Drawing.Font("MS UI Gothic", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.Cmd_Print.Location = new System.Drawing.Point(638, 603);
+            this.Cmd_Print.Name = "Cmd_Print";
+            this.Cmd_Print.Size = new System.Drawing.Size(80, 32);
+            this.Cmd_Print.TabIndex = 10;
+            this.Cmd_Print.TabStop = false;
+            this.Cmd_Print.Text = "印　刷";
+            this.Cmd_Print.UseVisualStyleBackColor = true;
+            // PRINTHOOK
+            // 
+            // Cmd_Tenkin
+            // 
+            this.Cmd_Tenkin.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.Cmd_Tenkin.Font = new System.Drawing.Font("MS UI Gothic", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.Cmd_Tenkin.Location = new System.Drawing.Point(724, 603);
+            this.Cmd_Tenkin.Name = "Cmd_Tenkin";
+            this.Cmd_Tenkin.Size = new System.Drawing.Size(100, 32);
+            this.Cmd_Tenkin.TabIndex = 11;
+            this.Cmd_Tenkin.TabStop = false;
+            this.Cmd_Tenkin.Text = "転勤・退職";
+            this.Cmd_Tenkin.UseVisualStyleBackColor = true;
+            this.Cmd_Tenkin.Click += new System.EventHandler(this.Cmd_Tenkin_Click);
+            // 
             // FormSyokuinDaityou
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(1162, 647);
+            this.Controls.Add(this.Cmd_Tenkin);
+            this.Controls.Add(this.Cmd_Print);
+            this.Controls.Add(this.cmbPrint);
             this.Controls.Add(this.Cmd_Csv_Out);
             this.Controls.Add(this.Cmd_CSV);
             this.Controls.Add(this.tabControl1);

@@ -1378,6 +1378,14 @@ namespace PrjStaff2.SyokuinDaityou
             tbMenkyoYear.DataBindings.Add("Text", bindingSource, "MenkyoYear");
 
             tbBikou.DataBindings.Add("Text", bindingSource, "Bikou");
+
+            foreach (Control control in new Control[] { tbSyokuinID, tbSyokuinName, tbSyokuinKana,
+                cmbBirthdayGengou, tbBirthdayY, tbBirthdayM, tbBirthdayD, cmbSaiyoudayGengou, tbSaiyoudayY, tbSaiyoudayM, tbSaiyoudayD,
+                cmbGenkoudayGengou, tbGenkoudayY, tbGenkoudayM, tbGenkoudayD, tbPostNo, tbAddress, tbTel,
+                tbGakunen, tbClass, tbMenkyo, cmbMenkyoGengou, tbMenkyoYear, tbBikou })
+            {
+                Set_Binding_Parse(control);
+            }
         }
 
         /// <summary>
@@ -1429,7 +1437,7 @@ namespace PrjStaff2.SyokuinDaityou
         private void Common_KeyPress(object sender, KeyPressEventArgs e)
         {
             bool flg = false;
-            string Hennkan = "";
+            string Hennkan = "0123456789\b";
 
             #region クリップボードの中身数字は入力を許可する仕組みを追加したかったが失敗
             int i_Add_Data;
@@ -1454,7 +1462,7 @@ namespace PrjStaff2.SyokuinDaityou
         {
             bool flg = false;
             // 無効なキーの場合はイベントをキャンセル
-            string Hennkan = "";
+            string Hennkan = "0123456789-\b";
             if (!Hennkan.Contains(e.KeyChar))
             {
                 flg = true;
@@ -2388,6 +2396,36 @@ namespace PrjStaff2.SyokuinDaityou
                 bindingSource.CancelEdit();
             }
             CSV.ClsCSV.Csv_FileSave(DB.DBName.職員台帳CSV, dataTable);
+        }
+
+        /// <summary>
+        /// 転勤・退職ボタンが押された時（選択中の職員を関連するテーブルから削除する）
+        /// </summary>
+        private void Cmd_Tenkin_Click(object sender, EventArgs e)
+        {
+            if (bindingSource.Current == null)
+            {
+                return;
+            }
+
+            DataRow row = ((DataRowView)bindingSource.Current).Row;
+            if (row.RowState == DataRowState.Added || row.RowState == DataRowState.Detached)
+            {
+                return;
+            }
+
+            bool? result = TenkinTaisyoku.ClsTenkinTaisyokuDB.DB_Proc(row);
+            if (result == true)
+            {
+                row.Delete();
+                row.AcceptChanges();
+                BindingSource_PositionChanged(bindingSource, null);
+                MessageBox.Show("削除しました。", "情報", MessageBoxButtons.OK, MessageBoxIcon.Information);
+            }
+            else if (result == false)
+            {
+                MessageBox.Show("削除に失敗しました。", "情報", MessageBoxButtons.OK, MessageBoxIcon.Information);
+            }
         }
 
         /// <summary>
