@@ -97,7 +97,7 @@ namespace PrjStaff2
         /// </summary>
         private void Menu_Ini()
         {
-            // [staff]
+            Add_Menu("職員台帳", () => new SyokuinDaityou.FormSyokuinDaityou());
 
             // [huyou]
 
