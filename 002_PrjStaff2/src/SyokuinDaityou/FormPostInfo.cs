@@ -106,6 +106,8 @@ namespace PrjStaff2.SyokuinDaityou
                                     cmd.Parameters.AddWithValue("@rowid", row["rowid", DataRowVersion.Original]);
                                     break;
                                 case DataRowState.Added:
+                                    // 郵便番号のない追加行（一覧の新規行）は登録しない
+                                    if (string.IsNullOrWhiteSpace(row["PostNo"].ToString())) continue;
                                     cmd.CommandText = "INSERT INTO Post_Address (PostNo, Sityouson, Tyoumei) VALUES (@PostNo, @Sityouson, @Tyoumei)";
                                     break;
                                 default:

@@ -1013,9 +1013,9 @@ namespace PrjStaff2.SyokuinDaityou
                 col.SortMode = DataGridViewColumnSortMode.NotSortable;
 
                 // 型を見て文字揃え
-                Console.WriteLine(col.ValueType.Name);
+                Console.WriteLine(col.ValueType?.Name);
 
-                switch (col.ValueType.Name)
+                switch (col.ValueType?.Name)
                 {
                     case "Int32":
                     case "Int64":
@@ -1721,7 +1721,7 @@ namespace PrjStaff2.SyokuinDaityou
                 // 行が存在していて、Datasourceが空でない時
                 dataGridViewEx1.RowValidated -= dataGridViewEx1_RowValidated;
                 dataGridViewEx2.RowValidated -= dataGridViewEx1_RowValidated;
-                bindingSource.AddNew();
+                bindingSource.Position = bindingSource.IndexOf(bindingSource.AddNew()); // 追加した行に移動する
                 dataGridViewEx1.RowValidated += dataGridViewEx1_RowValidated;
                 dataGridViewEx2.RowValidated += dataGridViewEx1_RowValidated;
             }
