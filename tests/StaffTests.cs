@@ -79,7 +79,15 @@ namespace Tests
                 Assert.Equal(ClsCommon.GetAge(new DateTime(2010, 4, 1), DateTime.Today), row["SaiyouNensuu"]);
                 Assert.Equal(ClsCommon.GetAge(new DateTime(2020, 4, 1), DateTime.Today), row["GenkouNensuu"]);
                 Assert.Equal("山田太郎", Ui.Get<TextBox>(form, "tbSyokuinName").Text);
-                Assert.Equal(1, Ui.Get<DataGridView>(form, "dataGridViewEx2").Rows.Count);
+                Assert.Equal(2, Ui.Get<ComboBox>(form, "cmbSyokuID").Items.Count);
+
+                // 一覧タブ
+                Ui.Get<TabControl>(form, "tabControl1").SelectedIndex = 1;
+                Ui.Pump();
+                DataGridView list = Ui.Get<DataGridView>(form, "dataGridViewEx2");
+                Assert.Single(list.Rows);
+                Assert.Equal("山田太郎", list.Rows[0].Cells["SyokuinName"].Value);
+                Assert.Equal("60", list.Rows[0].Cells["BirthdayYear"].Value);
             }
         }
 

@@ -1406,6 +1406,9 @@ namespace PrjStaff2.SyokuinDaityou
             // BackColorの濃さを調整
             ClsFormCommon.Make_Shadows(this);
 
+            // 一覧タブを開いたときのハンドル作成で列が作り直されないよう（Mono）、先にハンドルを作っておく
+            _ = dataGridViewEx2.Handle;
+
             // コンボボックスの初期化
             Combobox_Ini();
 
