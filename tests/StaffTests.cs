@@ -101,7 +101,7 @@ namespace Tests
             {
                 TextBox search = Ui.Get<TextBox>(form, "tbSYokuinSerch");
                 search.Text = "26";
-                Assert.Equal(1, Source(form).Count);
+                Assert.Single(Source(form));
                 Assert.Equal("260001", Current(form)["SyokuinID"]);
                 search.Text = "花子";
                 Assert.Equal("250002", Current(form)["SyokuinID"]);
@@ -280,7 +280,7 @@ namespace Tests
                 Assert.Equal(2, TestDb.Query("SELECT * FROM Post_Address").Rows.Count);
 
                 Ui.Get<TextBox>(form, "tbSearch").Text = "100";
-                Assert.Equal(1, Source(form).Count);
+                Assert.Single(Source(form));
                 Ui.Get<TextBox>(form, "tbSearch").Text = "札幌";
                 Assert.Equal("0600000", ((DataRowView)Source(form).Current)["PostNo"]);
             }
@@ -383,6 +383,55 @@ namespace Tests
                 gakunen.Text = "";
                 gakunen.DataBindings["Text"].WriteValue();
                 Assert.Equal(DBNull.Value, Table(form).Rows[0]["Gakunen"]);
+            }
+        }
+
+        [Fact]
+        public void StaffListPrint_PreviewsTheListedStaff_InTheChosenLayout()
+        {
+            Masters();
+            Staff("260002", "山田太郎");
+            Staff("250001", "山田花子");
+            Staff("240003", "佐藤一郎");
+            ClsGlobalVar._schoolName = "県立第一高校";
+            using (var form = Ui.Show(new FormSyokuinDaityou()))
+            {
+                Ui.Call(form, "Cmd_Print_Click");
+                Assert.Contains("印刷する様式を選択してください。", Ui.Messages);
+
+                Ui.Get<TextBox>(form, "tbSYokuinSerch").Text = "山田";
+                Ui.Get<ComboBox>(form, "cmbPrint").SelectedIndex = 7;
+                jp.co.systembase.report.ReportPages pages = null;
+                OnDialog(d =>
+                {
+                    pages = Ui.Get<jp.co.systembase.report.ReportPages>(Ui.Get<object>(d, "printer"), "pages");
+                    d.Close();
+                });
+                // The code reads its layouts from Application.StartupPath\report, which under the test host is the host's folder.
+                string layout = Path.Combine(Application.StartupPath, "report", "職員名票（職員番号順）職番有.rrpt");
+                bool copied = !File.Exists(layout);
+                if (copied)
+                {
+                    Directory.CreateDirectory(Path.GetDirectoryName(layout));
+                    File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "report", Path.GetFileName(layout)), layout);
+                }
+                try
+                {
+                    Ui.Call(form, "Cmd_Print_Click");
+                }
+                finally
+                {
+                    if (copied) File.Delete(layout);
+                }
+
+                string[] page = pages.Single();
+                Assert.Equal("職員名票（職員番号順）職番有", page[0]);
+                Assert.Contains("G_name: 県立第一高校", page);
+                Assert.Contains("Jyunjyo: 職員番号順", page);
+                string[] rows = page.Where(l => l.Contains("山田")).ToArray();
+                Assert.Equal(2, rows.Length);
+                Assert.StartsWith("250001", rows[0]);
+                Assert.DoesNotContain(page, l => l.Contains("佐藤"));
             }
         }
 

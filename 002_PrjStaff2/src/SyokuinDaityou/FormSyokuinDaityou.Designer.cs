@@ -1570,7 +1570,7 @@ namespace PrjStaff2.SyokuinDaityou
             this.Cmd_Print.TabStop = false;
             this.Cmd_Print.Text = "印　刷";
             this.Cmd_Print.UseVisualStyleBackColor = true;
-            // PRINTHOOK
+            this.Cmd_Print.Click += new System.EventHandler(this.Cmd_Print_Click);
             // 
             // Cmd_Tenkin
             // 

@@ -2402,6 +2402,45 @@ namespace PrjStaff2.SyokuinDaityou
         }
 
         /// <summary>
+        /// 印刷ボタンが押された時（一覧の職員を選択した様式で印刷する）
+        /// </summary>
+        private void Cmd_Print_Click(object sender, EventArgs e)
+        {
+            if (cmbPrint.SelectedIndex == -1)
+            {
+                MessageBox.Show("印刷する様式を選択してください。", "情報", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                return;
+            }
+
+            if (bindingSource.Current != null && ((DataRowView)bindingSource.Current).Row.RowState == DataRowState.Detached)
+            {
+                bindingSource.CancelEdit();
+            }
+
+            DataView dv = new DataView(((DataView)bindingSource.List).ToTable());
+            string jyunjyo = "職順";
+            switch (cmbPrint.SelectedIndex + 1)
+            {
+                case 1:
+                case 8:
+                    dv.Sort = "SyokuinID ASC";
+                    jyunjyo = "職員番号順";
+                    break;
+                case 2:
+                    dv.Sort = "KyoukaID ASC, SyokuinID ASC";
+                    jyunjyo = "教科順";
+                    break;
+            }
+
+            new Print.ClsPrintSyokuinList().PrintPreview(dv.ToTable(), new Print.ClsSyokuinListGlobalData
+            {
+                G_name = ClsGlobalVar._schoolName,
+                G_Nen = DateTime.Today.AddMonths(-3).ToWarekinenString().Replace(" ", "") + "度",
+                Jyunjyo = jyunjyo
+            }, cmbPrint.SelectedIndex + 1);
+        }
+
+        /// <summary>
         /// 転勤・退職ボタンが押された時（選択中の職員を関連するテーブルから削除する）
         /// </summary>
         private void Cmd_Tenkin_Click(object sender, EventArgs e)
