@@ -92,6 +92,21 @@ namespace Tests
         }
 
         [Fact]
+        public void FormMain_職員台帳_OpensTheRegister()
+        {
+            Masters();
+            using (var main = Ui.Show(new PrjStaff2.FormMain()))
+            {
+                Button button = main.Controls.Find("flowLayoutPanel1", true)[0].Controls.OfType<Button>().Single(b => b.Text == "職員台帳");
+                Form opened = null;
+                OnDialog(d => { opened = d; d.Close(); });
+                button.PerformClick();
+                Assert.IsType<FormSyokuinDaityou>(opened);
+                Assert.True(opened.IsDisposed);
+            }
+        }
+
+        [Fact]
         public void Search_ByIdPrefixOrName_AndClear()
         {
             Masters();
@@ -234,6 +249,23 @@ namespace Tests
             Edit(form, "SyokuinName", "山田次郎");
             Ui.Answer = DialogResult.No;
             Ui.Call(form, "Cmd_Close_Click");
+            Assert.True(form.IsDisposed);
+            Assert.Equal("山田太郎", TestDb.Query("SELECT SyokuinName FROM SyokuinDaityou").Rows[0][0]);
+        }
+
+        [Fact]
+        public void Closing_WithUnsavedChanges_CanBeCancelled()
+        {
+            Masters();
+            Staff("260001", "山田太郎");
+            var form = Ui.Show(new FormSyokuinDaityou());
+            Edit(form, "SyokuinName", "山田次郎");
+            Ui.Answer = DialogResult.Cancel;
+            form.Close();
+            Assert.Contains("データの変更がありますが、登録されていません。\n\n終了しますか？", Ui.Messages);
+            Assert.False(form.IsDisposed);
+            Ui.Answer = DialogResult.OK;
+            form.Close();
             Assert.True(form.IsDisposed);
             Assert.Equal("山田太郎", TestDb.Query("SELECT SyokuinName FROM SyokuinDaityou").Rows[0][0]);
         }
