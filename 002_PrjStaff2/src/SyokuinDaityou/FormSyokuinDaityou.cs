@@ -1379,6 +1379,7 @@ namespace PrjStaff2.SyokuinDaityou
 
             tbBikou.DataBindings.Add("Text", bindingSource, "Bikou");
 
+            // 空文字DB入力対策
             foreach (Control control in new Control[] { tbSyokuinID, tbSyokuinName, tbSyokuinKana,
                 cmbBirthdayGengou, tbBirthdayY, tbBirthdayM, tbBirthdayD, cmbSaiyoudayGengou, tbSaiyoudayY, tbSaiyoudayM, tbSaiyoudayD,
                 cmbGenkoudayGengou, tbGenkoudayY, tbGenkoudayM, tbGenkoudayD, tbPostNo, tbAddress, tbTel,
