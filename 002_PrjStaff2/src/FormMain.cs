@@ -101,9 +101,9 @@ namespace PrjStaff2
 
             // [huyou]
 
-            // [jidou]
+            Add_Menu("児童手当", () => new Jidouteate.FormJidouteate());
 
-            // [tuukin]
+            Add_Menu("通勤", () => new Tuukin.FormTuukin());
 
             // [kinmu]
 
