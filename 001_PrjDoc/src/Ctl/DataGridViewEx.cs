@@ -17,6 +17,27 @@ namespace PrjDoc.Ctl
         }
 
         /// <summary>
+        /// 行の描画後（Monoでは行のスタイルにフォントが継承されないため、グリッドのフォントを渡す）
+        /// </summary>
+        protected override void OnRowPostPaint(DataGridViewRowPostPaintEventArgs e)
+        {
+            if (e.InheritedRowStyle.Font == null) e.InheritedRowStyle.Font = DefaultCellStyle.Font ?? Font;
+            base.OnRowPostPaint(e);
+        }
+
+        /// <summary>
+        /// 新規行の追加（Monoでは追加による位置の移動で再び追加され、空の行が登録されるため一度だけ追加する）
+        /// </summary>
+        protected override void OnUserAddedRow(DataGridViewRowEventArgs e)
+        {
+            if (userAddingRow) return;
+            userAddingRow = true;
+            base.OnUserAddedRow(e);
+            userAddingRow = false;
+        }
+        private bool userAddingRow;
+
+        /// <summary>
         /// エンターキーで右に移動するかどうか
         /// </summary>
         public bool blnEnterRightMove = true;
