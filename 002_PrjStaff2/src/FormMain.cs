@@ -109,7 +109,7 @@ namespace PrjStaff2
 
             // [print]
 
-            // [kurikoshi]
+            Add_Menu("年次休暇繰越", () => new NenjiKurikoshi.FormKurikoshi());
 
             // [docbase]
 
