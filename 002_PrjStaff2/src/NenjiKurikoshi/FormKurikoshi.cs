@@ -168,8 +168,7 @@ namespace PrjStaff2.NenjiKurikoshi
                         break;
                 }
             }
-            // Set after the columns exist, so later rebinding in Make_Data reuses these columns
-            // instead of generating new ones.
+            // Set after the columns exist; Make_Data turns it on again before it rebinds.
             dataGridViewEx1.AutoGenerateColumns = false;
 
             // 列表示順の変更
@@ -178,6 +177,8 @@ namespace PrjStaff2.NenjiKurikoshi
             dataGridViewEx1.Columns[2].DisplayIndex = 1;
             dataGridViewEx1.Columns[10].DisplayIndex = 2;
             dataGridViewEx1.Columns[3].DisplayIndex = 3;
+            // Mono starts editing the current cell while binding, before the columns above are set.
+            if (dataGridViewEx1.IsCurrentCellInEditMode) dataGridViewEx1.CancelEdit();
         }
 
         #region "ボタン"
@@ -673,6 +674,9 @@ namespace PrjStaff2.NenjiKurikoshi
             dataTable = view.ToTable();
 
             dataTable.AcceptChanges();
+            // Mono drops generated columns on rebinding even when AutoGenerateColumns is off, so
+            // the columns are generated again here and Dgv_Ini sets them up after each call.
+            dataGridViewEx1.AutoGenerateColumns = true;
             dataGridViewEx1.DataSource = null;
             bindingSource.DataSource = dataTable;
             dataGridViewEx1.DataSource = bindingSource;
