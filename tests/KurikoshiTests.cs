@@ -75,17 +75,26 @@ namespace Tests
         }
 
         [Fact]
-        public void Open_ShowsEachMembersCarryOver()
+        public void Open_FromTheMenu_ShowsEachMembersCarryOver()
         {
             Seed();
-            using (var form = Ui.Show(new FormKurikoshi()))
+            using (var menu = Ui.Show(new PrjStaff2.FormMain()))
             {
-                Assert.True(form.Visible);
-                Assert.Equal(Year, Ui.Get<ComboBox>(form, "Cmb_Year").SelectedValue);
-                Assert.Equal(3, Ui.Get<DataTable>(form, "dataTable").Rows.Count);
-                DataRow yamada = Row(form, "100001");
+                Button button = menu.Controls.Find("flowLayoutPanel1", true)[0].Controls.OfType<Button>().Single(b => b.Text == "年次休暇繰越");
+                FormKurikoshi opened = null;
+                object year = null;
+                WithDialogs(() => button.PerformClick(), form =>
+                {
+                    opened = (FormKurikoshi)form;
+                    year = Ui.Get<ComboBox>(form, "Cmb_Year").SelectedValue;
+                    form.Close();
+                });
+                Assert.Equal(Year, year);
+                Assert.Equal(3, Ui.Get<DataTable>(opened, "dataTable").Rows.Count);
+                DataRow yamada = Row(opened, "100001");
                 Assert.Equal(15, yamada["KurikoshiNissuu"]);
                 Assert.Equal(35, yamada["HonnenNenkyuu"]);
+                Assert.True(opened.IsDisposed);
             }
         }
 
