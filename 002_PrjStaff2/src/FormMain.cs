@@ -97,7 +97,7 @@ namespace PrjStaff2
         /// </summary>
         private void Menu_Ini()
         {
-            // [staff]
+            Add_Menu("職員台帳", () => new SyokuinDaityou.FormSyokuinDaityou());
 
             // [huyou]
 
@@ -105,7 +105,8 @@ namespace PrjStaff2
 
             Add_Menu("通勤", () => new Tuukin.FormTuukin());
 
-            // [kinmu]
+            Add_Menu("勤務状況入力職員選択", () => new KinmuJyoukyou.FormKinmuInput());
+            Add_Menu("勤務状況", () => new KinmuJyoukyou.FormKinmuJyoukyou());
 
             // [print]
 
