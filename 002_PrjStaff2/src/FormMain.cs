@@ -110,7 +110,7 @@ namespace PrjStaff2
 
             Add_Menu("出勤簿・休暇処理簿", () => new SyukkinKyuuka.FormSyukkinKyuuka());
 
-            // [kurikoshi]
+            Add_Menu("年次休暇繰越", () => new NenjiKurikoshi.FormKurikoshi());
 
             // [docbase]
 
