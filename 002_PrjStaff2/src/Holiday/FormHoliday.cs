@@ -1,7 +1,6 @@
 namespace PrjStaff2.Holiday
 {
     using Microsoft.VisualBasic.FileIO;
-    using PrjStaff2.Compare;
     using PrjStaff2.Ctl;
     using PrjStaff2.Debug;
     using PrjStaff2.DB;
