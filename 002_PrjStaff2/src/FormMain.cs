@@ -99,19 +99,20 @@ namespace PrjStaff2
         /// </summary>
         private void Menu_Ini()
         {
-            // [staff]
+            Add_Menu("職員台帳", () => new SyokuinDaityou.FormSyokuinDaityou());
 
             // [huyou]
 
-            // [jidou]
+            Add_Menu("児童手当", () => new Jidouteate.FormJidouteate());
 
-            // [tuukin]
+            Add_Menu("通勤", () => new Tuukin.FormTuukin());
 
-            // [kinmu]
+            Add_Menu("勤務状況入力職員選択", () => new KinmuJyoukyou.FormKinmuInput());
+            Add_Menu("勤務状況", () => new KinmuJyoukyou.FormKinmuJyoukyou());
 
-            // [print]
+            Add_Menu("出勤簿・休暇処理簿", () => new SyukkinKyuuka.FormSyukkinKyuuka());
 
-            // [kurikoshi]
+            Add_Menu("年次休暇繰越", () => new NenjiKurikoshi.FormKurikoshi());
 
             Add_Menu("文書マスタ", () => new PrjDoc.Master.FormMaster { strDataSource = PrjDoc.Ini.StaticDB.DBPathName });
 
