@@ -1,16 +1,121 @@
-// PLACEHOLDER (doclist) so that FormListInput compiles: the [docprint] issue (13) writes the real
-// 発信文書の印刷 dialog here. Until then the dialog is empty and prints nothing.
+using System;
+using System.Collections.Generic;
+using System.IO;
 using System.Windows.Forms;
+using jp.co.systembase.json;
+using jp.co.systembase.report;
+using jp.co.systembase.report.data;
+using jp.co.systembase.report.renderer.gdi;
+using PrjDoc.Print;
 
 namespace PrjDoc.KaitoBunsyo
 {
-    public class FormSelectNo : Form
+    /// <summary>
+    /// 発信文書の印刷：文書番号の文書を選び、発送文書かがみ・回答文書かがみ・決裁伺書を印刷する
+    /// </summary>
+    public partial class FormSelectNo : Form
     {
+        /// <summary>true：回答文書、false：発送文書（決裁伺書の帳票名）</summary>
+        public bool IsKaito { get; set; }
+
+        /// <summary>文書番号（年度なし）</summary>
+        public string BunsyoNo { get; set; } = "";
+
+        List<ClsKaitoBunsyo> _bunsyoList = new List<ClsKaitoBunsyo>();
+
+        ClsReportFactory ReportFactory = new ClsReportFactory();
+
         public FormSelectNo(string str1, string str2)
         {
+            InitializeComponent();
         }
 
-        public bool IsKaito { get; set; }
-        public string BunsyoNo { get; set; }
+        private void FormSelectNo_Load(object sender, EventArgs e)
+        {
+            TbBunsyoNo.Text = BunsyoNo;
+            BunsyoListSet();
+        }
+
+        private void TbBunsyoNo_TextChanged(object sender, EventArgs e)
+        {
+            BunsyoListSet();
+        }
+
+        /// <summary>
+        /// 文書番号の文書を一覧に出す（新しい年度から、先頭を選択）
+        /// </summary>
+        private void BunsyoListSet()
+        {
+            LstBunsyo.Items.Clear();
+            _bunsyoList.Clear();
+            int bango;
+            if (int.TryParse(TbBunsyoNo.Text.Trim(), out bango))
+            {
+                _bunsyoList = ClsKaitoBunsyo.Select(bango);
+            }
+            foreach (ClsKaitoBunsyo dat in _bunsyoList)
+            {
+                DateTime nendoStart = new DateTime(dat._Nendo, 4, 1);
+                LstBunsyo.Items.Add(ClsCommon.GetGengo(nendoStart) + ClsCommon.GetWarekiNendo(dat._Nendo + "/4/1") + "年度　第" + dat._Bango + "号　" + dat._Title);
+            }
+            if (LstBunsyo.Items.Count > 0)
+            {
+                LstBunsyo.SelectedIndex = 0;
+            }
+        }
+
+        private void CmdHassoKagami_Click(object sender, EventArgs e)
+        {
+            PrintOut("発送文書かがみ");
+        }
+
+        private void CmdKaitoKagami_Click(object sender, EventArgs e)
+        {
+            PrintOut("回答文書かがみ");
+        }
+
+        private void CmdKessaiUkagai_Click(object sender, EventArgs e)
+        {
+            PrintOut(IsKaito ? "回答文書決済伺書" : "発送文書決済伺書");
+        }
+
+        /// <summary>
+        /// 選んだ文書を帳票で印刷プレビューする
+        /// </summary>
+        private void PrintOut(string reportName)
+        {
+            if (LstBunsyo.SelectedIndex < 0)
+            {
+                MessageBox.Show("印刷データがありません。", "確認", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                return;
+            }
+            try
+            {
+                ClsReportBase<ClsKaitoBunsyo> ReportObj = ReportFactory.CreateKagamiReportInstance(reportName);
+                ReportObj.DataTableColumnsAdd();
+                ReportObj.PrintRowsDataAdd(_bunsyoList[LstBunsyo.SelectedIndex]);
+
+                string ReportFilePathName = Path.Combine(Application.StartupPath, "report", ReportObj.ReportName);
+                if (!File.Exists(ReportFilePathName))
+                {
+                    MessageBox.Show("印刷に必要な帳票デザインファイルが見つかりません。", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    return;
+                }
+
+                Report report = new Report(Json.Read(ReportFilePathName));
+                report.Fill(new ReportDataSource(ReportObj.getPrintData()));
+                FmPrintPreview f = new FmPrintPreview(new Printer(report.GetPages()));
+                f.ShowDialog();
+            }
+            catch (Exception er)
+            {
+                MessageBox.Show(" 印刷中にエラーが発生しました。 " + er.Message, "印刷エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+        }
+
+        private void CmdEND_Click(object sender, EventArgs e)
+        {
+            Close();
+        }
     }
 }

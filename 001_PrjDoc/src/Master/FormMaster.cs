@@ -4,6 +4,12 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Collections;
 using System.Data.SQLite;
+using System.IO;
+using jp.co.systembase.json;
+using jp.co.systembase.report;
+using jp.co.systembase.report.data;
+using jp.co.systembase.report.renderer.gdi;
+using PrjDoc.Print;
 
 using QsJbaLibCs.SYS;
 using QsJbaLibCs.Log;
@@ -54,6 +60,10 @@ namespace PrjDoc.Master
         private ToolStripMenuItem MenuKiriCsvLoad;
         private ToolStripMenuItem MenuHaifusaki;
         private ToolStripMenuItem MenuHozonnen;
+        private ToolStripMenuItem MenuFilePrint;
+        private ToolStripMenuItem MenuSeLabel;
+        private ToolStripMenuItem MenuKijyunhyo;
+        private ToolStripMenuItem MenuLabel;
 
         public FormMaster()
         {
@@ -92,6 +102,8 @@ namespace PrjDoc.Master
             {
                 dataGridViewEx1.Columns[idx].HeaderText = obj[idx + 1];
             }
+            // 印刷は分類のときのみ
+            MenuFilePrint.Visible = strTable[TableNo].Equals("MbnruiA");
         }
         // データベースのソート順を返す
         string GetOrderby(string tblName)
@@ -263,6 +275,37 @@ namespace PrjDoc.Master
                 }
             }
         }
+        /// <summary>
+        /// 分類の一覧を背ラベル・基準表・表紙（メニューの文字が帳票名）で印刷プレビューする
+        /// </summary>
+        private void MenuFilePrint_Click(object sender, EventArgs e)
+        {
+            cLog.LogOut("FormMaster MenuFilePrint");
+            try
+            {
+                ClsReportBase<PrjDoc.FileManagement.ClsBunruiList> ReportObj = new ClsReportFactory().CreateFileReportInstance(((ToolStripMenuItem)sender).Text);
+                PrjDoc.FileManagement.ClsBunruiList BunruiList = new PrjDoc.FileManagement.ClsBunruiList();
+                BunruiList.Set(dtBunsho);
+                ReportObj.DataTableColumnsAdd();
+                ReportObj.PrintRowsDataAdd(BunruiList);
+
+                string ReportFilePathName = Path.Combine(Application.StartupPath, "report", ReportObj.ReportName);
+                if (!File.Exists(ReportFilePathName))
+                {
+                    MessageBox.Show("印刷に必要な帳票デザインファイルが見つかりません。", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    return;
+                }
+
+                Report report = new Report(Json.Read(ReportFilePathName));
+                report.Fill(new ReportDataSource(ReportObj.getPrintData()));
+                FmPrintPreview f = new FmPrintPreview(new Printer(report.GetPages()));
+                f.ShowDialog();
+            }
+            catch (Exception er)
+            {
+                MessageBox.Show(" 印刷中にエラーが発生しました。 " + er.Message, "印刷エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+        }
         private void MenuCsvLoad_Click(object sender, EventArgs e)
         {
             cLog.LogOut("FormMaster MenuCsvLoad");
@@ -342,6 +385,10 @@ namespace PrjDoc.Master
             this.MenuCsvLoad = new System.Windows.Forms.ToolStripMenuItem();
             this.MenuCsvSave = new System.Windows.Forms.ToolStripMenuItem();
             this.MenuKiriCsvLoad = new System.Windows.Forms.ToolStripMenuItem();
+            this.MenuFilePrint = new System.Windows.Forms.ToolStripMenuItem();
+            this.MenuSeLabel = new System.Windows.Forms.ToolStripMenuItem();
+            this.MenuKijyunhyo = new System.Windows.Forms.ToolStripMenuItem();
+            this.MenuLabel = new System.Windows.Forms.ToolStripMenuItem();
             this.openFileDialog1 = new System.Windows.Forms.OpenFileDialog();
             this.saveFileDialog1 = new System.Windows.Forms.SaveFileDialog();
             this.dataGridViewEx1 = new PrjDoc.Ctl.DataGridViewEx();
@@ -366,7 +413,8 @@ namespace PrjDoc.Master
             this.MenuEND,
             this.MenuDB,
             this.MenuUpDate,
-            this.MenuCsv});
+            this.MenuCsv,
+            this.MenuFilePrint});
             this.menuStrip1.Location = new System.Drawing.Point(0, 0);
             this.menuStrip1.Name = "menuStrip1";
             this.menuStrip1.Size = new System.Drawing.Size(763, 28);
@@ -490,6 +538,38 @@ namespace PrjDoc.Master
             this.MenuKiriCsvLoad.Text = "桐　分類データCSV取り込み";
             this.MenuKiriCsvLoad.Visible = false;
             this.MenuKiriCsvLoad.Click += new System.EventHandler(this.MenuKiriCsvLoad_Click);
+            // 
+            // MenuFilePrint
+            // 
+            this.MenuFilePrint.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.MenuSeLabel,
+            this.MenuKijyunhyo,
+            this.MenuLabel});
+            this.MenuFilePrint.Name = "MenuFilePrint";
+            this.MenuFilePrint.Size = new System.Drawing.Size(53, 24);
+            this.MenuFilePrint.Text = "印刷";
+            this.MenuFilePrint.Visible = false;
+            // 
+            // MenuSeLabel
+            // 
+            this.MenuSeLabel.Name = "MenuSeLabel";
+            this.MenuSeLabel.Size = new System.Drawing.Size(152, 24);
+            this.MenuSeLabel.Text = "背ラベル";
+            this.MenuSeLabel.Click += new System.EventHandler(this.MenuFilePrint_Click);
+            // 
+            // MenuKijyunhyo
+            // 
+            this.MenuKijyunhyo.Name = "MenuKijyunhyo";
+            this.MenuKijyunhyo.Size = new System.Drawing.Size(152, 24);
+            this.MenuKijyunhyo.Text = "基準表";
+            this.MenuKijyunhyo.Click += new System.EventHandler(this.MenuFilePrint_Click);
+            // 
+            // MenuLabel
+            // 
+            this.MenuLabel.Name = "MenuLabel";
+            this.MenuLabel.Size = new System.Drawing.Size(152, 24);
+            this.MenuLabel.Text = "表紙";
+            this.MenuLabel.Click += new System.EventHandler(this.MenuFilePrint_Click);
             // 
             // openFileDialog1
             // 

@@ -988,6 +988,36 @@ namespace PrjDoc.Search
 			frmOpen2.Dispose();
 			Show();
 		}
+
+		/// <summary>
+		/// 一覧印刷：一覧の文書を印刷画面に渡す
+		/// </summary>
+		/// <param name="sender">イベント発生元</param>
+		/// <param name="e">イベントデータ</param>
+		private void CmdListPrint_Click(object sender, EventArgs e)
+		{
+			// 印刷画面の読むセル順（DbunshoD の列順、セル27は空き）
+			string[] printCells = { "nendo", "rsbango", "rsyymmdd", "sjyymmdd", "bango", "hsyymmdd", "hsn", "jsn", "title",
+				"daicd", "chucd", "shocd", "hozon", "ansyymmdd", "kaigiyymmdd1", "kaigiKigo1", "kaigiyymmdd2", "kaigiKigo2",
+				"kaigiyymmdd3", "kaigiKigo3", "kaigiyymmdd4", "basho", "basho1", "deai", "deai1", "haifusaki", "etc", "",
+				"haifuyymmdd", "hassoho", "ukagai" };
+
+			PrjDoc.Print.FormPrint frmPrint = new PrjDoc.Print.FormPrint(new PrjDoc.Ini.ClsIniSettings())
+			{
+				strFlnm = CmbListPrint.Text
+			};
+			foreach (DataRowView view in _bindingSource)
+			{
+				DataGridViewRow dgvr = new DataGridViewRow();
+				foreach (string col in printCells)
+				{
+					dgvr.Cells.Add(new DataGridViewTextBoxCell { Value = (col == "") ? null : view[col] });
+				}
+				frmPrint.cDataGridRows.Add(dgvr);
+			}
+			frmPrint.ShowDialog(this);
+			frmPrint.Dispose();
+		}
 		#endregion
 		/// <summary>
 		/// ホットキー受付

@@ -196,6 +196,8 @@ namespace PrjDoc.Search
             this.deai1 = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.ukagai = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.chkAllOn = new System.Windows.Forms.CheckBox();
+            this.CmbListPrint = new System.Windows.Forms.ComboBox();
+            this.CmdListPrint = new System.Windows.Forms.Button();
             this.tabPage2 = new System.Windows.Forms.TabPage();
             this.tableLayoutPanelJs = new System.Windows.Forms.TableLayoutPanel();
             this.JsPanel = new System.Windows.Forms.Panel();

@@ -1111,6 +1111,8 @@ namespace PrjDoc.Search
             this.SearchDGPanel.Controls.Add(this.chkSearchDisp);
             this.SearchDGPanel.Controls.Add(this.dataGridViewEx1);
             this.SearchDGPanel.Controls.Add(this.chkAllOn);
+            this.SearchDGPanel.Controls.Add(this.CmbListPrint);
+            this.SearchDGPanel.Controls.Add(this.CmdListPrint);
             this.SearchDGPanel.Dock = System.Windows.Forms.DockStyle.Fill;
             this.SearchDGPanel.Location = new System.Drawing.Point(3, 273);
             this.SearchDGPanel.Name = "SearchDGPanel";
@@ -1325,6 +1327,8 @@ namespace PrjDoc.Search
         private System.Windows.Forms.DataGridViewTextBoxColumn deai1;
         private System.Windows.Forms.DataGridViewTextBoxColumn ukagai;
         private System.Windows.Forms.CheckBox chkAllOn;
+        private System.Windows.Forms.ComboBox CmbListPrint;
+        private System.Windows.Forms.Button CmdListPrint;
         private System.Windows.Forms.TabPage tabPage2;
         private System.Windows.Forms.TableLayoutPanel tableLayoutPanelJs;
         private System.Windows.Forms.Panel JsPanel;
