@@ -26,6 +26,23 @@ namespace PrjDoc.Ctl
         }
 
         /// <summary>
+        /// 描画（Monoでは日本語の代替フォントの行の高さが行・見出しの高さを超えると文字を描かないため、高さをフォントに合わせる）
+        /// </summary>
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            if (IsMono)
+            {
+                int height = TextRenderer.MeasureText("あ", DefaultCellStyle.Font ?? Font).Height + 4;
+                if (RowTemplate.Height < height) RowTemplate.Height = height;
+                foreach (DataGridViewRow row in Rows) if (row.Height < height) row.Height = height;
+                height = TextRenderer.MeasureText("あ", ColumnHeadersDefaultCellStyle.Font ?? Font).Height + 2;
+                if (ColumnHeadersHeight < height) ColumnHeadersHeight = height;
+            }
+            base.OnPaint(e);
+        }
+        private static readonly bool IsMono = Type.GetType("Mono.Runtime") != null;
+
+        /// <summary>
         /// 新規行の追加（Monoでは追加による位置の移動で再び追加され、空の行が登録されるため一度だけ追加する）
         /// </summary>
         protected override void OnUserAddedRow(DataGridViewRowEventArgs e)
