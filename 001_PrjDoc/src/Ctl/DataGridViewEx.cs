@@ -40,19 +40,72 @@ namespace PrjDoc.Ctl
             }
             base.OnPaint(e);
         }
+
+        /// <summary>
+        /// 編集コントロールの表示（Monoでは項目の高さを超える行の文字を描かないため、コンボボックスの項目の高さをフォントに合わせる）
+        /// </summary>
+        protected override void OnEditingControlShowing(DataGridViewEditingControlShowingEventArgs e)
+        {
+            var combo = e.Control as ComboBox;
+            if (IsMono && combo != null) combo.ItemHeight = Math.Max(combo.ItemHeight, TextRenderer.MeasureText("あ", combo.Font).Height);
+            base.OnEditingControlShowing(e);
+        }
+
         private static readonly bool IsMono = Type.GetType("Mono.Runtime") != null;
 
         /// <summary>
-        /// 新規行の追加（Monoでは追加による位置の移動で再び追加され、空の行が登録されるため一度だけ追加する）
+        /// 新規行の追加（Monoでは現在のセルのある新規行を外すと行の編集が取り消され、追加中の位置の移動で他の行の編集が始まり、
+        /// 前の新規行の確定で行が二重に並ぶため、現在のセルを外して追加し、重なった行を除いて同じ列に戻る）
         /// </summary>
         protected override void OnUserAddedRow(DataGridViewRowEventArgs e)
         {
-            if (userAddingRow) return;
-            userAddingRow = true;
+            if (!IsMono || DataSource == null) { base.OnUserAddedRow(e); return; }
+            int column = CurrentCell.ColumnIndex;
+            CurrentCell = null;
+            addingRow = true;
             base.OnUserAddedRow(e);
-            userAddingRow = false;
+            var manager = (CurrencyManager)BindingContext[DataSource, DataMember];
+            if (Rows.Count > manager.Count) Rows.RemoveAt(Rows.Count - 2);
+            addingRow = false;
+            CurrentCell = this[column, NewRowIndex];
         }
-        private bool userAddingRow;
+        private bool addingRow;
+
+        /// <summary>
+        /// セルの編集終了（Monoでは新規行のセルの編集を終えると次の新規行へ移って行を登録するため、その移動をさせない）
+        /// </summary>
+        protected override void OnCellEndEdit(DataGridViewCellEventArgs e)
+        {
+            endingNewRowEdit = IsMono && e.RowIndex == NewRowIndex;
+            base.OnCellEndEdit(e);
+        }
+        /// <summary>
+        /// 現在のセルの移動（Monoで新規行を追加している間と、新規行の編集終了による移動はさせない）
+        /// </summary>
+        protected override bool SetCurrentCellAddressCore(int columnIndex, int rowIndex, bool setAnchorCellAddress, bool validateCurrentCell, bool throughMouseClick)
+        {
+            bool refuse = addingRow || endingNewRowEdit && rowIndex == NewRowIndex;
+            endingNewRowEdit = false;
+            return !refuse && base.SetCurrentCellAddressCore(columnIndex, rowIndex, setAnchorCellAddress, validateCurrentCell, throughMouseClick);
+        }
+        private bool endingNewRowEdit;
+
+        /// <summary>
+        /// 列の追加（Monoでは空の文字列をDBNullにしないため、数値の列で空のセルの編集を終えると変換できない）
+        /// </summary>
+        protected override void OnColumnAdded(DataGridViewColumnEventArgs e)
+        {
+            if (IsMono && e.Column.CellTemplate != null && e.Column.CellTemplate.GetType() == typeof(DataGridViewTextBoxCell)) e.Column.CellTemplate = new TextBoxCell();
+            base.OnColumnAdded(e);
+        }
+        private class TextBoxCell : DataGridViewTextBoxCell
+        {
+            public override object ParseFormattedValue(object formattedValue, DataGridViewCellStyle cellStyle, System.ComponentModel.TypeConverter formattedValueTypeConverter, System.ComponentModel.TypeConverter valueTypeConverter)
+            {
+                if ("".Equals(formattedValue) || Equals(formattedValue, cellStyle.NullValue)) return cellStyle.DataSourceNullValue;
+                return base.ParseFormattedValue(formattedValue, cellStyle, formattedValueTypeConverter, valueTypeConverter);
+            }
+        }
 
         /// <summary>
         /// エンターキーで右に移動するかどうか
