@@ -97,7 +97,7 @@ namespace PrjStaff2
         /// </summary>
         private void Menu_Ini()
         {
-            // [staff]
+            Add_Menu("職員台帳", () => new SyokuinDaityou.FormSyokuinDaityou());
 
             // [huyou]
 
@@ -108,9 +108,9 @@ namespace PrjStaff2
             Add_Menu("勤務状況入力職員選択", () => new KinmuJyoukyou.FormKinmuInput());
             Add_Menu("勤務状況", () => new KinmuJyoukyou.FormKinmuJyoukyou());
 
-            // [print]
+            Add_Menu("出勤簿・休暇処理簿", () => new SyukkinKyuuka.FormSyukkinKyuuka());
 
-            // [kurikoshi]
+            Add_Menu("年次休暇繰越", () => new NenjiKurikoshi.FormKurikoshi());
 
             // [docbase]
 

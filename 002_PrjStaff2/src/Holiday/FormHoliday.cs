@@ -1,7 +1,6 @@
 namespace PrjStaff2.Holiday
 {
     using Microsoft.VisualBasic.FileIO;
-    using PrjStaff2.Compare;
     using PrjStaff2.Ctl;
     using PrjStaff2.Debug;
     using PrjStaff2.DB;
@@ -21,6 +20,7 @@ namespace PrjStaff2.Holiday
     public class FormHoliday : Form
     {
         private DataRelation dataRelation;
+        private bool checking;
         private ComboBox CmbYear;
         private Button Cmd_Csv;
         private DataGridViewEx dataGridViewEx1;
@@ -59,10 +59,12 @@ namespace PrjStaff2.Holiday
         private void Child_bindingSource_ListChanged(object sender, ListChangedEventArgs e)
         {
             // ItemAdded is left out, so a new row is only checked once it is edited or another row
-            // is deleted.
-            if ((e.ListChangedType == ListChangedType.ItemChanged) || (e.ListChangedType == ListChangedType.ItemDeleted))
+            // is deleted. Error_Chk's own error marks raise ListChanged again (Mono's BindingSource,
+            // unlike .NET's, passes them on), so they are not checked again.
+            if (!this.checking && ((e.ListChangedType == ListChangedType.ItemChanged) || (e.ListChangedType == ListChangedType.ItemDeleted)))
             {
-                this.Error_Chk();
+                this.checking = true;
+                try { this.Error_Chk(); } finally { this.checking = false; }
             }
         }
 
@@ -519,9 +521,9 @@ namespace PrjStaff2.Holiday
             this.dataTable_Holidays.TableName = "Holidays";
             this.dataSet.Tables.Add(this.dataTable);
             this.dataSet.Tables.Add(this.dataTable_Holidays);
-            // By default the relation also adds a foreign key, so every non-null holiday Year must
-            // be one of the years built by Create_Year_Table.
-            this.dataRelation = new DataRelation("YearANDHolidays", this.dataTable.Columns["Year"], this.dataTable_Holidays.Columns["Year"]);
+            // The relation adds no foreign key, so holidays of years outside Create_Year_Table's
+            // five are kept but not listed.
+            this.dataRelation = new DataRelation("YearANDHolidays", this.dataTable.Columns["Year"], this.dataTable_Holidays.Columns["Year"], false);
             this.dataSet.Relations.Add(this.dataRelation);
             this.bindingSource.DataSource = this.dataSet;
             this.bindingSource.DataMember = "Years";
