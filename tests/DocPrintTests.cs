@@ -121,6 +121,17 @@ namespace Tests
             });
         }
 
+        [Fact]
+        public void PrintScreen_End_ReturnsToAUsableList()
+        {
+            Three_Documents();
+            using (var list = Ui.Show(new FormListInput()))
+            {
+                Assert.Single(Modal<FormPrint>(() => Ui.Call(list, "CmdListPrint_Click"), f => Ui.Call(f, "MenuEND_Click")));
+                Assert.True(list.Enabled);
+            }
+        }
+
         [Theory]
         [InlineData("出張予定一覧")]
         [InlineData("受付文書一覧")]

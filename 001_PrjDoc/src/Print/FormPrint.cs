@@ -213,7 +213,7 @@ namespace PrjDoc.Print
             cLog.LogOut("FormPrint MenuEND");
 
             // Copies the current header text and widths into cColmnList by position before the
-            // form is disposed.
+            // form is closed.
             int n = listView1.Columns.Count;
             for (int i = 0; i < n; i++)
             {
@@ -221,7 +221,8 @@ namespace PrjDoc.Print
                 cc.strName = listView1.Columns[i].Text;
                 cc.Width = listView1.Columns[i].Width;
             }
-            base.Dispose();
+            // 閉じる（破棄は呼び出し側）。Mono では表示中のダイアログを Dispose すると他の画面が使用不可のまま残る
+            Close();
         }
 
         private void MenuAllON_Click(object sender, EventArgs e)

@@ -92,14 +92,14 @@ namespace PrjDoc.Search
             chkAllOn.UseVisualStyleBackColor = true;
             chkAllOn.CheckedChanged += new EventHandler(chkAllOn_CheckedChanged);
             CmbListPrint.DropDownStyle = ComboBoxStyle.DropDownList;
-            CmbListPrint.Font = new Font("MS UI Gothic", 11.25F, FontStyle.Regular, GraphicsUnit.Point, 128);
+            CmbListPrint.Font = new Font("MS UI Gothic", 9F, FontStyle.Regular, GraphicsUnit.Point, 128);
             CmbListPrint.Items.AddRange(new object[] { "出張予定一覧", "文書件名簿", "回答期限一覧", "配布先別文書一覧", "受付文書一覧" });
             CmbListPrint.SelectedIndex = 0;
             CmbListPrint.Location = new Point(360, 0);
             CmbListPrint.Name = "CmbListPrint";
             CmbListPrint.Size = new Size(160, 23);
             CmbListPrint.TabIndex = 240;
-            CmdListPrint.Font = new Font("MS UI Gothic", 9.75F, FontStyle.Regular, GraphicsUnit.Point, 128);
+            CmdListPrint.Font = new Font("MS UI Gothic", 9F, FontStyle.Regular, GraphicsUnit.Point, 128);
             CmdListPrint.Location = new Point(526, 0);
             CmdListPrint.Name = "CmdListPrint";
             CmdListPrint.Size = new Size(84, 22);
