@@ -64,12 +64,14 @@ namespace PrjDoc.KaitoBunsyo
             // 
             // LstBunsyo
             // 
+            this.LstBunsyo.DrawMode = System.Windows.Forms.DrawMode.OwnerDrawFixed;
             this.LstBunsyo.FormattingEnabled = true;
-            this.LstBunsyo.ItemHeight = 16;
+            this.LstBunsyo.ItemHeight = 24;
             this.LstBunsyo.Location = new System.Drawing.Point(12, 45);
             this.LstBunsyo.Name = "LstBunsyo";
             this.LstBunsyo.Size = new System.Drawing.Size(460, 132);
             this.LstBunsyo.TabIndex = 2;
+            this.LstBunsyo.DrawItem += new System.Windows.Forms.DrawItemEventHandler(this.LstBunsyo_DrawItem);
             // 
             // CmdHassoKagami
             // 

@@ -64,6 +64,18 @@ namespace PrjDoc.KaitoBunsyo
             }
         }
 
+        /// <summary>
+        /// 一覧の行は文字の高さに合わせて描く（日本語の代替フォントは指定フォントより高い）
+        /// </summary>
+        private void LstBunsyo_DrawItem(object sender, DrawItemEventArgs e)
+        {
+            e.DrawBackground();
+            if (e.Index >= 0)
+            {
+                TextRenderer.DrawText(e.Graphics, LstBunsyo.Items[e.Index].ToString(), e.Font, e.Bounds, e.ForeColor, TextFormatFlags.VerticalCenter);
+            }
+        }
+
         private void CmdHassoKagami_Click(object sender, EventArgs e)
         {
             PrintOut("発送文書かがみ");
