@@ -1,0 +1,269 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace PrjStaff2.Ctl
+{
+    /// <summary>
+    /// 列ヘッダーを複数行に分け、セルを結合して表示するデータグリッドビュー
+    /// HeaderCells に登録したセルを、列 Column から ColumnSpan 列、段 Row から RowSpan 段の範囲に描画する。
+    /// 登録のない列は通常の列ヘッダーのまま表示する。
+    /// </summary>
+    public class CustomHeaderDataGridView : DataGridView
+    {
+        /// <summary>
+        /// 結合ヘッダーの罫線
+        /// </summary>
+        public enum HeaderCellBorderStyle
+        {
+            None,
+            SingleLine
+        }
+
+        private int columnHeaderRowCount = 1;
+        private int columnHeaderRowHeight = 20;
+
+        /// <summary>
+        /// 結合ヘッダーの罫線
+        /// </summary>
+        [DefaultValue(HeaderCellBorderStyle.SingleLine)]
+        public HeaderCellBorderStyle ColumnHeaderBorderStyle { get; set; } = HeaderCellBorderStyle.SingleLine;
+
+        /// <summary>
+        /// 列ヘッダーの段数
+        /// </summary>
+        [DefaultValue(1)]
+        public int ColumnHeaderRowCount
+        {
+            get { return columnHeaderRowCount; }
+            set
+            {
+                columnHeaderRowCount = Math.Max(1, value);
+                Set_HeadersHeight();
+            }
+        }
+
+        /// <summary>
+        /// 列ヘッダー1段の高さ
+        /// </summary>
+        [DefaultValue(20)]
+        public int ColumnHeaderRowHeight
+        {
+            get { return columnHeaderRowHeight; }
+            set
+            {
+                columnHeaderRowHeight = Math.Max(1, value);
+                Set_HeadersHeight();
+            }
+        }
+
+        /// <summary>
+        /// 結合ヘッダーセル
+        /// </summary>
+        [Browsable(false)]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public List<HeaderCell> HeaderCells { get; } = new List<HeaderCell>();
+
+        private void Set_HeadersHeight()
+        {
+            // 段数×段の高さ＋上下の罫線
+            this.ColumnHeadersHeight = columnHeaderRowCount * columnHeaderRowHeight + 2;
+            this.Invalidate();
+        }
+
+        /// <summary>
+        /// 結合ヘッダーに含まれる列の標準ヘッダーは背景だけ描く
+        /// </summary>
+        protected override void OnCellPainting(DataGridViewCellPaintingEventArgs e)
+        {
+            base.OnCellPainting(e);
+
+            if (e.Handled || e.RowIndex != -1 || e.ColumnIndex < 0) { return; }
+
+            if (Find_HeaderCell(e.ColumnIndex) != null)
+            {
+                e.PaintBackground(e.ClipBounds, false);
+                e.Handled = true;
+            }
+        }
+
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            base.OnPaint(e);
+
+            if (!this.ColumnHeadersVisible || this.HeaderCells.Count == 0) { return; }
+
+            Rectangle headerArea = new Rectangle(
+                this.RowHeadersVisible ? this.RowHeadersWidth : 0, 0,
+                this.ClientSize.Width, this.ColumnHeadersHeight);
+
+            e.Graphics.SetClip(headerArea);
+            foreach (HeaderCell cell in this.HeaderCells)
+            {
+                Paint_HeaderCell(e.Graphics, cell);
+            }
+            e.Graphics.ResetClip();
+        }
+
+        /// <summary>
+        /// 結合ヘッダーセルの表示範囲（表示されていなければ空）
+        /// </summary>
+        public Rectangle Get_HeaderCellBounds(HeaderCell cell)
+        {
+            Rectangle bounds = Rectangle.Empty;
+
+            for (int i = cell.Column; i < cell.Column + Math.Max(1, cell.ColumnSpan); i++)
+            {
+                if (i < 0 || i >= this.Columns.Count || !this.Columns[i].Visible) { continue; }
+
+                Rectangle rect = this.GetCellDisplayRectangle(i, -1, false);
+                if (rect.Width <= 0) { continue; }
+
+                bounds = bounds.IsEmpty ? rect : Rectangle.Union(bounds, rect);
+            }
+            if (bounds.IsEmpty) { return bounds; }
+
+            // 段の位置　最後の段は列ヘッダーの下端まで
+            int top = cell.Row * this.columnHeaderRowHeight;
+            int bottom = (cell.Row + Math.Max(1, cell.RowSpan)) >= this.columnHeaderRowCount
+                ? this.ColumnHeadersHeight
+                : (cell.Row + Math.Max(1, cell.RowSpan)) * this.columnHeaderRowHeight;
+
+            return new Rectangle(bounds.X, top, bounds.Width, Math.Max(0, bottom - top));
+        }
+
+        private void Paint_HeaderCell(Graphics g, HeaderCell cell)
+        {
+            Rectangle rect = Get_HeaderCellBounds(cell);
+            if (rect.Width <= 0 || rect.Height <= 0) { return; }
+
+            DataGridViewCellStyle style = this.ColumnHeadersDefaultCellStyle;
+
+            using (SolidBrush brush = new SolidBrush(style.BackColor.IsEmpty ? SystemColors.Control : style.BackColor))
+            {
+                g.FillRectangle(brush, rect);
+            }
+
+            if (this.ColumnHeaderBorderStyle == HeaderCellBorderStyle.SingleLine)
+            {
+                using (Pen pen = new Pen(SystemColors.ControlDark))
+                {
+                    g.DrawRectangle(pen, rect.X - 1, rect.Y, rect.Width, rect.Height - 1);
+                }
+            }
+
+            string text = cell.Text ?? "";
+
+            // 並べ替えの印
+            if (cell.SortVisible && this.SortedColumn != null && this.SortedColumn.Index == cell.Column)
+            {
+                text += this.SortOrder == SortOrder.Descending ? " ▼" : " ▲";
+            }
+
+            TextRenderer.DrawText(g, text, style.Font ?? this.Font, rect,
+                style.ForeColor.IsEmpty ? SystemColors.ControlText : style.ForeColor,
+                Get_TextFormat(cell.TextAlign) | TextFormatFlags.WordBreak | TextFormatFlags.EndEllipsis);
+        }
+
+        private static TextFormatFlags Get_TextFormat(DataGridViewContentAlignment align)
+        {
+            TextFormatFlags flags;
+
+            switch (align)
+            {
+                case DataGridViewContentAlignment.TopLeft:
+                case DataGridViewContentAlignment.TopCenter:
+                case DataGridViewContentAlignment.TopRight:
+                    flags = TextFormatFlags.Top;
+                    break;
+                case DataGridViewContentAlignment.BottomLeft:
+                case DataGridViewContentAlignment.BottomCenter:
+                case DataGridViewContentAlignment.BottomRight:
+                    flags = TextFormatFlags.Bottom;
+                    break;
+                default:
+                    flags = TextFormatFlags.VerticalCenter;
+                    break;
+            }
+
+            switch (align)
+            {
+                case DataGridViewContentAlignment.TopCenter:
+                case DataGridViewContentAlignment.MiddleCenter:
+                case DataGridViewContentAlignment.BottomCenter:
+                    flags |= TextFormatFlags.HorizontalCenter;
+                    break;
+                case DataGridViewContentAlignment.TopRight:
+                case DataGridViewContentAlignment.MiddleRight:
+                case DataGridViewContentAlignment.BottomRight:
+                    flags |= TextFormatFlags.Right;
+                    break;
+                default:
+                    flags |= TextFormatFlags.Left;
+                    break;
+            }
+            return flags;
+        }
+
+        /// <summary>
+        /// 指定列を含む結合ヘッダーセル（なければnull）
+        /// </summary>
+        private HeaderCell Find_HeaderCell(int columnIndex)
+        {
+            foreach (HeaderCell cell in this.HeaderCells)
+            {
+                if (columnIndex >= cell.Column && columnIndex < cell.Column + Math.Max(1, cell.ColumnSpan))
+                {
+                    return cell;
+                }
+            }
+            return null;
+        }
+
+        // 列幅・スクロールの変更で結合ヘッダーを描き直す
+        protected override void OnColumnWidthChanged(DataGridViewColumnEventArgs e)
+        {
+            base.OnColumnWidthChanged(e);
+            this.Invalidate();
+        }
+
+        protected override void OnColumnDisplayIndexChanged(DataGridViewColumnEventArgs e)
+        {
+            base.OnColumnDisplayIndexChanged(e);
+            this.Invalidate();
+        }
+
+        protected override void OnScroll(ScrollEventArgs e)
+        {
+            base.OnScroll(e);
+            this.Invalidate();
+        }
+    }
+
+    /// <summary>
+    /// 結合ヘッダーセル
+    /// </summary>
+    public class HeaderCell
+    {
+        /// <summary>開始列（列のIndex）</summary>
+        public int Column { get; set; }
+
+        /// <summary>開始段（0から）</summary>
+        public int Row { get; set; }
+
+        /// <summary>結合する列数</summary>
+        public int ColumnSpan { get; set; } = 1;
+
+        /// <summary>結合する段数</summary>
+        public int RowSpan { get; set; } = 1;
+
+        /// <summary>並べ替えの印を表示する</summary>
+        public bool SortVisible { get; set; }
+
+        public string Text { get; set; }
+
+        public DataGridViewContentAlignment TextAlign { get; set; } = DataGridViewContentAlignment.MiddleCenter;
+    }
+}
