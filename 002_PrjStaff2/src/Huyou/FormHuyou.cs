@@ -829,7 +829,7 @@ namespace PrjStaff2.Huyou
                 blnResult = ClsHuyoudaityouDB.DB_Proc(DBName.職員台帳, dataSet.Tables["Syokuin"].GetChanges());
             }
 
-            if (dataSet.Tables["Huyou"].GetChanges() == null) { blnResult = true; }
+            if (dataSet.Tables["Huyou"].GetChanges() == null) { }
             else
             {
                 // "&=" keeps an earlier staff-table failure in the result.
@@ -1045,7 +1045,7 @@ namespace PrjStaff2.Huyou
             }
         }
 
-        private void Make_Print_Table(DataTable dataTable)
+        internal static void Make_Print_Table(DataTable dataTable)
         {
             dataTable.Columns.Add(new DataColumn("SyokuID", Type.GetType("System.Int32")));
             dataTable.Columns.Add(new DataColumn("SyokuinID", Type.GetType("System.String")));
