@@ -99,7 +99,7 @@ namespace PrjStaff2
         {
             // [staff]
 
-            // [huyou]
+            Add_Menu("扶養台帳", () => new PrjStaff2.Huyou.FormHuyou());
 
             // [jidou]
 

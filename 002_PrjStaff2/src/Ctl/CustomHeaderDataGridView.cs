@@ -222,6 +222,31 @@ namespace PrjStaff2.Ctl
             return null;
         }
 
+        /// <summary>
+        /// 行の描画後（Monoでは行のスタイルにフォントが継承されないため、グリッドのフォントを渡す）
+        /// </summary>
+        protected override void OnRowPostPaint(DataGridViewRowPostPaintEventArgs e)
+        {
+            if (e.InheritedRowStyle.Font == null) e.InheritedRowStyle.Font = DefaultCellStyle.Font ?? Font;
+            base.OnRowPostPaint(e);
+        }
+
+        /// <summary>
+        /// 現在のセルの移動（Monoでは、親の行が替わり一覧を作り直す途中に古い位置の編集を
+        /// 終えようとして例外になるため、そのときの移動は行わない）
+        /// </summary>
+        protected override bool SetCurrentCellAddressCore(int columnIndex, int rowIndex, bool setAnchorCellAddress, bool validateCurrentCell, bool throughMouseClick)
+        {
+            try
+            {
+                return base.SetCurrentCellAddressCore(columnIndex, rowIndex, setAnchorCellAddress, validateCurrentCell, throughMouseClick);
+            }
+            catch (Exception ex) when (ex is IndexOutOfRangeException || ex is ArgumentOutOfRangeException || ex is NullReferenceException)
+            {
+                return false;
+            }
+        }
+
         // 列幅・スクロールの変更で結合ヘッダーを描き直す
         protected override void OnColumnWidthChanged(DataGridViewColumnEventArgs e)
         {

@@ -26,7 +26,14 @@ namespace PrjStaff2.Debug
         private static void Show_Status(Form form, string caption, BindingSource[] bindingSources)
         {
             form.Text = caption + " [" + string.Join(" / ", bindingSources.Select(b =>
-                (b.Current as DataRowView)?.Row.RowState.ToString() ?? "-")) + "]";
+                (Current(b) as DataRowView)?.Row.RowState.ToString() ?? "-")) + "]";
+        }
+
+        // 親の行が変わり子の一覧を作り直している間は、Currentが位置の例外を出すことがある
+        private static object Current(BindingSource bindingSource)
+        {
+            try { return bindingSource.Current; }
+            catch (System.IndexOutOfRangeException) { return null; }
         }
     }
 }

@@ -713,7 +713,7 @@ namespace PrjStaff2.Huyou
             //Text
             this.lbSyokuinID.DataBindings.Add("Text", bindingSource, "SyokuinID");
             this.lbSyokuinName.DataBindings.Add("Text", bindingSource, "SyokuinName");
-            this.chk_Tokurei.DataBindings.Add("Checked", bindingSource, "TokureiCheck");
+            this.chk_Tokurei.DataBindings.Add("Checked", bindingSource, "TokureiCheck", false, DataSourceUpdateMode.OnPropertyChanged);
         }
 
         /// <summary>

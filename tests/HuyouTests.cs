@@ -1,0 +1,274 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using PrjStaff2.Ctl;
+using PrjStaff2.Huyou;
+using Xunit;
+
+namespace Tests
+{
+    public class HuyouTests
+    {
+        /// <summary>Two staff members, the relationship and school masters.</summary>
+        private static void Seed()
+        {
+            TestDb.Fresh();
+            TestDb.Exec("INSERT INTO SyokuinDaityou (SyokuinID, SyokuID, SyokuMei, SyokuinName, TokureiCheck) VALUES "
+                + "('1001', 1, '教諭', '山田太郎', 0), ('1002', 1, '教諭', '佐藤一郎', 0);"
+                + "INSERT INTO Zokugara VALUES (1, '子'), (2, '配偶者');"
+                + "INSERT INTO Zaigaku VALUES (1, '小学校');");
+        }
+
+        /// <summary>Shows the form (its Load runs).</summary>
+        private static FormHuyou Open()
+        {
+            return Ui.Show(new FormHuyou());
+        }
+
+        private static BindingSource Staff(FormHuyou form) => Ui.Get<BindingSource>(form, "bindingSource");
+        private static BindingSource Child(FormHuyou form) => Ui.Get<BindingSource>(form, "Child_bindingSource");
+
+        /// <summary>Selects a staff member and adds a dependant the way the grid's new row does.</summary>
+        private static DataRow AddDependant(FormHuyou form, string syokuinID, string name, string gengou, string year, string month, string day)
+        {
+            Staff(form).Position = Staff(form).Find("SyokuinID", syokuinID);
+            // Mono's grid mishandles rows added through the binding source while its own new row is shown
+            Ui.Get<CustomHeaderDataGridView>(form, "customHeaderDataGridView1").AllowUserToAddRows = false;
+            var view = (DataRowView)Child(form).AddNew();
+            view["Name"] = name;
+            view["ZokugaraID"] = 1L;
+            view["BirthdayGengou"] = gengou;
+            view["BirthdayYear"] = year;
+            view["BirthdayMonth"] = month;
+            view["BirthdayDay"] = day;
+            Child(form).EndEdit();
+            return view.Row;
+        }
+
+        [Fact]
+        public void Open_ShowsStaffWithTheirDependants_AndDropsOrphans()
+        {
+            Seed();
+            TestDb.Exec("INSERT INTO HuyouDaityou (SyokuinID, HuyouID, Name, Birthday, ZokugaraID) VALUES "
+                + "('1002', 1, '佐藤花子', '2015-05-01', 1), ('9999', 2, '退職者の子', '2010-01-01', 1)");
+            using (var form = Open())
+            {
+                Assert.Equal(2, Staff(form).Count);
+                Staff(form).Position = Staff(form).Find("SyokuinID", "1002");
+                var row = ((DataRowView)Child(form).Current).Row;
+                Assert.Equal("佐藤花子", row["Name"]);
+                Assert.Equal("平成", row["BirthdayGengou"]);
+                Assert.Equal("27", row["BirthdayYear"]);
+                Assert.Equal(ClsCommon.GetAge(new DateTime(2015, 5, 1), DateTime.Today).ToString(), row["Nenrei"]);
+                Staff(form).Position = Staff(form).Find("SyokuinID", "1001");
+                Assert.Equal(0, Child(form).Count);
+            }
+            Assert.Equal(1, TestDb.Query("SELECT * FROM HuyouDaityou").Rows.Count);
+        }
+
+        [Fact]
+        public void Search_FiltersByIdOrName_AndClearShowsAll()
+        {
+            Seed();
+            using (var form = Open())
+            {
+                var box = Ui.Get<TextBox>(form, "tbSYokuinSerch");
+                box.Text = "佐藤";
+                Assert.Equal(1, Staff(form).Count);
+                box.Text = "1001";
+                Assert.Equal("山田太郎", ((DataRowView)Staff(form).Current)["SyokuinName"]);
+                Ui.Call(form, "Cmd_Clear_Click");
+                Assert.Equal(2, Staff(form).Count);
+                Assert.Equal("", box.Text);
+            }
+        }
+
+        [Fact]
+        public void AddDependant_Save_Reopen_ShowsHerWithAge()
+        {
+            Seed();
+            using (var form = Open())
+            {
+                DataRow row = AddDependant(form, "1001", "山田花子", "平成", "27", "5", "1");
+                Assert.False(row.HasErrors);
+                Ui.Call(form, "Cmd_Enter_Click");
+                Assert.Contains("登録しました。", Ui.Messages);
+            }
+            var saved = TestDb.Query("SELECT SyokuinID, HuyouID, Name, Birthday, ZokugaraID FROM HuyouDaityou").Rows.Cast<DataRow>().Single();
+            Assert.Equal("1001", saved["SyokuinID"]);
+            Assert.Equal(1L, saved["HuyouID"]);
+            Assert.Equal(new DateTime(2015, 5, 1), saved["Birthday"]);
+            Assert.Equal(1L, saved["ZokugaraID"]);
+
+            using (var form = Open())
+            {
+                Staff(form).Position = Staff(form).Find("SyokuinID", "1001");
+                var row = ((DataRowView)Child(form).Current).Row;
+                Assert.Equal("山田花子", row["Name"]);
+                Assert.Equal(ClsCommon.GetAge(new DateTime(2015, 5, 1), DateTime.Today).ToString(), row["Nenrei"]);
+            }
+        }
+
+        [Fact]
+        public void BlankName_IsRefused_AndNothingSaved()
+        {
+            Seed();
+            using (var form = Open())
+            {
+                DataRow row = AddDependant(form, "1001", " ", "平成", "27", "5", "1");
+                Assert.Equal("被扶養者名を入力してください。", row.GetColumnError("Name"));
+                Assert.Equal("エラーを修正してください。", row.RowError);
+                Ui.Call(form, "Cmd_Enter_Click");
+                Assert.Contains("エラーデータを修正してください。", Ui.Messages);
+                Ui.Call(form, "Cmd_Print_Click");
+                Assert.Contains("エラーを修正してください。", Ui.Messages);
+
+                row["Name"] = "山田花子";
+                Assert.False(row.HasErrors);
+                Ui.Answer = DialogResult.No;
+            }
+            Assert.Equal(0, TestDb.Query("SELECT * FROM HuyouDaityou").Rows.Count);
+        }
+
+        [Fact]
+        public void BadBirthday_AndNonNumbers_AreReported()
+        {
+            Seed();
+            using (var form = Open())
+            {
+                DataRow row = AddDependant(form, "1001", "山田花子", "平成", "27", "13", "1");
+                Assert.Equal("誕生日を入力してください。", row.GetColumnError("BirthdayYear"));
+                Assert.Equal(DBNull.Value, row["Nenrei"]);
+                row["BirthdayMonth"] = "5";
+                Assert.Equal("", row.GetColumnError("BirthdayYear"));
+                Assert.Equal(new DateTime(2015, 5, 1), row["Birthday"]);
+
+                var grid = Ui.Get<CustomHeaderDataGridView>(form, "customHeaderDataGridView1");
+                var e = new DataGridViewDataErrorEventArgs(new FormatException(), 6, 0,
+                    DataGridViewDataErrorContexts.Parsing | DataGridViewDataErrorContexts.Commit | DataGridViewDataErrorContexts.CurrentCellChange);
+                Ui.Call(form, "dataGridViewEx2_DataError", grid, e);
+                Assert.True(e.Cancel);
+                Assert.Contains("数字で入力してください。", Ui.Messages);
+                Ui.Answer = DialogResult.No;
+            }
+        }
+
+        [Fact]
+        public void Tokurei_IsSavedOnTheStaffRegister()
+        {
+            Seed();
+            using (var form = Open())
+            {
+                Staff(form).Position = Staff(form).Find("SyokuinID", "1002");
+                Ui.Get<CheckBox>(form, "chk_Tokurei").Checked = true;
+                Ui.Call(form, "Cmd_Enter_Click");
+                Assert.Contains("登録しました。", Ui.Messages);
+            }
+            var rows = TestDb.Query("SELECT SyokuinID, TokureiCheck FROM SyokuinDaityou ORDER BY SyokuinID").Rows;
+            Assert.Equal(false, rows[0]["TokureiCheck"]);
+            Assert.Equal(true, rows[1]["TokureiCheck"]);
+        }
+
+        [Fact]
+        public void StaffSaveFailure_IsReported_EvenWithoutDependantChanges()
+        {
+            Seed();
+            using (var form = Open())
+            {
+                Staff(form).Position = Staff(form).Find("SyokuinID", "1001");
+                Ui.Get<CheckBox>(form, "chk_Tokurei").Checked = true;
+                TestDb.Exec("ALTER TABLE SyokuinDaityou RENAME TO SyokuinDaityou_Old");
+                Ui.Call(form, "Cmd_Enter_Click");
+                Assert.Contains("登録に失敗しました。", Ui.Messages);
+                Assert.DoesNotContain("登録しました。", Ui.Messages);
+                Assert.NotNull(Ui.Get<DataSet>(form, "dataSet").GetChanges());
+                Ui.Answer = DialogResult.OK;
+            }
+        }
+
+        [Fact]
+        public void EditAndDelete_AreKeyedByStaffAndHuyouID_AndWriteOnlyTableColumns()
+        {
+            Seed();
+            TestDb.Exec("INSERT INTO HuyouDaityou (SyokuinID, HuyouID, Name, Birthday, ZokugaraID) VALUES "
+                + "('1001', 1, '山田花子', '2015-05-01', 1), ('1001', 2, '山田次郎', '2017-06-01', 1), ('1002', 1, '佐藤花子', '2012-01-01', 1)");
+            using (var form = Open())
+            {
+                Staff(form).Position = Staff(form).Find("SyokuinID", "1001");
+                Child(form).Position = Child(form).Find("HuyouID", 1L);
+                var row = ((DataRowView)Child(form).Current).Row;
+                row["Name"] = "山田華子";
+                row["BirthdayDay"] = "2";
+
+                Child(form).Position = Child(form).Find("HuyouID", 2L);
+                Ui.Call(form, "Cmd_Delete_Click");
+                Assert.Contains("扶養家族を削除しました。", Ui.Messages);
+
+                Ui.Call(form, "Cmd_Enter_Click");
+                Assert.Contains("登録しました。", Ui.Messages);
+            }
+            var rows = TestDb.Query("SELECT SyokuinID, HuyouID, Name, Birthday FROM HuyouDaityou ORDER BY SyokuinID, HuyouID").Rows;
+            Assert.Equal(2, rows.Count);
+            Assert.Equal("山田華子", rows[0]["Name"]);
+            Assert.Equal(new DateTime(2015, 5, 2), rows[0]["Birthday"]);
+            Assert.Equal("佐藤花子", rows[1]["Name"]);
+            Assert.Equal("2015-05-02", TestDb.Query("SELECT CAST(Birthday AS TEXT) FROM HuyouDaityou WHERE SyokuinID = '1001'").Rows[0][0]);
+        }
+
+        [Fact]
+        public void Cancel_PutsTheEditsBack()
+        {
+            Seed();
+            TestDb.Exec("INSERT INTO HuyouDaityou (SyokuinID, HuyouID, Name, Birthday, ZokugaraID) VALUES ('1001', 1, '山田花子', '2015-05-01', 1)");
+            using (var form = Open())
+            {
+                Staff(form).Position = Staff(form).Find("SyokuinID", "1001");
+                var row = ((DataRowView)Child(form).Current).Row;
+                row["Name"] = "";
+                AddDependant(form, "1001", "山田次郎", "平成", "29", "6", "1");
+                Ui.Call(form, "Cmd_Cancel_Click");
+                var dataSet = Ui.Get<DataSet>(form, "dataSet");
+                Assert.Null(dataSet.GetChanges());
+                Assert.False(dataSet.HasErrors);
+                Assert.Equal("山田花子", row["Name"]);
+            }
+        }
+
+        [Fact]
+        public void Close_WithChanges_AsksAndDiscardsOnNo()
+        {
+            Seed();
+            var form = Open();
+            AddDependant(form, "1001", "山田花子", "平成", "27", "5", "1");
+            Ui.Answer = DialogResult.No;
+            Ui.Call(form, "Cmd_Close_Click");
+            Assert.Contains("データの変更がありますが、登録されていません。\n\n登録して終了しますか？", Ui.Messages);
+            Assert.True(form.IsDisposed);
+            Assert.Equal(0, TestDb.Query("SELECT * FROM HuyouDaityou").Rows.Count);
+        }
+
+        [Fact]
+        public void MergedHeader_SpansTheFiveBirthdayColumns()
+        {
+            Seed();
+            using (var form = Open())
+            {
+                var grid = Ui.Get<CustomHeaderDataGridView>(form, "customHeaderDataGridView1");
+                Assert.Equal(2 * 30 + 2, grid.ColumnHeadersHeight);
+                HeaderCell top = grid.HeaderCells.Single(c => c.Text == "誕　生　日");
+                HeaderCell year = grid.HeaderCells.Single(c => c.Text == "年");
+                HeaderCell name = grid.HeaderCells.Single(c => c.Text == "被扶養者名");
+
+                foreach (DataGridViewColumn c in grid.Columns) Console.WriteLine("RECT " + c.Index + " " + c.DisplayIndex + " " + c.Visible + " " + c.Width + " " + grid.GetCellDisplayRectangle(c.Index, -1, false) + " " + grid.GetColumnDisplayRectangle(c.Index, false));
+                var topRect = grid.Get_HeaderCellBounds(top);
+                int width = Enumerable.Range(8, 5).Sum(i => grid.Columns[i].Width);
+                Assert.Equal(new System.Drawing.Rectangle(grid.GetCellDisplayRectangle(8, -1, false).X, 0, width, 30), topRect);
+                var yearRect = grid.Get_HeaderCellBounds(year);
+                Assert.Equal(30, yearRect.Y);
+                Assert.Equal(grid.ColumnHeadersHeight - 30, yearRect.Height);
+                Assert.Equal(grid.ColumnHeadersHeight, grid.Get_HeaderCellBounds(name).Height);
+            }
+        }
+    }
+}
