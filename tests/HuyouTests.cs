@@ -161,7 +161,7 @@ namespace Tests
             using (var form = Open())
             {
                 Staff(form).Position = Staff(form).Find("SyokuinID", "1002");
-                Ui.Get<CheckBox>(form, "chk_Tokurei").Checked = true;
+                Ui.Call(Ui.Get<CheckBox>(form, "chk_Tokurei"), "OnClick", EventArgs.Empty);
                 Ui.Call(form, "Cmd_Enter_Click");
                 Assert.Contains("登録しました。", Ui.Messages);
             }
@@ -177,7 +177,7 @@ namespace Tests
             using (var form = Open())
             {
                 Staff(form).Position = Staff(form).Find("SyokuinID", "1001");
-                Ui.Get<CheckBox>(form, "chk_Tokurei").Checked = true;
+                Ui.Call(Ui.Get<CheckBox>(form, "chk_Tokurei"), "OnClick", EventArgs.Empty);
                 TestDb.Exec("ALTER TABLE SyokuinDaityou RENAME TO SyokuinDaityou_Old");
                 Ui.Call(form, "Cmd_Enter_Click");
                 Assert.Contains("登録に失敗しました。", Ui.Messages);
@@ -260,14 +260,13 @@ namespace Tests
                 HeaderCell year = grid.HeaderCells.Single(c => c.Text == "年");
                 HeaderCell name = grid.HeaderCells.Single(c => c.Text == "被扶養者名");
 
-                foreach (DataGridViewColumn c in grid.Columns) Console.WriteLine("RECT " + c.Index + " " + c.DisplayIndex + " " + c.Visible + " " + c.Width + " " + grid.GetCellDisplayRectangle(c.Index, -1, false) + " " + grid.GetColumnDisplayRectangle(c.Index, false));
-                var topRect = grid.Get_HeaderCellBounds(top);
-                int width = Enumerable.Range(8, 5).Sum(i => grid.Columns[i].Width);
-                Assert.Equal(new System.Drawing.Rectangle(grid.GetCellDisplayRectangle(8, -1, false).X, 0, width, 30), topRect);
-                var yearRect = grid.Get_HeaderCellBounds(year);
-                Assert.Equal(30, yearRect.Y);
-                Assert.Equal(grid.ColumnHeadersHeight - 30, yearRect.Height);
-                Assert.Equal(grid.ColumnHeadersHeight, grid.Get_HeaderCellBounds(name).Height);
+                var topRects = grid.Get_HeaderCellBounds(top);
+                Assert.Equal(Enumerable.Range(8, 5).Sum(i => grid.Columns[i].Width), topRects.Sum(r => r.Width));
+                Assert.All(topRects, r => Assert.Equal(new[] { 0, 30 }, new[] { r.Y, r.Height }));
+                var yearRect = grid.Get_HeaderCellBounds(year).Single();
+                Assert.Equal(grid.GetCellDisplayRectangle(9, -1, false).X, yearRect.X);
+                Assert.Equal(new[] { 30, grid.ColumnHeadersHeight - 30 }, new[] { yearRect.Y, yearRect.Height });
+                Assert.Equal(grid.ColumnHeadersHeight, grid.Get_HeaderCellBounds(name).Single().Height);
             }
         }
     }

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace PrjStaff2.Ctl
@@ -108,22 +109,12 @@ namespace PrjStaff2.Ctl
         }
 
         /// <summary>
-        /// 結合ヘッダーセルの表示範囲（表示されていなければ空）
+        /// 結合ヘッダーセルの表示範囲（表示順で連続する列ごとの矩形。表示されていなければ空）
         /// </summary>
-        public Rectangle Get_HeaderCellBounds(HeaderCell cell)
+        public List<Rectangle> Get_HeaderCellBounds(HeaderCell cell)
         {
-            Rectangle bounds = Rectangle.Empty;
-
-            for (int i = cell.Column; i < cell.Column + Math.Max(1, cell.ColumnSpan); i++)
-            {
-                if (i < 0 || i >= this.Columns.Count || !this.Columns[i].Visible) { continue; }
-
-                Rectangle rect = this.GetCellDisplayRectangle(i, -1, false);
-                if (rect.Width <= 0) { continue; }
-
-                bounds = bounds.IsEmpty ? rect : Rectangle.Union(bounds, rect);
-            }
-            if (bounds.IsEmpty) { return bounds; }
+            List<Rectangle> runs = new List<Rectangle>();
+            Rectangle run = Rectangle.Empty;
 
             // 段の位置　最後の段は列ヘッダーの下端まで
             int top = cell.Row * this.columnHeaderRowHeight;
@@ -131,14 +122,41 @@ namespace PrjStaff2.Ctl
                 ? this.ColumnHeadersHeight
                 : (cell.Row + Math.Max(1, cell.RowSpan)) * this.columnHeaderRowHeight;
 
-            return new Rectangle(bounds.X, top, bounds.Width, Math.Max(0, bottom - top));
+            foreach (DataGridViewColumn column in this.Columns.Cast<DataGridViewColumn>().OrderBy(c => c.DisplayIndex))
+            {
+                if (!column.Visible) { continue; }
+
+                Rectangle rect = Includes(cell, column.Index) ? this.GetCellDisplayRectangle(column.Index, -1, false) : Rectangle.Empty;
+                if (rect.Width > 0)
+                {
+                    run = run.IsEmpty ? rect : Rectangle.Union(run, rect);
+                }
+                else if (!run.IsEmpty)
+                {
+                    runs.Add(run);
+                    run = Rectangle.Empty;
+                }
+            }
+            if (!run.IsEmpty) { runs.Add(run); }
+
+            return runs.Select(r => new Rectangle(r.X, top, r.Width, Math.Max(0, bottom - top))).ToList();
+        }
+
+        private static bool Includes(HeaderCell cell, int columnIndex)
+        {
+            return columnIndex >= cell.Column && columnIndex < cell.Column + Math.Max(1, cell.ColumnSpan);
         }
 
         private void Paint_HeaderCell(Graphics g, HeaderCell cell)
         {
-            Rectangle rect = Get_HeaderCellBounds(cell);
-            if (rect.Width <= 0 || rect.Height <= 0) { return; }
+            foreach (Rectangle rect in Get_HeaderCellBounds(cell))
+            {
+                if (rect.Height > 0) { Paint_HeaderCell(g, cell, rect); }
+            }
+        }
 
+        private void Paint_HeaderCell(Graphics g, HeaderCell cell, Rectangle rect)
+        {
             DataGridViewCellStyle style = this.ColumnHeadersDefaultCellStyle;
 
             using (SolidBrush brush = new SolidBrush(style.BackColor.IsEmpty ? SystemColors.Control : style.BackColor))
@@ -212,14 +230,7 @@ namespace PrjStaff2.Ctl
         /// </summary>
         private HeaderCell Find_HeaderCell(int columnIndex)
         {
-            foreach (HeaderCell cell in this.HeaderCells)
-            {
-                if (columnIndex >= cell.Column && columnIndex < cell.Column + Math.Max(1, cell.ColumnSpan))
-                {
-                    return cell;
-                }
-            }
-            return null;
+            return this.HeaderCells.FirstOrDefault(cell => Includes(cell, columnIndex));
         }
 
         /// <summary>
@@ -246,6 +257,18 @@ namespace PrjStaff2.Ctl
                 return false;
             }
         }
+
+        /// <summary>
+        /// 新規行の追加（Monoでは追加による位置の移動で再び追加され、空の行が登録されるため一度だけ追加する）
+        /// </summary>
+        protected override void OnUserAddedRow(DataGridViewRowEventArgs e)
+        {
+            if (userAddingRow) return;
+            userAddingRow = true;
+            base.OnUserAddedRow(e);
+            userAddingRow = false;
+        }
+        private bool userAddingRow;
 
         // 列幅・スクロールの変更で結合ヘッダーを描き直す
         protected override void OnColumnWidthChanged(DataGridViewColumnEventArgs e)
