@@ -1,6 +1,11 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Linq;
+using System.IO;
+using jp.co.systembase.json;
+using jp.co.systembase.report;
+using jp.co.systembase.report.data;
 using System.Windows.Forms;
 using PrjStaff2.Ctl;
 using PrjStaff2.Huyou;
@@ -246,6 +251,86 @@ namespace Tests
             Assert.Contains("データの変更がありますが、登録されていません。\n\n登録して終了しますか？", Ui.Messages);
             Assert.True(form.IsDisposed);
             Assert.Equal(0, TestDb.Query("SELECT * FROM HuyouDaityou").Rows.Count);
+        }
+
+        /// <summary>
+        /// Presses 印刷 on FormHuyou, picks the report in FormHuyou_Print and presses its 印刷 (the modal
+        /// forms are driven by a timer), closes the preview if one opens, and returns the boxes shown.
+        /// </summary>
+        private static List<string> PrintFrom(FormHuyou form, bool nenrei)
+        {
+            bool pressed = false;
+            var timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                Form[] open = Application.OpenForms.Cast<Form>().ToArray();
+                FormHuyou_Print print = open.OfType<FormHuyou_Print>().FirstOrDefault();
+                foreach (Form preview in open.Where(f => f.GetType().Name == "FmPrintPreview" && f.Visible)) preview.Close();
+                if (print == null || !print.Visible) return;
+                if (!pressed)
+                {
+                    // Pressed outside the tick, so the timer keeps running while the preview is shown
+                    pressed = true;
+                    Ui.Get<RadioButton>(print, nenrei ? "rb_Nenrei" : "rb_List").Checked = true;
+                    print.BeginInvoke((Action)(() => { Ui.Call(print, "Cmd_Print_Click"); print.Close(); }));
+                }
+            };
+            timer.Start();
+            Ui.Call(form, "Cmd_Print_Click");
+            timer.Stop();
+            return Ui.Messages;
+        }
+
+        /// <summary>Lays out a print table with a shipped layout, the way the preview does.</summary>
+        private static string[] Render(string layout, DataTable table)
+        {
+            var report = new Report(Json.Read(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "report", layout)));
+            report.Fill(new ReportDataSource(table));
+            return report.GetPages().Single();
+        }
+
+        [Fact]
+        public void Print_List_ShowsTheDependantUnderHerStaffMember()
+        {
+            Seed();
+            using (var form = Open())
+            {
+                AddDependant(form, "1001", "山田花子", "平成", "27", "5", "1");
+                Ui.Call(form, "Cmd_Enter_Click");
+            }
+            using (var form = Open())
+            {
+                // The test host's folder has no report/, so the preview stops at loading the chosen layout.
+                Assert.Contains(PrintFrom(form, false), m => m.Contains("扶養者一覧.rrpt"));
+                Assert.Contains(PrintFrom(form, true), m => m.Contains("扶養者年齢一覧.rrpt"));
+
+                var print = new FormHuyou_Print { dataSet = Ui.Get<DataSet>(form, "dataSet") };
+                string age = ClsCommon.GetAge(new DateTime(2015, 5, 1), DateTime.Today).ToString();
+                string[] lines = Render("扶養者一覧.rrpt", print.Make_Print_Data(1));
+                Assert.Equal("扶養者一覧", lines[0]);
+                Assert.Contains("1  1001  山田太郎  山田花子  子  平成27年5月1日  " + age, lines);
+            }
+        }
+
+        [Fact]
+        public void PrintTables_GroupByStaff_OrSortByAge()
+        {
+            Seed();
+            TestDb.Exec("INSERT INTO HuyouDaityou (SyokuinID, HuyouID, Name, Birthday, ZokugaraID) VALUES "
+                + "('1001', 1, '山田次郎', '2017-06-01', 1), ('1001', 2, '山田花子', '2015-05-01', 1), ('1002', 3, '佐藤花子', '2016-01-01', 2)");
+            using (var form = Open())
+            using (var print = new FormHuyou_Print { dataSet = Ui.Get<DataSet>(form, "dataSet") })
+            {
+                DataTable list = print.Make_Print_Data(1);
+                Assert.Equal(new[] { "山田花子", "山田次郎", "佐藤花子" }, list.Rows.Cast<DataRow>().Select(r => r["HifuyousyaName"].ToString()));
+                Assert.Equal(new[] { "山田太郎", "", "佐藤一郎" }, list.Rows.Cast<DataRow>().Select(r => r["SyokuinName"].ToString()));
+                Assert.Equal(new[] { 1, 2, 3 }, list.Rows.Cast<DataRow>().Select(r => (int)r["No"]));
+                Assert.Equal("配偶者", list.Rows[2]["Zokugara"]);
+
+                DataTable ages = print.Make_Print_Data(2);
+                Assert.Equal(new[] { "山田次郎", "佐藤花子", "山田花子" }, ages.Rows.Cast<DataRow>().Select(r => r["HifuyousyaName"].ToString()));
+                Assert.Equal(new[] { "山田太郎", "佐藤一郎", "山田太郎" }, ages.Rows.Cast<DataRow>().Select(r => r["SyokuinName"].ToString()));
+            }
         }
 
         [Fact]
