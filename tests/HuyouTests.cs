@@ -21,8 +21,7 @@ namespace Tests
             TestDb.Fresh();
             TestDb.Exec("INSERT INTO SyokuinDaityou (SyokuinID, SyokuID, SyokuMei, SyokuinName, TokureiCheck) VALUES "
                 + "('1001', 1, '教諭', '山田太郎', 0), ('1002', 1, '教諭', '佐藤一郎', 0);"
-                + "INSERT INTO Zokugara VALUES (1, '子'), (2, '配偶者');"
-                + "INSERT INTO Zaigaku VALUES (1, '小学校');");
+                + "INSERT INTO Zokugara VALUES (1, '子'), (2, '配偶者');");
         }
 
         /// <summary>Shows the form (its Load runs).</summary>
@@ -43,6 +42,7 @@ namespace Tests
             var view = (DataRowView)Child(form).AddNew();
             view["Name"] = name;
             view["ZokugaraID"] = 1L;
+            view["SchoolID"] = 2L;
             view["BirthdayGengou"] = gengou;
             view["BirthdayYear"] = year;
             view["BirthdayMonth"] = month;
@@ -100,11 +100,12 @@ namespace Tests
                 Ui.Call(form, "Cmd_Enter_Click");
                 Assert.Contains("登録しました。", Ui.Messages);
             }
-            var saved = TestDb.Query("SELECT SyokuinID, HuyouID, Name, Birthday, ZokugaraID FROM HuyouDaityou").Rows.Cast<DataRow>().Single();
+            var saved = TestDb.Query("SELECT SyokuinID, HuyouID, Name, Birthday, ZokugaraID, SchoolID FROM HuyouDaityou").Rows.Cast<DataRow>().Single();
             Assert.Equal("1001", saved["SyokuinID"]);
             Assert.Equal(1L, saved["HuyouID"]);
             Assert.Equal(new DateTime(2015, 5, 1), saved["Birthday"]);
             Assert.Equal(1L, saved["ZokugaraID"]);
+            Assert.Equal("小学校", TestDb.Query("SELECT Zaigaku FROM Zaigaku WHERE ID = " + saved["SchoolID"]).Rows[0][0]);
 
             using (var form = Open())
             {

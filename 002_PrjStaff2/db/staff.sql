@@ -67,6 +67,8 @@ CREATE TABLE Zaigaku (
     ID       INTEGER PRIMARY KEY,
     Zaigaku  TEXT NOT NULL
 );
+-- 在学は編集画面が無いため、扶養台帳の在学欄の選択肢をここで用意する
+INSERT INTO Zaigaku (ID, Zaigaku) VALUES (1, '未就学'), (2, '小学校'), (3, '中学校'), (4, '高等学校'), (5, '大学'), (6, 'その他');
 
 CREATE TABLE Tuukin (
     ID      INTEGER PRIMARY KEY,
