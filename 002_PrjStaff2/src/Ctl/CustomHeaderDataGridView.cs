@@ -8,11 +8,11 @@ using System.Windows.Forms;
 namespace PrjStaff2.Ctl
 {
     /// <summary>
-    /// 列ヘッダーを複数行に分け、セルを結合して表示するデータグリッドビュー
+    /// 列ヘッダーを複数行に分け、セルを結合して表示するデータグリッドビュー（DataGridViewExの機能を持つ）
     /// HeaderCells に登録したセルを、列 Column から ColumnSpan 列、段 Row から RowSpan 段の範囲に描画する。
     /// 登録のない列は通常の列ヘッダーのまま表示する。
     /// </summary>
-    public class CustomHeaderDataGridView : DataGridView
+    internal class CustomHeaderDataGridView : DataGridViewEx
     {
         /// <summary>
         /// 結合ヘッダーの罫線
@@ -234,15 +234,6 @@ namespace PrjStaff2.Ctl
         }
 
         /// <summary>
-        /// 行の描画後（Monoでは行のスタイルにフォントが継承されないため、グリッドのフォントを渡す）
-        /// </summary>
-        protected override void OnRowPostPaint(DataGridViewRowPostPaintEventArgs e)
-        {
-            if (e.InheritedRowStyle.Font == null) e.InheritedRowStyle.Font = DefaultCellStyle.Font ?? Font;
-            base.OnRowPostPaint(e);
-        }
-
-        /// <summary>
         /// 現在のセルの移動（Monoでは、親の行が替わり一覧を作り直す途中に古い位置の編集を
         /// 終えようとして例外になるため、そのときの移動は行わない）
         /// </summary>
@@ -257,18 +248,6 @@ namespace PrjStaff2.Ctl
                 return false;
             }
         }
-
-        /// <summary>
-        /// 新規行の追加（Monoでは追加による位置の移動で再び追加され、空の行が登録されるため一度だけ追加する）
-        /// </summary>
-        protected override void OnUserAddedRow(DataGridViewRowEventArgs e)
-        {
-            if (userAddingRow) return;
-            userAddingRow = true;
-            base.OnUserAddedRow(e);
-            userAddingRow = false;
-        }
-        private bool userAddingRow;
 
         // 列幅・スクロールの変更で結合ヘッダーを描き直す
         protected override void OnColumnWidthChanged(DataGridViewColumnEventArgs e)
