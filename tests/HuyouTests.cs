@@ -150,11 +150,14 @@ namespace Tests
                 Assert.Equal("", row.GetColumnError("BirthdayYear"));
                 Assert.Equal(new DateTime(2015, 5, 1), row["Birthday"]);
 
+                // 学年 typed as letters and the cell left
                 var grid = Ui.Get<CustomHeaderDataGridView>(form, "customHeaderDataGridView1");
-                var e = new DataGridViewDataErrorEventArgs(new FormatException(), 6, 0,
-                    DataGridViewDataErrorContexts.Parsing | DataGridViewDataErrorContexts.Commit | DataGridViewDataErrorContexts.CurrentCellChange);
-                Ui.Call(form, "dataGridViewEx2_DataError", grid, e);
-                Assert.True(e.Cancel);
+                grid.CurrentCell = grid[6, grid.Rows.Cast<DataGridViewRow>().First(r => r.DataBoundItem is DataRowView v && v.Row == row).Index];
+                if (!grid.IsCurrentCellInEditMode) grid.BeginEdit(true);
+                grid.EditingControl.Text = "abc";
+                grid.NotifyCurrentCellDirty(true);
+                grid.CurrentCell = grid[2, grid.CurrentCell.RowIndex];
+                Assert.Equal(DBNull.Value, row["Gakunen"]);
                 Assert.Contains("数字で入力してください。", Ui.Messages);
                 Ui.Answer = DialogResult.No;
             }

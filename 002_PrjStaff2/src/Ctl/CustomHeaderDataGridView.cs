@@ -249,6 +249,27 @@ namespace PrjStaff2.Ctl
             }
         }
 
+        /// <summary>
+        /// データエラー（Monoでは、変換できない値でセルを離れたときの状況を Commit だけで知らせるため、
+        /// .NETと同じ Parsing | Commit | CurrentCellChange にして知らせる）
+        /// </summary>
+        protected override void OnDataError(bool displayErrorDialogIfNoHandler, DataGridViewDataErrorEventArgs e)
+        {
+            if (IsMono && e.Context == DataGridViewDataErrorContexts.Commit
+                && (e.Exception is FormatException || e.Exception is ArgumentException || e.Exception is InvalidCastException))
+            {
+                DataGridViewDataErrorEventArgs args = new DataGridViewDataErrorEventArgs(e.Exception, e.ColumnIndex, e.RowIndex,
+                    DataGridViewDataErrorContexts.Parsing | DataGridViewDataErrorContexts.Commit | DataGridViewDataErrorContexts.CurrentCellChange);
+                base.OnDataError(displayErrorDialogIfNoHandler, args);
+                e.Cancel = args.Cancel;
+                e.ThrowException = args.ThrowException;
+                return;
+            }
+            base.OnDataError(displayErrorDialogIfNoHandler, e);
+        }
+
+        private static readonly bool IsMono = Type.GetType("Mono.Runtime") != null;
+
         // 列幅・スクロールの変更で結合ヘッダーを描き直す
         protected override void OnColumnWidthChanged(DataGridViewColumnEventArgs e)
         {
