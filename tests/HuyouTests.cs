@@ -2,11 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
-using System.IO;
-using jp.co.systembase.json;
-using jp.co.systembase.report;
-using jp.co.systembase.report.data;
 using System.Windows.Forms;
+using jp.co.systembase.report;
+using jp.co.systembase.report.renderer.gdi;
 using PrjStaff2.Ctl;
 using PrjStaff2.Huyou;
 using Xunit;
@@ -259,38 +257,33 @@ namespace Tests
 
         /// <summary>
         /// Presses 印刷 on FormHuyou, picks the report in FormHuyou_Print and presses its 印刷 (the modal
-        /// forms are driven by a timer), closes the preview if one opens, and returns the boxes shown.
+        /// forms are driven by a timer), and returns the pages the preview showed.
         /// </summary>
-        private static List<string> PrintFrom(FormHuyou form, bool nenrei)
+        private static List<string[]> PrintFrom(FormHuyou form, bool nenrei)
         {
+            PrintTests.InstallLayouts();
+            var pages = new List<string[]>();
             bool pressed = false;
             var timer = new Timer { Interval = 50 };
             timer.Tick += (s, e) =>
             {
                 Form[] open = Application.OpenForms.Cast<Form>().ToArray();
-                FormHuyou_Print print = open.OfType<FormHuyou_Print>().FirstOrDefault();
-                foreach (Form preview in open.Where(f => f.GetType().Name == "FmPrintPreview" && f.Visible)) preview.Close();
-                if (print == null || !print.Visible) return;
-                if (!pressed)
+                foreach (FmPrintPreview preview in open.OfType<FmPrintPreview>().Where(f => f.Visible))
                 {
-                    // Pressed outside the tick, so the timer keeps running while the preview is shown
-                    pressed = true;
-                    Ui.Get<RadioButton>(print, nenrei ? "rb_Nenrei" : "rb_List").Checked = true;
-                    print.BeginInvoke((Action)(() => { Ui.Call(print, "Cmd_Print_Click"); print.Close(); }));
+                    pages.AddRange(Ui.Get<ReportPages>(Ui.Get<Printer>(preview, "printer"), "pages"));
+                    preview.Close();
                 }
+                FormHuyou_Print print = open.OfType<FormHuyou_Print>().FirstOrDefault();
+                if (print == null || !print.Visible || pressed) return;
+                // Pressed outside the tick, so the timer keeps running while the preview is shown
+                pressed = true;
+                Ui.Get<RadioButton>(print, nenrei ? "rb_Nenrei" : "rb_List").Checked = true;
+                print.BeginInvoke((Action)(() => { Ui.Call(print, "Cmd_Print_Click"); print.Close(); }));
             };
             timer.Start();
             Ui.Call(form, "Cmd_Print_Click");
             timer.Stop();
-            return Ui.Messages;
-        }
-
-        /// <summary>Lays out a print table with a shipped layout, the way the preview does.</summary>
-        private static string[] Render(string layout, DataTable table)
-        {
-            var report = new Report(Json.Read(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "report", layout)));
-            report.Fill(new ReportDataSource(table));
-            return report.GetPages().Single();
+            return pages;
         }
 
         [Fact]
@@ -304,15 +297,14 @@ namespace Tests
             }
             using (var form = Open())
             {
-                // The test host's folder has no report/, so the preview stops at loading the chosen layout.
-                Assert.Contains(PrintFrom(form, false), m => m.Contains("扶養者一覧.rrpt"));
-                Assert.Contains(PrintFrom(form, true), m => m.Contains("扶養者年齢一覧.rrpt"));
-
-                var print = new FormHuyou_Print { dataSet = Ui.Get<DataSet>(form, "dataSet") };
                 string age = ClsCommon.GetAge(new DateTime(2015, 5, 1), DateTime.Today).ToString();
-                string[] lines = Render("扶養者一覧.rrpt", print.Make_Print_Data(1));
+                string[] lines = PrintFrom(form, false).Single();
                 Assert.Equal("扶養者一覧", lines[0]);
                 Assert.Contains("1  1001  山田太郎  山田花子  子  平成27年5月1日  " + age, lines);
+
+                lines = PrintFrom(form, true).Single();
+                Assert.Equal("扶養者年齢一覧", lines[0]);
+                Assert.Contains("1  " + age + "  山田花子  子  平成27年5月1日  1001  山田太郎", lines);
             }
         }
 

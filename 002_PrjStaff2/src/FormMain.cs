@@ -60,6 +60,8 @@ namespace PrjStaff2
             StaticDB.KihonDBPathName = Get_Path(folder, Settings["KihonDB"]);
             Create_DB(StaticDB.DBPathName, Path.Combine(folder, "db", "staff.sql"));
             Create_DB(StaticDB.KihonDBPathName, Path.Combine(folder, "db", "kihon.sql"));
+            PrjDoc.Ini.StaticDB.DBPathName = Get_Path(folder, Settings["DocDB"]);
+            Create_DB(PrjDoc.Ini.StaticDB.DBPathName, Path.Combine(folder, "db", "doc.sql"));
 
             // 学校名
             DataTable kihon = ClsDB.SelectDB(DBName.基本情報, "ID");
@@ -97,21 +99,22 @@ namespace PrjStaff2
         /// </summary>
         private void Menu_Ini()
         {
-            // [staff]
+            Add_Menu("職員台帳", () => new SyokuinDaityou.FormSyokuinDaityou());
 
             Add_Menu("扶養台帳", () => new PrjStaff2.Huyou.FormHuyou());
 
-            // [jidou]
+            Add_Menu("児童手当", () => new Jidouteate.FormJidouteate());
 
-            // [tuukin]
+            Add_Menu("通勤", () => new Tuukin.FormTuukin());
 
-            // [kinmu]
+            Add_Menu("勤務状況入力職員選択", () => new KinmuJyoukyou.FormKinmuInput());
+            Add_Menu("勤務状況", () => new KinmuJyoukyou.FormKinmuJyoukyou());
 
-            // [print]
+            Add_Menu("出勤簿・休暇処理簿", () => new SyukkinKyuuka.FormSyukkinKyuuka());
 
-            // [kurikoshi]
+            Add_Menu("年次休暇繰越", () => new NenjiKurikoshi.FormKurikoshi());
 
-            // [docbase]
+            Add_Menu("文書マスタ", () => new PrjDoc.Master.FormMaster { strDataSource = PrjDoc.Ini.StaticDB.DBPathName });
 
             // [doclist]
 

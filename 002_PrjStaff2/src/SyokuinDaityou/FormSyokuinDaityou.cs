@@ -1013,9 +1013,9 @@ namespace PrjStaff2.SyokuinDaityou
                 col.SortMode = DataGridViewColumnSortMode.NotSortable;
 
                 // 型を見て文字揃え
-                Console.WriteLine(col.ValueType.Name);
+                Console.WriteLine(col.ValueType?.Name);
 
-                switch (col.ValueType.Name)
+                switch (col.ValueType?.Name)
                 {
                     case "Int32":
                     case "Int64":
@@ -1378,6 +1378,15 @@ namespace PrjStaff2.SyokuinDaityou
             tbMenkyoYear.DataBindings.Add("Text", bindingSource, "MenkyoYear");
 
             tbBikou.DataBindings.Add("Text", bindingSource, "Bikou");
+
+            // 空文字DB入力対策
+            foreach (Control control in new Control[] { tbSyokuinID, tbSyokuinName, tbSyokuinKana,
+                cmbBirthdayGengou, tbBirthdayY, tbBirthdayM, tbBirthdayD, cmbSaiyoudayGengou, tbSaiyoudayY, tbSaiyoudayM, tbSaiyoudayD,
+                cmbGenkoudayGengou, tbGenkoudayY, tbGenkoudayM, tbGenkoudayD, tbPostNo, tbAddress, tbTel,
+                tbGakunen, tbClass, tbMenkyo, cmbMenkyoGengou, tbMenkyoYear, tbBikou })
+            {
+                Set_Binding_Parse(control);
+            }
         }
 
         /// <summary>
@@ -1397,6 +1406,9 @@ namespace PrjStaff2.SyokuinDaityou
 
             // BackColorの濃さを調整
             ClsFormCommon.Make_Shadows(this);
+
+            // 一覧タブを開いたときのハンドル作成で列が作り直されないよう（Mono）、先にハンドルを作っておく
+            _ = dataGridViewEx2.Handle;
 
             // コンボボックスの初期化
             Combobox_Ini();
@@ -1429,7 +1441,7 @@ namespace PrjStaff2.SyokuinDaityou
         private void Common_KeyPress(object sender, KeyPressEventArgs e)
         {
             bool flg = false;
-            string Hennkan = "";
+            string Hennkan = "0123456789\b";
 
             #region クリップボードの中身数字は入力を許可する仕組みを追加したかったが失敗
             int i_Add_Data;
@@ -1454,7 +1466,7 @@ namespace PrjStaff2.SyokuinDaityou
         {
             bool flg = false;
             // 無効なキーの場合はイベントをキャンセル
-            string Hennkan = "";
+            string Hennkan = "0123456789-\b";
             if (!Hennkan.Contains(e.KeyChar))
             {
                 flg = true;
@@ -1713,7 +1725,7 @@ namespace PrjStaff2.SyokuinDaityou
                 // 行が存在していて、Datasourceが空でない時
                 dataGridViewEx1.RowValidated -= dataGridViewEx1_RowValidated;
                 dataGridViewEx2.RowValidated -= dataGridViewEx1_RowValidated;
-                bindingSource.AddNew();
+                bindingSource.Position = bindingSource.IndexOf(bindingSource.AddNew()); // 追加した行に移動する
                 dataGridViewEx1.RowValidated += dataGridViewEx1_RowValidated;
                 dataGridViewEx2.RowValidated += dataGridViewEx1_RowValidated;
             }
@@ -2388,6 +2400,75 @@ namespace PrjStaff2.SyokuinDaityou
                 bindingSource.CancelEdit();
             }
             CSV.ClsCSV.Csv_FileSave(DB.DBName.職員台帳CSV, dataTable);
+        }
+
+        /// <summary>
+        /// 印刷ボタンが押された時（一覧の職員を選択した様式で印刷する）
+        /// </summary>
+        private void Cmd_Print_Click(object sender, EventArgs e)
+        {
+            if (cmbPrint.SelectedIndex == -1)
+            {
+                MessageBox.Show("印刷する様式を選択してください。", "情報", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                return;
+            }
+
+            if (bindingSource.Current != null && ((DataRowView)bindingSource.Current).Row.RowState == DataRowState.Detached)
+            {
+                bindingSource.CancelEdit();
+            }
+
+            DataView dv = new DataView(((DataView)bindingSource.List).ToTable());
+            string jyunjyo = "職順";
+            switch (cmbPrint.SelectedIndex + 1)
+            {
+                case 1:
+                case 8:
+                    dv.Sort = "SyokuinID ASC";
+                    jyunjyo = "職員番号順";
+                    break;
+                case 2:
+                    dv.Sort = "KyoukaID ASC, SyokuinID ASC";
+                    jyunjyo = "教科順";
+                    break;
+            }
+
+            new Print.ClsPrintSyokuinList().PrintPreview(dv.ToTable(), new Print.ClsSyokuinListGlobalData
+            {
+                G_name = ClsGlobalVar._schoolName,
+                G_Nen = DateTime.Today.AddMonths(-3).ToWarekinenString().Replace(" ", "") + "度",
+                Jyunjyo = jyunjyo
+            }, cmbPrint.SelectedIndex + 1);
+        }
+
+        /// <summary>
+        /// 転勤・退職ボタンが押された時（選択中の職員を関連するテーブルから削除する）
+        /// </summary>
+        private void Cmd_Tenkin_Click(object sender, EventArgs e)
+        {
+            if (bindingSource.Current == null)
+            {
+                return;
+            }
+
+            DataRow row = ((DataRowView)bindingSource.Current).Row;
+            if (row.RowState == DataRowState.Added || row.RowState == DataRowState.Detached)
+            {
+                return;
+            }
+
+            bool? result = TenkinTaisyoku.ClsTenkinTaisyokuDB.DB_Proc(row);
+            if (result == true)
+            {
+                row.Delete();
+                row.AcceptChanges();
+                BindingSource_PositionChanged(bindingSource, null);
+                MessageBox.Show("削除しました。", "情報", MessageBoxButtons.OK, MessageBoxIcon.Information);
+            }
+            else if (result == false)
+            {
+                MessageBox.Show("削除に失敗しました。", "情報", MessageBoxButtons.OK, MessageBoxIcon.Information);
+            }
         }
 
         /// <summary>
