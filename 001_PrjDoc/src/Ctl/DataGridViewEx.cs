@@ -51,6 +51,14 @@ namespace PrjDoc.Ctl
             base.OnEditingControlShowing(e);
         }
 
+        /// <summary>
+        /// 行ヘッダーの幅の自動調整（Monoでは行が無いと幅0で例外になるため、行が無いときは調整しない）
+        /// </summary>
+        public new void AutoResizeRowHeadersWidth(DataGridViewRowHeadersWidthSizeMode rowHeadersWidthSizeMode)
+        {
+            if (Rows.Count > 0) base.AutoResizeRowHeadersWidth(rowHeadersWidthSizeMode);
+        }
+
         private static readonly bool IsMono = Type.GetType("Mono.Runtime") != null;
 
         /// <summary>
