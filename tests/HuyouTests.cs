@@ -31,22 +31,43 @@ namespace Tests
         private static BindingSource Staff(FormHuyou form) => Ui.Get<BindingSource>(form, "bindingSource");
         private static BindingSource Child(FormHuyou form) => Ui.Get<BindingSource>(form, "Child_bindingSource");
 
-        /// <summary>Selects a staff member and adds a dependant the way the grid's new row does.</summary>
+        /// <summary>Selects a staff member and types a dependant into the grid's new row.</summary>
         private static DataRow AddDependant(FormHuyou form, string syokuinID, string name, string gengou, string year, string month, string day)
         {
             Staff(form).Position = Staff(form).Find("SyokuinID", syokuinID);
-            // Mono's grid mishandles rows added through the binding source while its own new row is shown
-            Ui.Get<CustomHeaderDataGridView>(form, "customHeaderDataGridView1").AllowUserToAddRows = false;
-            var view = (DataRowView)Child(form).AddNew();
-            view["Name"] = name;
-            view["ZokugaraID"] = 1L;
-            view["SchoolID"] = 2L;
-            view["BirthdayGengou"] = gengou;
-            view["BirthdayYear"] = year;
-            view["BirthdayMonth"] = month;
-            view["BirthdayDay"] = day;
+            var grid = Ui.Get<CustomHeaderDataGridView>(form, "customHeaderDataGridView1");
+            int row = grid.NewRowIndex;
+            Type(grid, 2, row, name);
+            Pick(grid, 8, row, gengou);
+            Type(grid, 9, row, year);
+            Type(grid, 10, row, month);
+            Type(grid, 11, row, day);
+            Pick(grid, 4, row, "子");
+            Pick(grid, 5, row, "小学校");
+            grid.CurrentCell = grid[2, row];
             Child(form).EndEdit();
-            return view.Row;
+            return ((DataRowView)grid.Rows[row].DataBoundItem).Row;
+        }
+
+        /// <summary>Types into a text cell and ends the edit.</summary>
+        private static void Type(DataGridView grid, int column, int row, string text)
+        {
+            grid.CurrentCell = grid[column, row];
+            if (!grid.IsCurrentCellInEditMode) grid.BeginEdit(true);
+            grid.EditingControl.Text = text;
+            grid.NotifyCurrentCellDirty(true);
+            grid.EndEdit();
+        }
+
+        /// <summary>Picks an item of a combo cell by its text and ends the edit.</summary>
+        private static void Pick(DataGridView grid, int column, int row, string text)
+        {
+            grid.CurrentCell = grid[column, row];
+            if (!grid.IsCurrentCellInEditMode) grid.BeginEdit(true);
+            var combo = (ComboBox)grid.EditingControl;
+            combo.SelectedIndex = combo.FindStringExact(text);
+            grid.NotifyCurrentCellDirty(true);
+            grid.EndEdit();
         }
 
         [Fact]

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
@@ -269,6 +270,38 @@ namespace PrjStaff2.Ctl
         }
 
         private static readonly bool IsMono = Type.GetType("Mono.Runtime") != null;
+
+        /// <summary>
+        /// 列の追加（Monoのコンボボックスのセルは、選んだ表示の文字列を値に戻さずに変換しようとするため、
+        /// 一覧から値を探し、選択の無いときはDBNullにする）
+        /// </summary>
+        protected override void OnColumnAdded(DataGridViewColumnEventArgs e)
+        {
+            DataGridViewComboBoxCell template = e.Column.CellTemplate as DataGridViewComboBoxCell;
+            if (IsMono && template != null && template.GetType() == typeof(DataGridViewComboBoxCell))
+            {
+                ComboBoxCell cell = new ComboBoxCell { DataSource = template.DataSource, DisplayMember = template.DisplayMember, ValueMember = template.ValueMember };
+                foreach (object item in template.Items) cell.Items.Add(item);
+                e.Column.CellTemplate = cell;
+            }
+            base.OnColumnAdded(e);
+        }
+        private class ComboBoxCell : DataGridViewComboBoxCell
+        {
+            public override object ParseFormattedValue(object formattedValue, DataGridViewCellStyle cellStyle, TypeConverter formattedValueTypeConverter, TypeConverter valueTypeConverter)
+            {
+                DataTable table = DataSource as DataTable;
+                if (table != null && !string.IsNullOrEmpty(DisplayMember) && !string.IsNullOrEmpty(ValueMember))
+                {
+                    foreach (DataRow row in table.Rows)
+                    {
+                        if (Equals(row[DisplayMember].ToString(), formattedValue)) return row[ValueMember];
+                    }
+                }
+                if ("".Equals(formattedValue)) return cellStyle.DataSourceNullValue;
+                return base.ParseFormattedValue(formattedValue, cellStyle, formattedValueTypeConverter, valueTypeConverter);
+            }
+        }
 
         // 列幅・スクロールの変更で結合ヘッダーを描き直す
         protected override void OnColumnWidthChanged(DataGridViewColumnEventArgs e)
