@@ -871,8 +871,8 @@ namespace PrjDoc.Search
 				// 同一判定
 				if (_dt_Master.AsEnumerable()
 											.Where(db => db.Field<string>("hsn") == _wk_row["hsn"].ToString())
-											.Where(dc => dc.Field<string>("nendo") == _wk_row["nendo"].ToString())
-											.Where(de => de.Field<string>("bango") == _wk_row["bango"].ToString())
+											.Where(dc => dc["nendo"].ToString() == _wk_row["nendo"].ToString())
+											.Where(de => de["bango"].ToString() == _wk_row["bango"].ToString())
 											.Count() == 0)
 				{
 					DataRow dr = _dt_Master.NewRow();
@@ -901,8 +901,8 @@ namespace PrjDoc.Search
 					// 同一データが見つかった場合、その内容を置き換える
 					foreach (var _wk_MstRow in _dt_Master.AsEnumerable()
 																		  .Where(df => df.Field<string>("hsn") == _wk_row["hsn"].ToString())
-																		  .Where(dg => dg.Field<string>("nendo") == _wk_row["nendo"].ToString())
-																		  .Where(dh => dh.Field<string>("bango") == _wk_row["bango"].ToString()))
+																		  .Where(dg => dg["nendo"].ToString() == _wk_row["nendo"].ToString())
+																		  .Where(dh => dh["bango"].ToString() == _wk_row["bango"].ToString()))
 					{
 
 						foreach (DataColumn col in _dt_Master.Columns)

@@ -1,4 +1,3 @@
-using QsJbaLibCsB;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -8,11 +7,6 @@ using System.Windows.Forms;
 
 namespace PrjDoc.Search
 {
-    public partial class FormListInput : Form
-    {
-    }
-
-
     /// <summary>
     /// フォームクラス
     /// </summary>
@@ -197,10 +191,9 @@ namespace PrjDoc.Search
 
                 foreach (DataColumn col in dtNew.Columns)
                 {
-                    // The != comparison is case-sensitive, so only a column named exactly "seq" is
-                    // skipped. Every other CSV column must exist in the caller's schema, or the
-                    // assignment throws.
-                    if (col.ColumnName != "seq")
+                    // The SEQ column is skipped. Every other CSV column must exist in the caller's
+                    // schema, or the assignment throws.
+                    if (col.ColumnName != "SEQ")
                         addRow[col.ColumnName] = R[col.ColumnName];
                 }
 
@@ -549,5 +542,9 @@ namespace PrjDoc.Search
             this.ResumeLayout(false);
 
         }
+    }
+
+    public partial class FormListInput : Form
+    {
     }
 }
