@@ -870,7 +870,7 @@ namespace PrjDoc.Search
 			{
 				// 同一判定
 				if (_dt_Master.AsEnumerable()
-											.Where(db => db.Field<string>("hsn") == _wk_row["hsn"].ToString())
+											.Where(db => db["hsn"].ToString() == _wk_row["hsn"].ToString())
 											.Where(dc => dc["nendo"].ToString() == _wk_row["nendo"].ToString())
 											.Where(de => de["bango"].ToString() == _wk_row["bango"].ToString())
 											.Count() == 0)
@@ -900,7 +900,7 @@ namespace PrjDoc.Search
 				{
 					// 同一データが見つかった場合、その内容を置き換える
 					foreach (var _wk_MstRow in _dt_Master.AsEnumerable()
-																		  .Where(df => df.Field<string>("hsn") == _wk_row["hsn"].ToString())
+																		  .Where(df => df["hsn"].ToString() == _wk_row["hsn"].ToString())
 																		  .Where(dg => dg["nendo"].ToString() == _wk_row["nendo"].ToString())
 																		  .Where(dh => dh["bango"].ToString() == _wk_row["bango"].ToString()))
 					{
