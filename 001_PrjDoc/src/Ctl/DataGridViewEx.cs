@@ -26,6 +26,32 @@ namespace PrjDoc.Ctl
         }
 
         /// <summary>
+        /// 描画（Monoでは日本語の代替フォントの行の高さが行・見出しの高さを超えると文字を描かないため、高さをフォントに合わせる）
+        /// </summary>
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            if (IsMono)
+            {
+                int height = TextRenderer.MeasureText("あ", DefaultCellStyle.Font ?? Font).Height + 4;
+                if (RowTemplate.Height < height) RowTemplate.Height = height;
+                foreach (DataGridViewRow row in Rows) if (row.Height < height) row.Height = height;
+                height = TextRenderer.MeasureText("あ", ColumnHeadersDefaultCellStyle.Font ?? Font).Height + 2;
+                if (ColumnHeadersHeight < height) ColumnHeadersHeight = height;
+            }
+            base.OnPaint(e);
+        }
+
+        /// <summary>
+        /// 編集コントロールの表示（Monoでは項目の高さを超える行の文字を描かないため、コンボボックスの項目の高さをフォントに合わせる）
+        /// </summary>
+        protected override void OnEditingControlShowing(DataGridViewEditingControlShowingEventArgs e)
+        {
+            var combo = e.Control as ComboBox;
+            if (IsMono && combo != null) combo.ItemHeight = Math.Max(combo.ItemHeight, TextRenderer.MeasureText("あ", combo.Font).Height);
+            base.OnEditingControlShowing(e);
+        }
+
+        /// <summary>
         /// 行ヘッダーの幅の自動調整（Monoでは行が無いと幅0で例外になるため、行が無いときは調整しない）
         /// </summary>
         public new void AutoResizeRowHeadersWidth(DataGridViewRowHeadersWidthSizeMode rowHeadersWidthSizeMode)
@@ -33,17 +59,61 @@ namespace PrjDoc.Ctl
             if (Rows.Count > 0) base.AutoResizeRowHeadersWidth(rowHeadersWidthSizeMode);
         }
 
+        private static readonly bool IsMono = Type.GetType("Mono.Runtime") != null;
+
         /// <summary>
-        /// 新規行の追加（Monoでは追加による位置の移動で再び追加され、空の行が登録されるため一度だけ追加する）
+        /// 新規行の追加（Monoでは現在のセルのある新規行を外すと行の編集が取り消され、追加中の位置の移動で他の行の編集が始まり、
+        /// 前の新規行の確定で行が二重に並ぶため、現在のセルを外して追加し、重なった行を除いて同じ列に戻る）
         /// </summary>
         protected override void OnUserAddedRow(DataGridViewRowEventArgs e)
         {
-            if (userAddingRow) return;
-            userAddingRow = true;
+            if (!IsMono || DataSource == null) { base.OnUserAddedRow(e); return; }
+            int column = CurrentCell.ColumnIndex;
+            CurrentCell = null;
+            addingRow = true;
             base.OnUserAddedRow(e);
-            userAddingRow = false;
+            var manager = (CurrencyManager)BindingContext[DataSource, DataMember];
+            if (Rows.Count > manager.Count) Rows.RemoveAt(Rows.Count - 2);
+            addingRow = false;
+            CurrentCell = this[column, NewRowIndex];
         }
-        private bool userAddingRow;
+        private bool addingRow;
+
+        /// <summary>
+        /// セルの編集終了（Monoでは新規行のセルの編集を終えると次の新規行へ移って行を登録するため、その移動をさせない）
+        /// </summary>
+        protected override void OnCellEndEdit(DataGridViewCellEventArgs e)
+        {
+            endingNewRowEdit = IsMono && e.RowIndex == NewRowIndex;
+            base.OnCellEndEdit(e);
+        }
+        /// <summary>
+        /// 現在のセルの移動（Monoで新規行を追加している間と、新規行の編集終了による移動はさせない）
+        /// </summary>
+        protected override bool SetCurrentCellAddressCore(int columnIndex, int rowIndex, bool setAnchorCellAddress, bool validateCurrentCell, bool throughMouseClick)
+        {
+            bool refuse = addingRow || endingNewRowEdit && rowIndex == NewRowIndex;
+            endingNewRowEdit = false;
+            return !refuse && base.SetCurrentCellAddressCore(columnIndex, rowIndex, setAnchorCellAddress, validateCurrentCell, throughMouseClick);
+        }
+        private bool endingNewRowEdit;
+
+        /// <summary>
+        /// 列の追加（Monoでは空の文字列をDBNullにしないため、数値の列で空のセルの編集を終えると変換できない）
+        /// </summary>
+        protected override void OnColumnAdded(DataGridViewColumnEventArgs e)
+        {
+            if (IsMono && e.Column.CellTemplate != null && e.Column.CellTemplate.GetType() == typeof(DataGridViewTextBoxCell)) e.Column.CellTemplate = new TextBoxCell();
+            base.OnColumnAdded(e);
+        }
+        private class TextBoxCell : DataGridViewTextBoxCell
+        {
+            public override object ParseFormattedValue(object formattedValue, DataGridViewCellStyle cellStyle, System.ComponentModel.TypeConverter formattedValueTypeConverter, System.ComponentModel.TypeConverter valueTypeConverter)
+            {
+                if ("".Equals(formattedValue) || Equals(formattedValue, cellStyle.NullValue)) return cellStyle.DataSourceNullValue;
+                return base.ParseFormattedValue(formattedValue, cellStyle, formattedValueTypeConverter, valueTypeConverter);
+            }
+        }
 
         /// <summary>
         /// エンターキーで右に移動するかどうか
