@@ -187,7 +187,8 @@ namespace Tests
                 lines[2] = "X" + lines[2].Substring(1);
                 File.WriteAllLines(file, lines, Encoding.GetEncoding("Shift_JIS"));
 
-                Csv(form, csv => { Import(csv, file); Ui.Call(csv, "Cmd_Back_Click"); });
+                Csv(form, csv => Import(csv, file));
+                Assert.True(form.Visible);
                 Assert.Null(Table(form).GetChanges());
                 Assert.Contains("2行目の元号が正しくありません", File.ReadAllText(log, Encoding.GetEncoding("Shift_JIS")));
             }

@@ -54,71 +54,63 @@ namespace PrjDoc.Search
             // 
             // lblKoumoku
             // 
-            this.lblKoumoku.Font = new System.Drawing.Font("MS UI Gothic", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.lblKoumoku.Location = new System.Drawing.Point(12, 56);
             this.lblKoumoku.Name = "lblKoumoku";
-            this.lblKoumoku.Size = new System.Drawing.Size(160, 20);
+            this.lblKoumoku.Size = new System.Drawing.Size(160, 18);
             this.lblKoumoku.TabIndex = 1;
             this.lblKoumoku.Text = "項目";
             // 
             // lblHenkou
             // 
-            this.lblHenkou.Font = new System.Drawing.Font("MS UI Gothic", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.lblHenkou.Location = new System.Drawing.Point(182, 56);
             this.lblHenkou.Name = "lblHenkou";
-            this.lblHenkou.Size = new System.Drawing.Size(290, 20);
+            this.lblHenkou.Size = new System.Drawing.Size(290, 18);
             this.lblHenkou.TabIndex = 2;
             this.lblHenkou.Text = "変更内容（空白は未入力にします）";
             // 
             // CmbKoumoku1
             // 
             this.CmbKoumoku1.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.CmbKoumoku1.Font = new System.Drawing.Font("MS UI Gothic", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.CmbKoumoku1.Location = new System.Drawing.Point(12, 80);
             this.CmbKoumoku1.Name = "CmbKoumoku1";
-            this.CmbKoumoku1.Size = new System.Drawing.Size(160, 24);
+            this.CmbKoumoku1.Size = new System.Drawing.Size(160, 20);
             this.CmbKoumoku1.TabIndex = 3;
             // 
             // TbHenkou1
             // 
-            this.TbHenkou1.Font = new System.Drawing.Font("MS UI Gothic", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.TbHenkou1.Location = new System.Drawing.Point(182, 80);
             this.TbHenkou1.Name = "TbHenkou1";
-            this.TbHenkou1.Size = new System.Drawing.Size(290, 23);
+            this.TbHenkou1.Size = new System.Drawing.Size(290, 19);
             this.TbHenkou1.TabIndex = 4;
             // 
             // CmbKoumoku2
             // 
             this.CmbKoumoku2.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.CmbKoumoku2.Font = new System.Drawing.Font("MS UI Gothic", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.CmbKoumoku2.Location = new System.Drawing.Point(12, 114);
             this.CmbKoumoku2.Name = "CmbKoumoku2";
-            this.CmbKoumoku2.Size = new System.Drawing.Size(160, 24);
+            this.CmbKoumoku2.Size = new System.Drawing.Size(160, 20);
             this.CmbKoumoku2.TabIndex = 5;
             // 
             // TbHenkou2
             // 
-            this.TbHenkou2.Font = new System.Drawing.Font("MS UI Gothic", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.TbHenkou2.Location = new System.Drawing.Point(182, 114);
             this.TbHenkou2.Name = "TbHenkou2";
-            this.TbHenkou2.Size = new System.Drawing.Size(290, 23);
+            this.TbHenkou2.Size = new System.Drawing.Size(290, 19);
             this.TbHenkou2.TabIndex = 6;
             // 
             // CmbKoumoku3
             // 
             this.CmbKoumoku3.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
-            this.CmbKoumoku3.Font = new System.Drawing.Font("MS UI Gothic", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.CmbKoumoku3.Location = new System.Drawing.Point(12, 148);
             this.CmbKoumoku3.Name = "CmbKoumoku3";
-            this.CmbKoumoku3.Size = new System.Drawing.Size(160, 24);
+            this.CmbKoumoku3.Size = new System.Drawing.Size(160, 20);
             this.CmbKoumoku3.TabIndex = 7;
             // 
             // TbHenkou3
             // 
-            this.TbHenkou3.Font = new System.Drawing.Font("MS UI Gothic", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.TbHenkou3.Location = new System.Drawing.Point(182, 148);
             this.TbHenkou3.Name = "TbHenkou3";
-            this.TbHenkou3.Size = new System.Drawing.Size(290, 23);
+            this.TbHenkou3.Size = new System.Drawing.Size(290, 19);
             this.TbHenkou3.TabIndex = 8;
             // 
             // CmdOK

@@ -168,8 +168,12 @@ namespace PrjDoc.Search
 
             frmCsvRead.Dispose();
 
+            // Windows ends a modal dialog that is hidden; Mono keeps it open, so it is closed here.
             if (dtB == null || dtB.Rows.Count == 0)
+            {
+                Close();
                 return;
+            }
 
             // CsvInportChk returns an anonymous object read through dynamic, so renaming result,
             // data or logPath there only fails at run time.
@@ -180,6 +184,7 @@ namespace PrjDoc.Search
             if (result.result == false)
             {
                 ClsTraceLog.LogDisplay(result.logPath);
+                Close();
                 return;
             }
 
