@@ -46,8 +46,6 @@ namespace Tests
             string desktop = Path.Combine(folder, "Desktop");
             Directory.CreateDirectory(desktop);
             Environment.SetEnvironmentVariable("XDG_DESKTOP_DIR", desktop);
-            // No notepad.exe here: ClsTraceLog.LogDisplay's Notepad is not started by the tests.
-            Environment.CurrentDirectory = folder;
             Doc(1, "研修会の案内", "教育委員会");
             Doc(2, "運動会", "PTA");
             Doc(3, "校内通知", null);
@@ -140,7 +138,11 @@ namespace Tests
                 lines[lines.FindIndex(l => l.Contains("運動会"))] = lines.First(l => l.Contains("運動会")).Replace("運動会", "秋の運動会");
                 File.WriteAllLines(file, lines, Encoding.GetEncoding("Shift_JIS"));
 
-                Csv(form, csv => Import(csv, file));
+                // No notepad.exe in the test folder: ClsTraceLog.LogDisplay starts no Notepad here.
+                string cwd = Environment.CurrentDirectory;
+                Environment.CurrentDirectory = Path.GetDirectoryName(desktop);
+                try { Csv(form, csv => Import(csv, file)); }
+                finally { Environment.CurrentDirectory = cwd; }
                 Assert.True(form.Visible);
                 var rows = Table(form).Rows.Cast<DataRow>().ToList();
                 Assert.Equal(3, rows.Count);
@@ -187,7 +189,11 @@ namespace Tests
                 lines[2] = "X" + lines[2].Substring(1);
                 File.WriteAllLines(file, lines, Encoding.GetEncoding("Shift_JIS"));
 
-                Csv(form, csv => Import(csv, file));
+                // No notepad.exe in the test folder: ClsTraceLog.LogDisplay starts no Notepad here.
+                string cwd = Environment.CurrentDirectory;
+                Environment.CurrentDirectory = Path.GetDirectoryName(desktop);
+                try { Csv(form, csv => Import(csv, file)); }
+                finally { Environment.CurrentDirectory = cwd; }
                 Assert.True(form.Visible);
                 Assert.Null(Table(form).GetChanges());
                 Assert.Contains("2行目の元号が正しくありません", File.ReadAllText(log, Encoding.GetEncoding("Shift_JIS")));
