@@ -14,7 +14,8 @@ using Xunit;
 // The program keeps its database paths in static settings, so tests run one at a time.
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
 
-// Mono WinForms quirks met while testing forms: /work/brief/mono-notes.md (integrator's notes).
+// Under Mono, a grid's pending new row is dropped (BindingSource.CancelEdit) before a test adds rows
+// to a bound DataTable, and ContainerControl.Validate does nothing: tests edit the tables.
 namespace Tests
 {
     /// <summary>
