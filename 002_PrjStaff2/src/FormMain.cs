@@ -101,7 +101,7 @@ namespace PrjStaff2
         {
             Add_Menu("職員台帳", () => new SyokuinDaityou.FormSyokuinDaityou());
 
-            // [huyou]
+            Add_Menu("扶養台帳", () => new PrjStaff2.Huyou.FormHuyou());
 
             Add_Menu("児童手当", () => new Jidouteate.FormJidouteate());
 

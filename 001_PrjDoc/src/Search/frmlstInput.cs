@@ -1,4 +1,3 @@
-using QsJbaLibCsB;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -8,11 +7,6 @@ using System.Windows.Forms;
 
 namespace PrjDoc.Search
 {
-    public partial class FormListInput : Form
-    {
-    }
-
-
     /// <summary>
     /// フォームクラス
     /// </summary>
@@ -174,8 +168,12 @@ namespace PrjDoc.Search
 
             frmCsvRead.Dispose();
 
+            // Windows ends a modal dialog that is hidden; Mono keeps it open, so it is closed here.
             if (dtB == null || dtB.Rows.Count == 0)
+            {
+                Close();
                 return;
+            }
 
             // CsvInportChk returns an anonymous object read through dynamic, so renaming result,
             // data or logPath there only fails at run time.
@@ -186,6 +184,7 @@ namespace PrjDoc.Search
             if (result.result == false)
             {
                 ClsTraceLog.LogDisplay(result.logPath);
+                Close();
                 return;
             }
 
@@ -197,10 +196,9 @@ namespace PrjDoc.Search
 
                 foreach (DataColumn col in dtNew.Columns)
                 {
-                    // The != comparison is case-sensitive, so only a column named exactly "seq" is
-                    // skipped. Every other CSV column must exist in the caller's schema, or the
-                    // assignment throws.
-                    if (col.ColumnName != "seq")
+                    // The SEQ column is skipped. Every other CSV column must exist in the caller's
+                    // schema, or the assignment throws.
+                    if (col.ColumnName != "SEQ")
                         addRow[col.ColumnName] = R[col.ColumnName];
                 }
 
@@ -549,5 +547,9 @@ namespace PrjDoc.Search
             this.ResumeLayout(false);
 
         }
+    }
+
+    public partial class FormListInput : Form
+    {
     }
 }
