@@ -159,6 +159,29 @@ namespace Tests
         }
 
         [Fact]
+        public void FormMain_StaysUsable_AfterAScreenEndsByDisposingItself()
+        {
+            TestDb.Fresh();
+            using (var form = Ui.Show(new FormMain()))
+            {
+                var button = Ui.Get<FlowLayoutPanel>(form, "flowLayoutPanel1").Controls.Cast<Button>().Single(b => b.Text == "文書マスタ");
+                var timer = new Timer { Interval = 200 };
+                timer.Tick += (s, e) =>
+                {
+                    var master = Application.OpenForms.OfType<PrjDoc.Master.FormMaster>().FirstOrDefault();
+                    if (master == null) return;
+                    timer.Stop();
+                    Ui.Call(master, "CmdEND_Click");
+                };
+                timer.Start();
+                button.PerformClick();
+                timer.Dispose();
+                Assert.True(form.Enabled);
+                Assert.True(form.Visible);
+            }
+        }
+
+        [Fact]
         public void FormMain_OpensWithItsMenu()
         {
             TestDb.Fresh();

@@ -148,6 +148,8 @@ namespace PrjStaff2
         {
             Hide();
             f.ShowDialog();
+            // Monoでは表示中に破棄された画面（終了でDispose）の後、メニューが無効のまま残る
+            Enabled = true;
             Show();
             f.Dispose();
         }
