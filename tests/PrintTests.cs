@@ -379,6 +379,70 @@ namespace Tests
             Assert.Equal("勤労感謝の日", TestDb.Query("SELECT Name FROM Holidays").Rows.Cast<DataRow>().Single()["Name"]);
         }
 
+        /// <summary>Types a holiday into the shown grid's new row: 月, Tab, 日, Tab, (曜日) Tab, 祝日名, Enter.</summary>
+        private static void Type(DataGridView grid, int month, int day, string name)
+        {
+            grid.CurrentCell = grid[4, grid.NewRowIndex];
+            foreach (var (text, key) in new[] { (month.ToString(), Keys.Tab), (day.ToString(), Keys.Tab), (null, Keys.Tab), (name, Keys.Enter) })
+            {
+                if (text != null)
+                {
+                    if (!grid.IsCurrentCellInEditMode) grid.BeginEdit(true);
+                    grid.EditingControl.Text = text;
+                }
+                Ui.Call(grid, "ProcessDataGridViewKey", new KeyEventArgs(key));
+                Ui.Pump();
+            }
+        }
+
+        [Fact]
+        public void D2_TypedIntoTheNewRow_IsSaved_ADuplicateTypedIsRefused_NoBlankRow()
+        {
+            TestDb.Fresh();
+            TestDb.Exec("INSERT INTO Holidays (Date, Name) VALUES ('" + ThisYear + "-01-01', '元日')");
+            using (var f = Ui.Show(new FormHoliday()))
+            {
+                var grid = Ui.Get<DataGridView>(f, "dataGridViewEx1");
+                var table = Ui.Get<DataTable>(f, "dataTable_Holidays");
+                Type(grid, 11, 3, "文化の日");
+                // 登録 takes the focus from the grid, whose current cell is on the new row again.
+                f.ActiveControl = Ui.Get<Button>(f, "Cmd_Enter");
+                Ui.Call(f, "Cmd_Enter_Click");
+                Assert.Contains("登録しました。", Ui.Messages);
+                Ui.Messages.Clear();
+
+                Type(grid, 11, 3, "文化の日");
+                f.ActiveControl = Ui.Get<Button>(f, "Cmd_Enter");
+                Ui.Call(f, "Cmd_Enter_Click");
+                Assert.Contains("エラーデータを修正してください。", Ui.Messages);
+                DataRow added = table.Rows.Cast<DataRow>().Single(r => r.RowState == DataRowState.Added);
+                Assert.Equal("日付が重複しています。", added.GetColumnError("Month"));
+                Assert.Equal(3, table.Rows.Count);
+            }
+            Assert.Equal(new[] { ThisYear + "-01-01:元日", ThisYear + "-11-03:文化の日" }, TestDb.Query("SELECT CAST(Date AS TEXT) d, Name FROM Holidays ORDER BY Date").Rows.Cast<DataRow>().Select(r => r["d"] + ":" + r["Name"]));
+        }
+
+        [Fact]
+        public void D8_MovingThroughRowsWithoutTyping_LeavesNothingToSave_CloseClosesAtOnce()
+        {
+            TestDb.Fresh();
+            TestDb.Exec("INSERT INTO Holidays (Date, Name) VALUES ('" + ThisYear + "-01-01', '元日'), ('" + ThisYear + "-02-11', '建国記念の日')");
+            using (var f = Ui.Show(new FormHoliday()))
+            {
+                var grid = Ui.Get<DataGridView>(f, "dataGridViewEx1");
+                while (grid.CurrentCell.RowIndex < 1)
+                {
+                    Ui.Call(grid, "ProcessDataGridViewKey", new KeyEventArgs(Keys.Tab));
+                    Ui.Pump();
+                }
+                f.ActiveControl = Ui.Get<Button>(f, "Cmd_Close");
+                Ui.Pump();
+                Assert.Null(Ui.Get<DataTable>(f, "dataTable_Holidays").GetChanges());
+                Ui.Call(f, "Cmd_Close_Click");
+                Assert.Empty(Ui.Messages);
+            }
+        }
+
         [Fact]
         public void D4_CopyPreviousYear_ReplacesThisYearsHolidays()
         {

@@ -99,7 +99,26 @@ namespace PrjDoc.Ctl
         private bool endingNewRowEdit;
 
         /// <summary>
-        /// 列の追加（Monoでは空の文字列をDBNullにしないため、数値の列で空のセルの編集を終えると変換できない）
+        /// フォーカスを失う（Monoでは新規行のセルの編集を始めただけで追加中の行がデータソースに残り、ボタン等での位置の移動で空の行が登録されるため、
+        /// 何も入力されていなければ、現在のセルを外して追加を取り消す）
+        /// </summary>
+        protected override void OnLeave(EventArgs e)
+        {
+            if (IsMono && DataSource != null && CurrentCell != null && CurrentCell.RowIndex == NewRowIndex && !IsCurrentRowDirty)
+            {
+                var manager = (CurrencyManager)BindingContext[DataSource, DataMember];
+                if (manager.Count == Rows.Count && manager.List is System.ComponentModel.ICancelAddNew list)
+                {
+                    CurrentCell = null;
+                    list.CancelNew(manager.Position);
+                }
+            }
+            base.OnLeave(e);
+        }
+
+        /// <summary>
+        /// 列の追加（Monoでは空の文字列をDBNullにしないため、数値の列で空のセルの編集を終えると変換できない。
+        /// また値の変わらないセルの編集を終えても行に書き込み、通っただけの行が変更になるため、同じ値は書き込まない）
         /// </summary>
         protected override void OnColumnAdded(DataGridViewColumnEventArgs e)
         {
@@ -112,6 +131,10 @@ namespace PrjDoc.Ctl
             {
                 if ("".Equals(formattedValue) || Equals(formattedValue, cellStyle.NullValue)) return cellStyle.DataSourceNullValue;
                 return base.ParseFormattedValue(formattedValue, cellStyle, formattedValueTypeConverter, valueTypeConverter);
+            }
+            protected override bool SetValue(int rowIndex, object value)
+            {
+                return !Equals(GetValue(rowIndex), value) && base.SetValue(rowIndex, value);
             }
         }
 
