@@ -1,11 +1,6 @@
 using System;
 using System.Collections.Generic;
-using System.IO;
 using System.Windows.Forms;
-using jp.co.systembase.json;
-using jp.co.systembase.report;
-using jp.co.systembase.report.data;
-using jp.co.systembase.report.renderer.gdi;
 using PrjDoc.Print;
 
 namespace PrjDoc.KaitoBunsyo
@@ -107,17 +102,7 @@ namespace PrjDoc.KaitoBunsyo
                 ReportObj.DataTableColumnsAdd();
                 ReportObj.PrintRowsDataAdd(_bunsyoList[LstBunsyo.SelectedIndex]);
 
-                string ReportFilePathName = Path.Combine(Application.StartupPath, "report", ReportObj.ReportName);
-                if (!File.Exists(ReportFilePathName))
-                {
-                    MessageBox.Show("印刷に必要な帳票デザインファイルが見つかりません。", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                    return;
-                }
-
-                Report report = new Report(Json.Read(ReportFilePathName));
-                report.Fill(new ReportDataSource(ReportObj.getPrintData()));
-                FmPrintPreview f = new FmPrintPreview(new Printer(report.GetPages()));
-                f.ShowDialog();
+                ClsReportFactory.PrintPreview(ReportObj.ReportName, ReportObj.getPrintData());
             }
             catch (Exception er)
             {

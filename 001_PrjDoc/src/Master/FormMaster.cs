@@ -4,11 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Collections;
 using System.Data.SQLite;
-using System.IO;
-using jp.co.systembase.json;
-using jp.co.systembase.report;
-using jp.co.systembase.report.data;
-using jp.co.systembase.report.renderer.gdi;
 using PrjDoc.Print;
 
 using QsJbaLibCs.SYS;
@@ -289,17 +284,7 @@ namespace PrjDoc.Master
                 ReportObj.DataTableColumnsAdd();
                 ReportObj.PrintRowsDataAdd(BunruiList);
 
-                string ReportFilePathName = Path.Combine(Application.StartupPath, "report", ReportObj.ReportName);
-                if (!File.Exists(ReportFilePathName))
-                {
-                    MessageBox.Show("印刷に必要な帳票デザインファイルが見つかりません。", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
-                    return;
-                }
-
-                Report report = new Report(Json.Read(ReportFilePathName));
-                report.Fill(new ReportDataSource(ReportObj.getPrintData()));
-                FmPrintPreview f = new FmPrintPreview(new Printer(report.GetPages()));
-                f.ShowDialog();
+                ClsReportFactory.PrintPreview(ReportObj.ReportName, ReportObj.getPrintData());
             }
             catch (Exception er)
             {

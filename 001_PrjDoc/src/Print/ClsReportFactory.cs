@@ -1,3 +1,9 @@
+using System.IO;
+using System.Windows.Forms;
+using jp.co.systembase.json;
+using jp.co.systembase.report;
+using jp.co.systembase.report.data;
+using jp.co.systembase.report.renderer.gdi;
 using PrjDoc.Bunsho;
 using PrjDoc.FileManagement;
 using PrjDoc.KaitoBunsyo;
@@ -10,6 +16,24 @@ namespace PrjDoc.Print
     /// </summary>
     public class ClsReportFactory
     {
+        /// <summary>
+        /// reportフォルダの帳票デザインに印刷データを流し込んで印刷プレビューする（かがみ・決裁伺書、ファイル管理の帳票）
+        /// </summary>
+        public static void PrintPreview(string ReportName, System.Data.DataTable PrintData)
+        {
+            string ReportFilePathName = Path.Combine(Application.StartupPath, "report", ReportName);
+            if (!File.Exists(ReportFilePathName))
+            {
+                MessageBox.Show("印刷に必要な帳票デザインファイルが見つかりません。", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
+
+            Report report = new Report(Json.Read(ReportFilePathName));
+            report.Fill(new ReportDataSource(PrintData));
+            FmPrintPreview f = new FmPrintPreview(new Printer(report.GetPages()));
+            f.ShowDialog();
+        }
+
         public ClsReportBase<System.Collections.Generic.List<ClsBunsho>> CreateReportInstance(string ReportName)
         {
             switch (ReportName)
