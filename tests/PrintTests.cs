@@ -417,6 +417,9 @@ namespace Tests
                 Assert.Contains("エラーデータを修正してください。", Ui.Messages);
                 DataRow added = table.Rows.Cast<DataRow>().Single(r => r.RowState == DataRowState.Added);
                 Assert.Equal("日付が重複しています。", added.GetColumnError("Month"));
+                // The grid shows it on the 月 cell (error icon and tip).
+                DataGridViewRow shown = grid.Rows.Cast<DataGridViewRow>().Single(r => (r.DataBoundItem as DataRowView)?.Row == added);
+                Assert.Equal("日付が重複しています。", shown.Cells["Month"].ErrorText);
                 Assert.Equal(3, table.Rows.Count);
             }
             Assert.Equal(new[] { ThisYear + "-01-01:元日", ThisYear + "-11-03:文化の日" }, TestDb.Query("SELECT CAST(Date AS TEXT) d, Name FROM Holidays ORDER BY Date").Rows.Cast<DataRow>().Select(r => r["d"] + ":" + r["Name"]));

@@ -118,7 +118,8 @@ namespace PrjDoc.Ctl
 
         /// <summary>
         /// 列の追加（Monoでは空の文字列をDBNullにしないため、数値の列で空のセルの編集を終えると変換できない。
-        /// また値の変わらないセルの編集を終えても行に書き込み、通っただけの行が変更になるため、同じ値は書き込まない）
+        /// また値の変わらないセルの編集を終えても行に書き込み、通っただけの行が変更になるため、同じ値は書き込まない。
+        /// また行の列のエラー（DataRow.SetColumnError）をセルに出さないため、それをセルのエラーとして返す）
         /// </summary>
         protected override void OnColumnAdded(DataGridViewColumnEventArgs e)
         {
@@ -135,6 +136,12 @@ namespace PrjDoc.Ctl
             protected override bool SetValue(int rowIndex, object value)
             {
                 return !Equals(GetValue(rowIndex), value) && base.SetValue(rowIndex, value);
+            }
+            protected override string GetErrorText(int rowIndex)
+            {
+                string text = base.GetErrorText(rowIndex);
+                if (string.IsNullOrEmpty(text) && DataGridView != null && rowIndex >= 0 && rowIndex != DataGridView.NewRowIndex && OwningColumn.DataPropertyName != "" && DataGridView.Rows[rowIndex].DataBoundItem is System.ComponentModel.IDataErrorInfo info) text = info[OwningColumn.DataPropertyName];
+                return text;
             }
         }
 
