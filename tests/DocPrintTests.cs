@@ -40,7 +40,7 @@ namespace Tests
         static void Three_Documents()
         {
             TestDb.Fresh();
-            PrintTests.InstallLayouts();
+            TestDb.InstallLayouts();
             Doc(1, "研修会", ("kaigiyymmdd1", Nendo + "-05-10"), ("kaigiyymmdd2", Nendo + "-05-12"), ("basho1", "県庁"), ("haifusaki", "教務"), ("hsn", "教育委員会"), ("sjyymmdd", Nendo + "-04-20"));
             Doc(2, "運動会", ("kaigiyymmdd1", Nendo + "-06-01"), ("ansyymmdd", Nendo + "-07-15"), ("haifusaki", "生徒指導部"), ("hsn", "体育協会"));
             Doc(10, "調査依頼", ("ansyymmdd", Nendo + "-09-30"), ("haifusaki", "教務"), ("hsn", "文部科学省"), ("jsn", "校長"));
@@ -260,7 +260,7 @@ namespace Tests
         public void SentTab_Print_PreviewsTheShownDocument_CoverLettersAndApprovalSheet()
         {
             TestDb.Fresh();
-            PrintTests.InstallLayouts();
+            TestDb.InstallLayouts();
             Doc(3, "昨年度の同番号", ("nendo", Nendo - 1));
             Doc(3, "研修会の開催について", ("hsyymmdd", Nendo + "-04-25"), ("jsn", "各市町村教育長"), ("hsn", "校長"),
                 ("rsbango", "教第12号"), ("rsyymmdd", Nendo + "-04-10"), ("ukagai", "下記のとおり発送してよろしいか。"), ("hozon", "5年"));
@@ -291,7 +291,7 @@ namespace Tests
         public void SelectNo_UnknownNumber_PrintsNothing()
         {
             TestDb.Fresh();
-            PrintTests.InstallLayouts();
+            TestDb.InstallLayouts();
             using (var dialog = new FormSelectNo("", "") { IsKaito = false, BunsyoNo = "99" })
             {
                 Ui.Show(dialog);
@@ -307,7 +307,7 @@ namespace Tests
         public void Master_Bunrui_PrintsOneEntryPerRow(string report, int item)
         {
             TestDb.Fresh();
-            PrintTests.InstallLayouts();
+            TestDb.InstallLayouts();
             TestDb.Exec("INSERT INTO MbnruiA VALUES ('A', '総務', '01', '庶務', '1', '文書', '1', '文書収受簿', '5年', '3', '', '')," +
                 " ('A', '総務', '01', '庶務', '1', '文書', '2', '文書発送簿', '10年', '3', '', '')", StaticDB.DBPathName);
             using (var form = Ui.Show(new FormMaster { strDataSource = StaticDB.DBPathName }))

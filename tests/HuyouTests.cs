@@ -282,7 +282,7 @@ namespace Tests
         /// </summary>
         private static List<string[]> PrintFrom(FormHuyou form, bool nenrei)
         {
-            PrintTests.InstallLayouts();
+            TestDb.InstallLayouts();
             var pages = new List<string[]>();
             bool pressed = false;
             var timer = new Timer { Interval = 50 };

@@ -198,10 +198,7 @@ namespace Tests
             TestDb.Exec("UPDATE SyokuinDaityou SET KinmuCheck = 1 WHERE SyokuinID = '100002'");
             TestDb.Exec("INSERT INTO KinmuSeirisya VALUES (1, '山田 花子')");
             TestDb.Exec("INSERT INTO kihon (ID, KoutyouName) VALUES (1, '佐藤 一郎')", PrjStaff2.Ini.StaticDB.KihonDBPathName);
-            // The layout is read from Application.StartupPath\report: the test host's folder here.
-            string layout = System.IO.Path.Combine("report", "教職員勤務状況報告書.rrpt");
-            System.IO.Directory.CreateDirectory(System.IO.Path.Combine(Application.StartupPath, "report"));
-            System.IO.File.Copy(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, layout), System.IO.Path.Combine(Application.StartupPath, layout), true);
+            TestDb.InstallLayouts();
             string[] page = null;
             var timer = new Timer { Interval = 50 };
             timer.Tick += (s, e) =>

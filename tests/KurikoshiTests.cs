@@ -60,10 +60,7 @@ namespace Tests
         /// </summary>
         private static List<string> Preview(FormKurikoshi form, string button, params Action<Form>[] before)
         {
-            string to = Path.Combine(Application.StartupPath, "report");
-            Directory.CreateDirectory(to);
-            foreach (string file in Directory.GetFiles(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "report"), "年次休暇繰越*"))
-                File.Copy(file, Path.Combine(to, Path.GetFileName(file)), true);
+            TestDb.InstallLayouts();
             var lines = new List<string>();
             WithDialogs(() => Ui.Call(form, button), before.Concat(new Action<Form>[] { preview =>
             {

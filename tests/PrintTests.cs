@@ -57,25 +57,9 @@ namespace Tests
             return pages;
         }
 
-        /// <summary>
-        /// The code loads layouts from Application.StartupPath\report. Under the test host that is
-        /// the host's folder, so the built layouts are copied there.
-        /// </summary>
-        public static void InstallLayouts()
-        {
-            string from = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "report");
-            string to = Path.Combine(Application.StartupPath, "report");
-            if (string.Equals(Path.GetFullPath(from), Path.GetFullPath(to))) return;
-            Directory.CreateDirectory(to);
-            foreach (string file in Directory.GetFiles(from))
-            {
-                File.Copy(file, Path.Combine(to, Path.GetFileName(file)), true);
-            }
-        }
-
         private static FormSyukkinKyuuka OpenSyukkin()
         {
-            InstallLayouts();
+            TestDb.InstallLayouts();
             return Ui.Show(new FormSyukkinKyuuka());
         }
 

@@ -439,22 +439,8 @@ namespace Tests
                     pages = Ui.Get<jp.co.systembase.report.ReportPages>(Ui.Get<object>(d, "printer"), "pages");
                     d.Close();
                 });
-                // The code reads its layouts from Application.StartupPath\report, which under the test host is the host's folder.
-                string layout = Path.Combine(Application.StartupPath, "report", "職員名票（職員番号順）職番有.rrpt");
-                bool copied = !File.Exists(layout);
-                if (copied)
-                {
-                    Directory.CreateDirectory(Path.GetDirectoryName(layout));
-                    File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "report", Path.GetFileName(layout)), layout);
-                }
-                try
-                {
-                    Ui.Call(form, "Cmd_Print_Click");
-                }
-                finally
-                {
-                    if (copied) File.Delete(layout);
-                }
+                TestDb.InstallLayouts();
+                Ui.Call(form, "Cmd_Print_Click");
 
                 string[] page = pages.Single();
                 Assert.Equal("職員名票（職員番号順）職番有", page[0]);

@@ -41,6 +41,22 @@ namespace Tests
             return folder;
         }
 
+        /// <summary>
+        /// The code loads layouts from Application.StartupPath\report. Under the test host that is
+        /// the host's folder, so the built layouts are copied there.
+        /// </summary>
+        public static void InstallLayouts()
+        {
+            string from = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "report");
+            string to = Path.Combine(Application.StartupPath, "report");
+            if (string.Equals(Path.GetFullPath(from), Path.GetFullPath(to))) return;
+            Directory.CreateDirectory(to);
+            foreach (string file in Directory.GetFiles(from))
+            {
+                File.Copy(file, Path.Combine(to, Path.GetFileName(file)), true);
+            }
+        }
+
         /// <summary>Runs SQL on the staff database.</summary>
         public static void Exec(string sql, string db = null)
         {

@@ -48,13 +48,7 @@ namespace Tests
         /// </summary>
         private static List<ReportPages> Previews(Action click)
         {
-            string from = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "report");
-            string to = Path.Combine(Application.StartupPath, "report");
-            Directory.CreateDirectory(to);
-            foreach (string file in Directory.GetFiles(from, "通勤*"))
-            {
-                File.Copy(file, Path.Combine(to, Path.GetFileName(file)), true);
-            }
+            TestDb.InstallLayouts();
             var pages = new List<ReportPages>();
             using (var timer = new Timer { Interval = 100 })
             {
