@@ -1,4 +1,4 @@
-namespace PrjDoc.Ctl
+﻿namespace PrjDoc.Ctl
 {
     using System;
     using System.Windows.Forms;
@@ -26,16 +26,17 @@ namespace PrjDoc.Ctl
         }
 
         /// <summary>
-        /// 描画（Monoでは日本語の代替フォントの行の高さが行・見出しの高さを超えると文字を描かないため、高さをフォントに合わせる）
+        /// 描画（Monoでは日本語の代替フォントの行の高さが行・見出しの高さを超えると文字を描かないため、高さをフォントに合わせる。
+        /// 英数字は日本語と別のフォントで描かれ、日本語より高いことがあるため、両方の高さを測る）
         /// </summary>
         protected override void OnPaint(PaintEventArgs e)
         {
             if (IsMono)
             {
-                int height = TextRenderer.MeasureText("あ", DefaultCellStyle.Font ?? Font).Height + 4;
+                int height = TextRenderer.MeasureText(SampleText, DefaultCellStyle.Font ?? Font).Height + 4;
                 if (RowTemplate.Height < height) RowTemplate.Height = height;
                 foreach (DataGridViewRow row in Rows) if (row.Height < height) row.Height = height;
-                height = TextRenderer.MeasureText("あ", ColumnHeadersDefaultCellStyle.Font ?? Font).Height + 2;
+                height = TextRenderer.MeasureText(SampleText, ColumnHeadersDefaultCellStyle.Font ?? Font).Height + 2;
                 if (ColumnHeadersHeight < height) ColumnHeadersHeight = height;
             }
             base.OnPaint(e);
@@ -47,8 +48,19 @@ namespace PrjDoc.Ctl
         protected override void OnEditingControlShowing(DataGridViewEditingControlShowingEventArgs e)
         {
             var combo = e.Control as ComboBox;
-            if (IsMono && combo != null) combo.ItemHeight = Math.Max(combo.ItemHeight, TextRenderer.MeasureText("あ", combo.Font).Height);
+            if (IsMono && combo != null) combo.ItemHeight = Math.Max(combo.ItemHeight, TextRenderer.MeasureText(SampleText, combo.Font).Height);
+            // Monoでは編集中のセルからボタン等へフォーカスが移っても、グリッドの OnLeave が呼ばれない
+            if (IsMono)
+            {
+                e.Control.Leave -= EditingControl_Leave;
+                e.Control.Leave += EditingControl_Leave;
+            }
             base.OnEditingControlShowing(e);
+        }
+
+        private void EditingControl_Leave(object sender, EventArgs e)
+        {
+            BeginInvoke((Action)(() => { if (!ContainsFocus) Leave_NewRow(); }));
         }
 
         /// <summary>
@@ -60,6 +72,7 @@ namespace PrjDoc.Ctl
         }
 
         private static readonly bool IsMono = Type.GetType("Mono.Runtime") != null;
+        private const string SampleText = "あA1";
 
         /// <summary>
         /// 新規行の追加（Monoでは現在のセルのある新規行を外すと行の編集が取り消され、追加中の位置の移動で他の行の編集が始まり、
@@ -71,6 +84,7 @@ namespace PrjDoc.Ctl
             int column = CurrentCell.ColumnIndex;
             CurrentCell = null;
             addingRow = true;
+            newRowTyped = false;
             base.OnUserAddedRow(e);
             var manager = (CurrencyManager)BindingContext[DataSource, DataMember];
             if (Rows.Count > manager.Count) Rows.RemoveAt(Rows.Count - 2);
@@ -100,21 +114,38 @@ namespace PrjDoc.Ctl
 
         /// <summary>
         /// フォーカスを失う（Monoでは新規行のセルの編集を始めただけで追加中の行がデータソースに残り、ボタン等での位置の移動で空の行が登録されるため、
-        /// 何も入力されていなければ、現在のセルを外して追加を取り消す）
+        /// 何も入力されていなければ、現在のセルを外して追加を取り消す。また入力された追加中の行を確定しないため、.NETと同じく確定する）
         /// </summary>
         protected override void OnLeave(EventArgs e)
         {
-            if (IsMono && DataSource != null && CurrentCell != null && CurrentCell.RowIndex == NewRowIndex && !IsCurrentRowDirty)
-            {
-                var manager = (CurrencyManager)BindingContext[DataSource, DataMember];
-                if (manager.Count == Rows.Count && manager.List is System.ComponentModel.ICancelAddNew list)
-                {
-                    CurrentCell = null;
-                    list.CancelNew(manager.Position);
-                }
-            }
+            Leave_NewRow();
             base.OnLeave(e);
         }
+        private void Leave_NewRow()
+        {
+            if (!IsMono || DataSource == null || CurrentCell == null) return;
+            var manager = (CurrencyManager)BindingContext[DataSource, DataMember];
+            if (newRowTyped && manager.Position >= 0 && manager.Current is System.Data.DataRowView view && view.IsNew)
+            {
+                newRowTyped = false;
+                manager.EndCurrentEdit();
+            }
+            else if (CurrentCell.RowIndex == NewRowIndex && !IsCurrentRowDirty && manager.Count == Rows.Count && manager.List is System.ComponentModel.ICancelAddNew list)
+            {
+                CurrentCell = null;
+                list.CancelNew(manager.Position);
+            }
+        }
+
+        /// <summary>
+        /// セルの値の変更（Monoで新規行に入力されたかどうかを覚えておく）
+        /// </summary>
+        protected override void OnCellValueChanged(DataGridViewCellEventArgs e)
+        {
+            if (e.RowIndex == NewRowIndex) newRowTyped = true;
+            base.OnCellValueChanged(e);
+        }
+        private bool newRowTyped;
 
         /// <summary>
         /// 列の追加（Monoでは空の文字列をDBNullにしないため、数値の列で空のセルの編集を終えると変換できない。

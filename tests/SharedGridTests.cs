@@ -1,0 +1,80 @@
+using System.Data;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+using PrjStaff2.Ctl;
+using PrjStaff2.DataMaster;
+using PrjStaff2.DB;
+using PrjStaff2.Huyou;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>The shared grid (DataGridViewEx) and bound boxes under Mono, driven as the user does.</summary>
+    public class SharedGridTests
+    {
+        /// <summary>Types into the current grid cell's editor, as the keyboard does, without ending the edit.</summary>
+        private static void Type(DataGridView grid, int column, int row, string text)
+        {
+            grid.Focus();
+            grid.CurrentCell = grid[column, row];
+            if (!grid.IsCurrentCellInEditMode) grid.BeginEdit(true);
+            if (grid.EditingControl is ComboBox combo) combo.SelectedIndex = combo.FindStringExact(text);
+            else grid.EditingControl.Text = text;
+            grid.NotifyCurrentCellDirty(true);
+            Ui.Pump();
+        }
+
+        [Fact]
+        public void Huyou_RowTypedIntoTheNewRow_IsSavedBy登録()
+        {
+            TestDb.Fresh();
+            TestDb.Exec("INSERT INTO SyokuinDaityou (SyokuinID, SyokuID, SyokuMei, SyokuinName, TokureiCheck) VALUES ('1001', 1, '教諭', '山田太郎', 0);"
+                + "INSERT INTO Zokugara VALUES (1, '子');");
+            using (var form = Ui.Show(new FormHuyou()))
+            {
+                var grid = Ui.Get<CustomHeaderDataGridView>(form, "customHeaderDataGridView1");
+                int row = grid.NewRowIndex;
+                Type(grid, 2, row, "山田花子");
+                Type(grid, 8, row, "平成");
+                Type(grid, 9, row, "27");
+                Type(grid, 10, row, "5");
+                Type(grid, 11, row, "1");
+                Type(grid, 4, row, "子");
+                var enter = Ui.Get<Button>(form, "Cmd_Enter");
+                enter.Focus();
+                Ui.Pump();
+                enter.PerformClick();
+                Assert.Contains("登録しました。", Ui.Messages);
+            }
+            Assert.Equal("山田花子", TestDb.Query("SELECT Name FROM HuyouDaityou").Rows[0][0]);
+        }
+    
+        /// <summary>Whether anything darker than the background is drawn inside a cell.</summary>
+        private static bool Inked(DataGridView grid, int column, int row)
+        {
+            using (var bitmap = new Bitmap(grid.Width, grid.Height))
+            {
+                grid.DrawToBitmap(bitmap, new Rectangle(Point.Empty, grid.Size));
+                Rectangle cell = grid.GetCellDisplayRectangle(column, row, false);
+                for (int x = cell.Left + 2; x < cell.Right - 2; x++)
+                    for (int y = cell.Top + 2; y < cell.Bottom - 2; y++)
+                        if (bitmap.GetPixel(x, y).GetBrightness() < 0.5f) return true;
+            }
+            return false;
+        }
+
+        [Fact]
+        public void Master_DigitsAndLatinText_AreDrawnInTheCells()
+        {
+            TestDb.Fresh();
+            TestDb.Exec("INSERT INTO Gakka (ID, Gakka) VALUES (1, 'abc')");
+            using (var form = Ui.Show(new FormMaster(DBName.学科)))
+            {
+                var grid = Ui.Get<DataGridView>(form, "dataGridViewEx1");
+                Assert.True(Inked(grid, 0, 0));
+                Assert.True(Inked(grid, 1, 0));
+            }
+        }
+    }
+}
