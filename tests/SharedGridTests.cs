@@ -76,5 +76,27 @@ namespace Tests
                 Assert.True(Inked(grid, 1, 0));
             }
         }
+    
+        [Fact]
+        public void Doc_BrowsingWithTheButtons_LeavesTheRowsUnchanged()
+        {
+            TestDb.Fresh();
+            DocRows(2);
+            using (var form = Ui.Show(new PrjDoc.Search.FormListInput()))
+            {
+                Ui.Get<Button>(form, "CmdNext").PerformClick();
+                Ui.Pump();
+                Ui.Get<Button>(form, "CmdPre").PerformClick();
+                Ui.Pump();
+                Assert.Null(Ui.Get<DataTable>(form, "_tableData").GetChanges());
+            }
+        }
+
+        private static void DocRows(int count)
+        {
+            int nendo = ClsCommon.GetTodaySeirekiNendo(true);
+            for (int i = 1; i <= count; i++)
+                TestDb.Exec($"INSERT INTO DbunshoD (nendo, bango, title) VALUES ({nendo}, {i}, '文書{i}')", PrjDoc.Ini.StaticDB.DBPathName);
+        }
     }
 }

@@ -149,13 +149,21 @@
 
         /// <summary>
         /// 列の追加（Monoでは空の文字列をDBNullにしないため、数値の列で空のセルの編集を終えると変換できない。
-        /// また値の変わらないセルの編集を終えても行に書き込み、通っただけの行が変更になるため、同じ値は書き込まない。
+        /// また値の変わらないセル（文字・チェックボックス）の編集を終えても行に書き込み、通っただけの行が変更になるため、同じ値は書き込まない。
         /// また行の列のエラー（DataRow.SetColumnError）をセルに出さないため、それをセルのエラーとして返す）
         /// </summary>
         protected override void OnColumnAdded(DataGridViewColumnEventArgs e)
         {
             if (IsMono && e.Column.CellTemplate != null && e.Column.CellTemplate.GetType() == typeof(DataGridViewTextBoxCell)) e.Column.CellTemplate = new TextBoxCell();
+            if (IsMono && e.Column.CellTemplate != null && e.Column.CellTemplate.GetType() == typeof(DataGridViewCheckBoxCell)) e.Column.CellTemplate = new CheckBoxCell();
             base.OnColumnAdded(e);
+        }
+        private class CheckBoxCell : DataGridViewCheckBoxCell
+        {
+            protected override bool SetValue(int rowIndex, object value)
+            {
+                return !Equals(GetValue(rowIndex), value) && base.SetValue(rowIndex, value);
+            }
         }
         private class TextBoxCell : DataGridViewTextBoxCell
         {
