@@ -98,5 +98,24 @@ namespace Tests
             for (int i = 1; i <= count; i++)
                 TestDb.Exec($"INSERT INTO DbunshoD (nendo, bango, title) VALUES ({nendo}, {i}, '文書{i}')", PrjDoc.Ini.StaticDB.DBPathName);
         }
+    
+        [Fact]
+        public void Staff_PassingThroughTheBoxes_ThenClosing_AsksNothing()
+        {
+            TestDb.Fresh();
+            TestDb.Exec("INSERT INTO Syoku (ID, SyokuMei) VALUES (1, '教諭');"
+                + "INSERT INTO SyokuinDaityou (SyokuinID, SyokuID, SyokuMei, SyokuinName, Birthday, Saiyouday, Genkouday, KinmuCheck, TokureiCheck) VALUES "
+                + "('1001', 1, '教諭', '山田太郎', '1985-04-01', '2010-04-01', '2020-04-01', 1, 0)");
+            using (var form = Ui.Show(new PrjStaff2.SyokuinDaityou.FormSyokuinDaityou()))
+            {
+                foreach (string box in new[] { "tbSyokuinName", "tbAddress", "tbBikou" })
+                {
+                    Ui.Get<Control>(form, box).Focus();
+                    Ui.Pump();
+                }
+                Ui.Call(form, "Cmd_Close_Click");
+                Assert.Empty(Ui.Messages);
+            }
+        }
     }
 }

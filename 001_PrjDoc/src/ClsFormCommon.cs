@@ -1,4 +1,6 @@
+using System;
 using System.Collections.Generic;
+using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using Color = System.Drawing.Color;
@@ -59,6 +61,46 @@ namespace PrjDoc
                 }
                 Make_Shadows(ctl, colors);
             }
+        }
+
+        /// <summary>
+        /// バインドの書き戻し（Monoでは検証や位置の移動のたびに、変わっていないコントロールの値もデータに書き戻し、
+        /// 編集していない行が変更になるため、.NETと同じく、コントロールの値がデータと違うときだけ書き戻す）
+        /// </summary>
+        public static void Write_Changed_Only(Control parent)
+        {
+            if (Type.GetType("Mono.Runtime") == null) return;
+            foreach (Control ctl in parent.Controls) Write_Changed_Only(ctl);
+            foreach (Binding binding in parent.DataBindings)
+            {
+                DataSourceUpdateMode mode = binding.DataSourceUpdateMode;
+                EventHandler check = (s, e) =>
+                {
+                    binding.DataSourceUpdateMode = Is_Changed(binding, parent) ? mode : DataSourceUpdateMode.Never;
+                    if (mode == DataSourceUpdateMode.OnPropertyChanged && binding.DataSourceUpdateMode == mode) binding.WriteValue();
+                };
+                // データからの表示では書き戻さない
+                binding.Format += (s, e) => binding.DataSourceUpdateMode = DataSourceUpdateMode.Never;
+                TypeDescriptor.GetEvents(parent)[binding.PropertyName + "Changed"]?.AddEventHandler(parent, check);
+                parent.Validated += check;
+                check(null, EventArgs.Empty);
+            }
+        }
+
+        /// <summary>
+        /// コントロールの値が、バインドしたデータの表示と違うか
+        /// </summary>
+        private static bool Is_Changed(Binding binding, Control control)
+        {
+            BindingManagerBase manager = binding.BindingManagerBase;
+            if (manager == null || manager.Count == 0 || manager.Position < 0) return false;
+            object item = manager.Current;
+            object value = TypeDescriptor.GetProperties(item).Find(binding.BindingMemberInfo.BindingField, true)?.GetValue(item);
+            object shown = TypeDescriptor.GetProperties(control)[binding.PropertyName].GetValue(control);
+            if (!(shown is string text)) return !Equals(shown, value);
+            if (value == null || value is DBNull) return text != (binding.NullValue as string ?? "");
+            if (binding.FormattingEnabled && value is IFormattable formattable) return text != formattable.ToString(binding.FormatString, binding.FormatInfo);
+            return text != TypeDescriptor.GetConverter(value).ConvertToString(value);
         }
     }
 }

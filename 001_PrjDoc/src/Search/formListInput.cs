@@ -111,6 +111,7 @@ namespace PrjDoc.Search
 
             //一覧画面の移動行をもとにフォームを更新
             Data_Binding();
+            ClsFormCommon.Write_Changed_Only(this);
 
             // Handlers are attached only after binding and Data_Binding, so the initial load does
             // not trigger validation.

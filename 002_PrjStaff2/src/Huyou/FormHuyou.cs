@@ -355,6 +355,7 @@ namespace PrjStaff2.Huyou
             // grids generate from the data.
             this.Relation_Ini();
             this.data_Binding();
+            ClsFormCommon.Write_Changed_Only(this);
 
             this.dgv_Ini();
             this.dgv_Column_Edit();

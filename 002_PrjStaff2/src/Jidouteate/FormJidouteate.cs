@@ -405,6 +405,7 @@ namespace PrjStaff2.Jidouteate
           this.DataTable_Ini();
           this.Set_DataRelation();
           this.data_Binding();
+          ClsFormCommon.Write_Changed_Only(this);
           // When the current calendar year has no stored records, the computed rows are saved
           // immediately. The check uses the calendar year, not the fiscal year in this.Year.
           if (ClsDB.SelectDB_Where(DBName.児童手当, "Year = " + DateTime.Today.Year.ToString(), (string) null).Rows.Count == 0)

@@ -1418,6 +1418,7 @@ namespace PrjStaff2.SyokuinDaityou
 
             // データバインド
             Data_Binding();
+            ClsFormCommon.Write_Changed_Only(this);
 
             // ioDataGridViewの初期化
             Dgv_Ini();

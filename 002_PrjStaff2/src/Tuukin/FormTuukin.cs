@@ -79,6 +79,7 @@ namespace PrjStaff2.Tuukin
             Set_Controls();
             Set_DataRelation();
             Data_Binding();
+            ClsFormCommon.Write_Changed_Only(this);
             dataGridViewEx1.DataSource = bindingSource_Syokuin;
             dataTable.TableNewRow += DataTable_TableNewRow;
             dataTable.ColumnChanging += DataTable_ColumnChanging;
