@@ -117,5 +117,17 @@ namespace Tests
                 Assert.Empty(Ui.Messages);
             }
         }
+    
+        [Fact]
+        public void Kurikoshi_TwoLineHeaders_ShowBothLines()
+        {
+            TestDb.Fresh();
+            using (var form = Ui.Show(new PrjStaff2.NenjiKurikoshi.FormKurikoshi()))
+            {
+                var grid = Ui.Get<DataGridView>(form, "dataGridViewEx1");
+                Font font = grid.ColumnHeadersDefaultCellStyle.Font ?? grid.Font;
+                Assert.True(grid.ColumnHeadersHeight >= TextRenderer.MeasureText(grid.Columns[6].HeaderText, font).Height);
+            }
+        }
     }
 }
