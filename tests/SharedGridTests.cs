@@ -129,5 +129,25 @@ namespace Tests
                 Assert.True(grid.ColumnHeadersHeight >= TextRenderer.MeasureText(grid.Columns[6].HeaderText, font).Height);
             }
         }
+    
+        [Fact]
+        public void ComboCells_ShowTheNames()
+        {
+            TestDb.Fresh();
+            TestDb.Exec("INSERT INTO Syoku (ID, SyokuMei) VALUES (1, '教諭');"
+                + "INSERT INTO SyokuinDaityou (SyokuinID, SyokuID, SyokuMei, SyokuinName, TokureiCheck) VALUES ('1001', 1, '教諭', '山田太郎', 0);"
+                + "INSERT INTO Zokugara VALUES (1, '子');"
+                + "INSERT INTO HuyouDaityou (SyokuinID, HuyouID, Name, Birthday, ZokugaraID) VALUES ('1001', 1, '山田花子', '2015-05-01', 1)");
+            using (var form = Ui.Show(new FormHuyou()))
+            {
+                var grid = Ui.Get<CustomHeaderDataGridView>(form, "customHeaderDataGridView1");
+                Assert.Equal("子", grid[4, 0].FormattedValue);
+            }
+            using (var form = Ui.Show(new PrjStaff2.SyokuinDaityou.FormSyokuinDaityou()))
+            {
+                var grid = Ui.Get<DataGridView>(form, "dataGridViewEx2");
+                Assert.Equal("教諭", grid["SyokuID", 0].FormattedValue);
+            }
+        }
     }
 }

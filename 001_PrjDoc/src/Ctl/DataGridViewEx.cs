@@ -185,6 +185,27 @@
         }
 
         /// <summary>
+        /// セルの書式（Monoのコンボボックスのセルは、値を一覧の表示の文字列にしないため、一覧から表示を探す）
+        /// </summary>
+        protected override void OnCellFormatting(DataGridViewCellFormattingEventArgs e)
+        {
+            base.OnCellFormatting(e);
+            if (IsMono && !e.FormattingApplied && e.Value != null && e.ColumnIndex >= 0 && Columns[e.ColumnIndex] is DataGridViewComboBoxColumn column
+                && column.DataSource is System.Data.DataTable table && column.ValueMember != "" && column.DisplayMember != "")
+            {
+                foreach (System.Data.DataRow row in table.Rows)
+                {
+                    if (row[column.ValueMember].ToString() == e.Value.ToString())
+                    {
+                        e.Value = row[column.DisplayMember].ToString();
+                        e.FormattingApplied = true;
+                        break;
+                    }
+                }
+            }
+        }
+
+        /// <summary>
         /// エンターキーで右に移動するかどうか
         /// </summary>
         public bool blnEnterRightMove = true;
