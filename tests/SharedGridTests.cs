@@ -149,5 +149,29 @@ namespace Tests
                 Assert.Equal("教諭", grid["SyokuID", 0].FormattedValue);
             }
         }
+    
+        [Fact]
+        public void DocMaster_DeletingTheLastRow_ThenSaving_SavesNoBlankRow()
+        {
+            TestDb.Fresh();
+            string db = PrjDoc.Ini.StaticDB.DBPathName;
+            TestDb.Exec("INSERT INTO Mhsn100 (no, name) VALUES (1, '県庁')", db);
+            using (var form = Ui.Show(new PrjDoc.Master.FormMaster { strDataSource = db }))
+            {
+                var grid = Ui.Get<DataGridView>(form, "dataGridViewEx1");
+                grid.Focus();
+                grid.CurrentCell = grid[0, 0];
+                grid.Rows[0].Selected = true;
+                Ui.Call(grid, "ProcessDataGridViewKey", new KeyEventArgs(Keys.Delete));
+                Ui.Pump();
+                grid.CurrentCell = grid[1, grid.NewRowIndex];
+                Ui.Pump();
+                Ui.Call(form, "MenuUpDate_Click");
+                Ui.Pump();
+                Ui.Call(form, "MenuUpDate_Click");
+                Assert.Equal(0, Ui.Get<DataTable>(form, "dtBunsho").Rows.Count);
+            }
+            Assert.Equal(0, TestDb.Query("SELECT * FROM Mhsn100", db).Rows.Count);
+        }
     }
 }

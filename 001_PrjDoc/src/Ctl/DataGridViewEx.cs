@@ -1,6 +1,7 @@
 ﻿namespace PrjDoc.Ctl
 {
     using System;
+    using System.Data;
     using System.Windows.Forms;
     using System.Security.Permissions;
 
@@ -76,11 +77,13 @@
 
         /// <summary>
         /// 新規行の追加（Monoでは現在のセルのある新規行を外すと行の編集が取り消され、追加中の位置の移動で他の行の編集が始まり、
-        /// 前の新規行の確定で行が二重に並ぶため、現在のセルを外して追加し、重なった行を除いて同じ列に戻る）
+        /// 前の新規行の確定で行が二重に並ぶため、現在のセルを外して追加し、重なった行を除いて同じ列に戻る。
+        /// また追加を取り消す間は、新規行に戻った現在のセルで行を追加しない）
         /// </summary>
         protected override void OnUserAddedRow(DataGridViewRowEventArgs e)
         {
             if (!IsMono || DataSource == null) { base.OnUserAddedRow(e); return; }
+            if (cancelingNewRow) return;
             int column = CurrentCell.ColumnIndex;
             CurrentCell = null;
             addingRow = true;
@@ -125,16 +128,33 @@
         {
             if (!IsMono || DataSource == null || CurrentCell == null) return;
             var manager = (CurrencyManager)BindingContext[DataSource, DataMember];
-            if (newRowTyped && manager.Position >= 0 && manager.Current is System.Data.DataRowView view && view.IsNew)
+            DataRowView pending = manager.Position >= 0 ? manager.Current as DataRowView : null;
+            if (newRowTyped && pending != null && pending.IsNew)
             {
                 newRowTyped = false;
                 manager.EndCurrentEdit();
             }
-            else if (CurrentCell.RowIndex == NewRowIndex && !IsCurrentRowDirty && manager.Count == Rows.Count && manager.List is System.ComponentModel.ICancelAddNew list)
+            else if (CurrentCell.RowIndex == NewRowIndex && !IsCurrentRowDirty && manager.Count == Rows.Count)
             {
-                CurrentCell = null;
-                list.CancelNew(manager.Position);
+                cancelingNewRow = true;
+                if (manager.List is System.ComponentModel.ICancelAddNew list)
+                {
+                    CurrentCell = null;
+                    list.CancelNew(manager.Position);
+                }
+                else if (pending != null && pending.IsNew) pending.CancelEdit();
+                cancelingNewRow = false;
             }
+        }
+
+        /// <summary>
+        /// 現在のセルの値の再読込（登録の前に呼ばれる。Monoでは登録前の Validate が何もせず、追加中の新規行が登録の AcceptChanges で
+        /// 空の行として残るため、フォーカスを失ったときと同じく、入力された新規行は確定し、何も入力されていなければ取り消す）
+        /// </summary>
+        public new bool RefreshEdit()
+        {
+            Leave_NewRow();
+            return base.RefreshEdit();
         }
 
         /// <summary>
@@ -146,6 +166,7 @@
             base.OnCellValueChanged(e);
         }
         private bool newRowTyped;
+        private bool cancelingNewRow;
 
         /// <summary>
         /// 列の追加（Monoでは空の文字列をDBNullにしないため、数値の列で空のセルの編集を終えると変換できない。
