@@ -173,5 +173,28 @@ namespace Tests
             }
             Assert.Equal(0, TestDb.Query("SELECT * FROM Mhsn100", db).Rows.Count);
         }
+    
+        [Fact]
+        public void PostInfo_RowTypedIntoTheNewRow_IsSavedAsTyped()
+        {
+            TestDb.Fresh();
+            using (var form = Ui.Show(new PrjStaff2.SyokuinDaityou.FormPostInfo()))
+            {
+                var grid = Ui.Get<DataGridView>(form, "dataGridView1");
+                int row = grid.NewRowIndex;
+                foreach (var (column, text) in new[] { ("PostNo", "1000001"), ("Sityouson", "東京都千代田区"), ("Tyoumei", "千代田") })
+                {
+                    Type(grid, grid.Columns[column].Index, row, text);
+                    Ui.Call(grid, "ProcessDataGridViewKey", new KeyEventArgs(Keys.Tab));
+                    Ui.Pump();
+                }
+                var enter = Ui.Get<Button>(form, "Cmd_Enter");
+                enter.Focus();
+                Ui.Pump();
+                enter.PerformClick();
+            }
+            DataTable saved = TestDb.Query("SELECT PostNo, Sityouson, Tyoumei FROM Post_Address");
+            Assert.Equal(new[] { "1000001/東京都千代田区/千代田" }, saved.Rows.Cast<DataRow>().Select(r => string.Join("/", r.ItemArray)));
+        }
     }
 }

@@ -30,7 +30,7 @@ namespace PrjStaff2.SyokuinDaityou
         {
             this.label1 = new System.Windows.Forms.Label();
             this.tbSearch = new System.Windows.Forms.TextBox();
-            this.dataGridView1 = new System.Windows.Forms.DataGridView();
+            this.dataGridView1 = new PrjStaff2.Ctl.DataGridViewEx();
             this.Cmd_Enter = new System.Windows.Forms.Button();
             this.Cmd_Close = new System.Windows.Forms.Button();
             ((System.ComponentModel.ISupportInitialize)(this.dataGridView1)).BeginInit();
@@ -115,7 +115,7 @@ namespace PrjStaff2.SyokuinDaityou
 
         private System.Windows.Forms.Label label1;
         private System.Windows.Forms.TextBox tbSearch;
-        private System.Windows.Forms.DataGridView dataGridView1;
+        private PrjStaff2.Ctl.DataGridViewEx dataGridView1;
         private System.Windows.Forms.Button Cmd_Enter;
         private System.Windows.Forms.Button Cmd_Close;
     }
