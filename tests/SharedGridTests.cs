@@ -196,5 +196,23 @@ namespace Tests
             DataTable saved = TestDb.Query("SELECT PostNo, Sityouson, Tyoumei FROM Post_Address");
             Assert.Equal(new[] { "1000001/東京都千代田区/千代田" }, saved.Rows.Cast<DataRow>().Select(r => string.Join("/", r.ItemArray)));
         }
+    
+        [Fact]
+        public void Doc_EditorOfACellScrolledIntoView_SitsOnTheCell()
+        {
+            TestDb.Fresh();
+            DocRows(2);
+            using (var form = Ui.Show(new PrjDoc.Search.FormListInput()))
+            {
+                var grid = Ui.Get<DataGridView>(form, "dataGridViewEx1");
+                grid.Focus();
+                grid.CurrentCell = grid["sjyymmdd", 1];
+                Ui.Pump();
+                grid.CurrentCell = grid["hozon", 1];
+                Ui.Pump();
+                Rectangle cell = grid.GetCellDisplayRectangle(grid.CurrentCell.ColumnIndex, 1, false);
+                Assert.True(cell.Contains(grid.EditingControl.Bounds.Location));
+            }
+        }
     }
 }

@@ -206,6 +206,19 @@
         }
 
         /// <summary>
+        /// スクロール（Monoでは編集中のセルの編集コントロールを、スクロールの前の位置に残すため、セルの上に置き直す）
+        /// </summary>
+        protected override void OnScroll(ScrollEventArgs e)
+        {
+            base.OnScroll(e);
+            if (IsMono && IsCurrentCellInEditMode && EditingControl != null)
+            {
+                System.Drawing.Rectangle cell = GetCellDisplayRectangle(CurrentCell.ColumnIndex, CurrentCell.RowIndex, false);
+                CurrentCell.PositionEditingControl(true, true, cell, cell, CurrentCell.InheritedStyle, false, false, false, false);
+            }
+        }
+
+        /// <summary>
         /// セルの書式（Monoのコンボボックスのセルは、値を一覧の表示の文字列にしないため、一覧から表示を探す）
         /// </summary>
         protected override void OnCellFormatting(DataGridViewCellFormattingEventArgs e)
