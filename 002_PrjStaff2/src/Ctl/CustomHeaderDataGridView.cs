@@ -251,6 +251,16 @@ namespace PrjStaff2.Ctl
         }
 
         /// <summary>
+        /// セルを離れる（Monoでは現在の行を一覧から除いても現在のセルが除いた行のセルのまま残り、次の移動で
+        /// そのセルを一覧に探して例外になり、現在のセルが移れなくなるため、一覧に無いセルでは知らせない）
+        /// </summary>
+        protected override void OnCellLeave(DataGridViewCellEventArgs e)
+        {
+            if (IsMono && (e.ColumnIndex < 0 || e.RowIndex < 0 || e.RowIndex >= Rows.Count)) return;
+            base.OnCellLeave(e);
+        }
+
+        /// <summary>
         /// データエラー（Monoでは、変換できない値でセルを離れたときの状況を Commit だけで知らせるため、
         /// .NETと同じ Parsing | Commit | CurrentCellChange にして知らせる）
         /// </summary>
