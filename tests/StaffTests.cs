@@ -43,6 +43,19 @@ namespace Tests
             Source(form).EndEdit();
         }
 
+        /// <summary>Types into a box or combo as the user does and presses Enter to move on.</summary>
+        private static void Type(FormSyokuinDaityou form, string control, string text)
+        {
+            Control box = Ui.Get<Control>(form, control);
+            box.Focus();
+            box.Text = text;
+            if (box is TextBox tb) tb.Modified = true;
+            Ui.Call(form, "ProcessDialogKey", Keys.Enter);
+            Ui.Pump();
+        }
+
+        private static string Text(Form form, string control) => Ui.Get<Control>(form, control).Text;
+
         /// <summary>While the code waits in a modal dialog, runs act on it on the UI thread.</summary>
         private static void OnDialog(Action<Form> act)
         {
@@ -149,6 +162,62 @@ namespace Tests
                 DataRow row = Table(form).Rows.Cast<DataRow>().Single();
                 Assert.Equal("260001", row["SyokuinID"]);
                 Assert.Equal(ClsCommon.GetAge(new DateTime(1985, 4, 1), DateTime.Today), row["Nenrei"]);
+            }
+        }
+
+        [Fact]
+        public void New_KeepsTheFirstValueTyped()
+        {
+            Masters();
+            using (var form = Ui.Show(new FormSyokuinDaityou()))
+            {
+                Ui.Call(form, "Cmd_New_Click");
+                Type(form, "tbSyokuinID", "260001");
+                Assert.Equal("260001", Text(form, "tbSyokuinID"));
+                Assert.Equal("260001", Current(form)["SyokuinID"]);
+            }
+        }
+
+        [Fact]
+        public void New_TwoStaffInOneOpening_AreSaved_AndCloseFindsNoError()
+        {
+            Masters();
+            var form = Ui.Show(new FormSyokuinDaityou());
+            foreach (string id in new[] { "260001", "260002" })
+            {
+                Ui.Call(form, "Cmd_New_Click");
+                Type(form, "tbSyokuinID", id);
+                Type(form, "cmbSyokuID", "教諭");
+                Type(form, "tbSyokuinName", "山田" + id);
+                Ui.Call(form, "Cmd_Enter_Click");
+            }
+            Assert.Equal(new[] { "登録しました。", "登録しました。" }, Ui.Messages);
+            Assert.Equal(new[] { "260001", "260002" }, Table(form).Rows.Cast<DataRow>().Select(r => r["SyokuinID"]));
+            Ui.Call(form, "Cmd_Close_Click");
+            Assert.DoesNotContain(Ui.Messages, m => m.Contains("データエラー"));
+            Assert.True(form.IsDisposed);
+            Assert.Equal(2, TestDb.Query("SELECT * FROM SyokuinDaityou").Rows.Count);
+        }
+
+        [Fact]
+        public void Card_ShowsAgeReadingAndAddress_AsTyped_AndTheRowAgainAfterCancel()
+        {
+            Masters();
+            Staff("260001", "山田太郎");
+            TestDb.Exec("INSERT INTO Post_Address (PostNo, Sityouson, Tyoumei) VALUES ('1000001', '東京都千代田区', '千代田')");
+            using (var form = Ui.Show(new FormSyokuinDaityou()))
+            {
+                Type(form, "tbSyokuinName", "ヤマダ ジロウ");
+                Type(form, "tbBirthdayY", "59");
+                Type(form, "tbPostNo", "100-0001");
+                Assert.Equal("やまだ じろう", Text(form, "tbSyokuinKana"));
+                Assert.Equal(ClsCommon.GetAge(new DateTime(1984, 4, 1), DateTime.Today).ToString(), Text(form, "lbNenrei"));
+                Assert.Equal("東京都千代田区千代田", Text(form, "tbAddress"));
+
+                Ui.Call(form, "Cmd_Cancel_Click");
+                Assert.Equal("山田太郎", Text(form, "tbSyokuinName"));
+                Assert.Equal("", Text(form, "tbSyokuinKana"));
+                Assert.Equal("", Text(form, "tbAddress"));
             }
         }
 

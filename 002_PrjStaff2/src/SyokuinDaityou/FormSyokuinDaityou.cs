@@ -1861,7 +1861,11 @@ namespace PrjStaff2.SyokuinDaityou
                 if (txt.Modified)
                 {
                     txt.Modified = false;
+                    // Monoでは EndEdit がボックスの値を書き込まず、新規行の確定でボックスが空の行から読み直されるため、先に書き込む
+                    txt.DataBindings[0].WriteValue();
                     bindingSource.EndEdit();
+                    // Monoではバインドが行の変更（年齢・ふりがな・住所など）をボックスに読み直さないため、読み直す
+                    foreach (Binding binding in bindingSource.CurrencyManager.Bindings) binding.ReadValue();
                 }
             }
 
@@ -1875,7 +1879,9 @@ namespace PrjStaff2.SyokuinDaityou
                 DataRow row = ((DataRowView)bindingSource.Current).Row;
                 if (row[Get_ColumnName(cmb)].ToString() != cmb.Text)
                 {
+                    cmb.DataBindings[0].WriteValue();
                     bindingSource.EndEdit();
+                    foreach (Binding binding in bindingSource.CurrencyManager.Bindings) binding.ReadValue();
                 }
             }
         }
@@ -1986,6 +1992,8 @@ namespace PrjStaff2.SyokuinDaityou
                 }
 
                 dataTable.RejectChanges();
+                // 元に戻した値をボックスに読み直す（Monoではバインドが読み直さない）
+                foreach (Binding binding in bindingSource.CurrencyManager.Bindings) binding.ReadValue();
                 dataGridViewEx2.Refresh();
                 BindingSource_PositionChanged(bindingSource, null);
 
@@ -2099,6 +2107,13 @@ namespace PrjStaff2.SyokuinDaityou
         private void dataGridViewEx2_CellBeginEdit(object sender, DataGridViewCellCancelEventArgs e)
         {
             DataGridView dgv = (DataGridView)sender;
+
+            // Monoではフォーカスの無い（隠れた）一覧でも行の移動で編集を始め、ボックスで入力した値を古い値で書き戻すため、編集させない
+            if (!dgv.Focused)
+            {
+                e.Cancel = true;
+                return;
+            }
 
             if (dgv.Columns[e.ColumnIndex].Name == "SyokuinID")
             {
