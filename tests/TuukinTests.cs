@@ -240,14 +240,47 @@ namespace Tests
         }
 
         [Fact]
-        public void Close_WithChanges_SavesOnYes()
+        public void Teate_FollowsTheTypedAmounts()
+        {
+            Seed();
+            TestDb.Exec("INSERT INTO TuukinDaityou (SyokuinID, Kukan1, Kingaku1) VALUES ('100002', '学校', 5000)");
+            using (var form = Ui.Show(new FormTuukin()))
+            {
+                Select(form, "100001");
+                Type(form, "tb_Kukan_E1", "学校");
+                Type(form, "tb_Kingaku1", "3000");
+                Assert.Equal("3,000", Ui.Get<Label>(form, "lb_Teate").Text);
+                Select(form, "100002");
+                Type(form, "tb_Kingaku1", "5200");
+                Assert.Equal("5,200", Ui.Get<Label>(form, "lb_Teate").Text);
+            }
+        }
+
+        [Fact]
+        public void Cancel_WithoutRoute_ClearsTheBoxes()
+        {
+            Seed();
+            using (var form = Ui.Show(new FormTuukin()))
+            {
+                Select(form, "100001");
+                Type(form, "tb_Kingaku1", "1000");
+                Ui.Call(form, "Cmd_Cancel_Click");
+                var box = Ui.Get<TextBox>(form, "tb_Kingaku1");
+                Assert.Equal("", box.Text);
+                Ui.Call(box, "OnValidating", new CancelEventArgs());
+                Assert.DoesNotContain(Ui.Get<DataTable>(form, "dataTable").Rows.Cast<DataRow>(), r => Equals(r["Kingaku1"], 1000L));
+            }
+        }
+
+        [Fact]
+        public void Close_WithChanges_SavesOnYes_AndAsksOnce()
         {
             Seed();
             using (var form = Ui.Show(new FormTuukin()))
             {
                 Enter_Route(form);
                 Ui.Call(form, "Cmd_Close_Click");
-                Assert.Equal(new[] { "データの変更がありますが、登録されていません。\n\n登録して終了しますか？", "登録しました。" }, Ui.Messages.Take(2));
+                Assert.Equal(new[] { "データの変更がありますが、登録されていません。\n\n登録して終了しますか？", "登録しました。" }, Ui.Messages);
                 Ui.Pump();
                 Assert.False(form.Visible);
             }

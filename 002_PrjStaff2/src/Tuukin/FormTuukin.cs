@@ -437,6 +437,8 @@ namespace PrjStaff2.Tuukin
                 lb_Kukan_B5.Text = e.Row["Kukan4"].ToString();
             }
 
+            // Monoでは式の列（手当額）のバインドが行の変更を読み直さないため、読み直す
+            lb_Teate.DataBindings["Text"].ReadValue();
             Set_Error_TextBox();
 
         }
@@ -618,6 +620,8 @@ namespace PrjStaff2.Tuukin
                     case DialogResult.Yes:
                         // Yes
                         DB_Update();
+                        // 登録できたら終了確認を再び出さない（Monoでは閉じるときの検証で同じ値を書き戻し、行が再び変更になる）
+                        if (dataTable.GetChanges() == null) FormClosing -= FormTuukin_FormClosing;
                         Close();
                         break;
                     case DialogResult.No:
@@ -840,6 +844,8 @@ namespace PrjStaff2.Tuukin
             {
                 dataTable.RejectChanges();
                 bindingSource.ResetBindings(false);
+                // 行が無くなった職員では、入力した値をボックスに残さない（Monoではバインドがボックスを空にしない）
+                Set_SubRow();
                 dataTable.TableNewRow += DataTable_TableNewRow;
                 dataTable.RowChanged += DataTable_RowChanged;
                 foreach (DataRow Dr in dataTable_Syokuin.GetErrors())
