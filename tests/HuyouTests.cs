@@ -245,6 +245,25 @@ namespace Tests
         }
 
         [Fact]
+        public void DeleteAndSave_ThenTheRemainingRowIsEditedAndSaved()
+        {
+            Seed();
+            TestDb.Exec("INSERT INTO HuyouDaityou (SyokuinID, HuyouID, Name, Birthday, ZokugaraID) VALUES "
+                + "('1001', 1, '山田花子', '2015-05-01', 1), ('1001', 2, '山田次郎', '2017-06-01', 1)");
+            using (var form = Open())
+            {
+                Staff(form).Position = Staff(form).Find("SyokuinID", "1001");
+                var grid = Ui.Get<CustomHeaderDataGridView>(form, "customHeaderDataGridView1");
+                grid.CurrentCell = grid[2, 1];
+                Ui.Get<Button>(form, "Cmd_Delete").PerformClick();
+                Ui.Get<Button>(form, "Cmd_Enter").PerformClick();
+                Type(grid, 2, 0, "山田華子");
+                Ui.Get<Button>(form, "Cmd_Enter").PerformClick();
+            }
+            Assert.Equal("山田華子", TestDb.Query("SELECT Name FROM HuyouDaityou").Rows.Cast<DataRow>().Single()[0]);
+        }
+
+        [Fact]
         public void Cancel_PutsTheEditsBack()
         {
             Seed();
