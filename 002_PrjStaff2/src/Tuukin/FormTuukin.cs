@@ -621,8 +621,6 @@ namespace PrjStaff2.Tuukin
                     case DialogResult.Yes:
                         // Yes
                         DB_Update();
-                        // 登録できたら終了確認を再び出さない（Monoでは閉じるときの検証で同じ値を書き戻し、行が再び変更になる）
-                        if (dataTable.GetChanges() == null) FormClosing -= FormTuukin_FormClosing;
                         Close();
                         break;
                     case DialogResult.No:
