@@ -541,6 +541,9 @@ namespace PrjStaff2.Holiday
             this.Child_bindingSource.CurrentChanged += new EventHandler(this.Child_bindingSource_CurrentChanged);
             this.Child_bindingSource.ListChanged += new ListChangedEventHandler(this.Child_bindingSource_ListChanged);
             this.bindingSource.Position = this.bindingSource.Find("Year", DateTime.Today.Year);
+            // Monoでは年を切り替えて一覧を作り直すとき、グリッドが前の年の位置の行へ移ろうとして例外になるため、切替の間はグリッドを外す
+            this.bindingSource.CurrentChanged += (s, e) => this.dataGridViewEx1.DataSource = null;
+            this.bindingSource.PositionChanged += (s, e) => this.dgv_Ini();
         }
 
         protected override void Dispose(bool disposing)
