@@ -141,6 +141,8 @@ namespace PrjStaff2.Holiday
                 {
                     // The current year's rows are deleted before the copies are added. Otherwise
                     // the copies would show as duplicates of the old dates.
+                    // Monoでは一覧が空になってから行が加わるとグリッドが行と合わなくなるため、削除・追加の間はグリッドを外す
+                    this.dataGridViewEx1.DataSource = null;
                     foreach (DataRow row2 in this.dataTable_Holidays.Select("Year = " + year.ToString()))
                     {
                         row2.Delete();
@@ -157,6 +159,7 @@ namespace PrjStaff2.Holiday
                         row4["Name"] = row3["Name"];
                         this.dataTable_Holidays.Rows.Add(row4);
                     }
+                    this.dgv_Ini();
                 }
             }
         }
@@ -188,6 +191,8 @@ namespace PrjStaff2.Holiday
                     default:
                         if (MessageBox.Show("削除しますか。", "質問", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) == DialogResult.Yes)
                         {
+                            // 編集中のセルの文字が削除後に次の行へ書き込まれないよう、先に現在のセルを外して編集を終える
+                            this.dataGridViewEx1.CurrentCell = null;
                             this.Child_bindingSource.RemoveCurrent();
                         }
                         break;
@@ -531,7 +536,6 @@ namespace PrjStaff2.Holiday
             this.Child_bindingSource.DataMember = "YearANDHolidays";
             this.CmbYear.DataSource = this.bindingSource;
             this.CmbYear.DisplayMember = "Display";
-            this.dataGridViewEx1.DataSource = this.Child_bindingSource;
             // Newest year first in the combo box; the position then moves to the current year.
             this.bindingSource.Sort = "Year DESC";
             this.dataTable_Holidays.TableNewRow += new DataTableNewRowEventHandler(this.DataTable_Holidays_TableNewRow);
@@ -755,7 +759,8 @@ namespace PrjStaff2.Holiday
                 this.bindingSource.Position = this.bindingSource.Find("Year", row1["Year"]);
                 this.Child_bindingSource.Position = this.Child_bindingSource.Find("rowid", row1["rowid"]);
             }
-            this.dataGridViewEx1.FirstDisplayedScrollingRowIndex = this.dataGridViewEx1.CurrentRow.Index;
+            // 現在のセルが無いこともある（Monoでは新規行からフォーカスが移ると外れる）ため、一覧の位置の行を表示する
+            this.dataGridViewEx1.FirstDisplayedScrollingRowIndex = this.Child_bindingSource.Position;
         }
 
         private DataTable TextFieldParser_ver()
