@@ -117,10 +117,6 @@ namespace PrjStaff2
             Add_Menu("文書マスタ", () => new PrjDoc.Master.FormMaster { strDataSource = PrjDoc.Ini.StaticDB.DBPathName });
 
             Add_Menu("文書", () => new PrjDoc.Search.FormListInput());
-
-            // [doccsv]
-
-            // [docprint]
         }
 
         /// <summary>
