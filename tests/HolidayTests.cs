@@ -55,6 +55,8 @@ namespace Tests
                 Assert.Empty(Shown(grid));
                 PickYear(f, ThisYear);
                 Assert.Equal(new[] { "1/1:元日", "2/11:建国記念の日", "11/3:文化の日" }, Shown(grid));
+                // No edit is left open on the hidden rowid column.
+                Assert.True(grid.CurrentCell == null || grid.CurrentCell.Visible);
                 Assert.Empty(Ui.Messages);
             }
         }

@@ -643,6 +643,8 @@ namespace PrjStaff2.Holiday
         {
             this.dataGridViewEx1.DataSource = this.Child_bindingSource;
             this.dgv_Column_Edit();
+            // Monoでは結び付けたときに先頭の列（rowid、隠す列）の編集を始めてその値を出すため、現在のセルを外す
+            this.dataGridViewEx1.CurrentCell = null;
         }
 
         private void Error_Chk()
