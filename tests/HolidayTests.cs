@@ -102,6 +102,8 @@ namespace Tests
             using (var f = Ui.Show(new FormHoliday()))
             {
                 var grid = Ui.Get<DataGridView>(f, "dataGridViewEx1");
+                grid.CurrentCell = grid["Name", 0];
+                Ui.Pump();
                 Press(f, "Cmd_Copy");
                 Assert.Equal(new[] { "当年度のデータを削除して、前年度のデータをコピーします。" }, Ui.Messages);
                 Assert.Equal(new[] { "1/1:元日", "2/11:建国記念の日", "5/4:みどりの日" }, Shown(grid));

@@ -141,8 +141,10 @@ namespace PrjStaff2.Holiday
                 {
                     // The current year's rows are deleted before the copies are added. Otherwise
                     // the copies would show as duplicates of the old dates.
-                    // Monoでは一覧が空になってから行が加わるとグリッドが行と合わなくなるため、削除・追加の間はグリッドを外す
+                    // Monoでは行の削除・追加のたびにグリッドが行の揃う前に位置を合わせようとして行と合わなくなるため、
+                    // 間はグリッドを外し一覧の通知（エラーチェックの再描画）も止め、位置を直してから結び直す
                     this.dataGridViewEx1.DataSource = null;
+                    this.Child_bindingSource.RaiseListChangedEvents = false;
                     foreach (DataRow row2 in this.dataTable_Holidays.Select("Year = " + year.ToString()))
                     {
                         row2.Delete();
@@ -159,6 +161,8 @@ namespace PrjStaff2.Holiday
                         row4["Name"] = row3["Name"];
                         this.dataTable_Holidays.Rows.Add(row4);
                     }
+                    this.Child_bindingSource.RaiseListChangedEvents = true;
+                    this.Child_bindingSource.ResetBindings(false);
                     this.dgv_Ini();
                 }
             }
