@@ -117,7 +117,7 @@
 
         /// <summary>
         /// フォーカスを失う（Monoでは新規行のセルの編集を始めただけで追加中の行がデータソースに残り、ボタン等での位置の移動で空の行が登録されるため、
-        /// 何も入力されていなければ、現在のセルを外して追加を取り消す。また入力された追加中の行を確定しないため、.NETと同じく確定する）
+        /// 何も入力されていなければ、現在のセルを外して追加を取り消す。また入力された追加中の行を確定しないため、.NETと同じく確定する（確定で二重に並んだ行は除く））
         /// </summary>
         protected override void OnLeave(EventArgs e)
         {
@@ -133,6 +133,7 @@
             {
                 newRowTyped = false;
                 manager.EndCurrentEdit();
+                if (Rows.Count > manager.Count + 1) Rows.RemoveAt(Rows.Count - 2);
             }
             else if (CurrentCell.RowIndex == NewRowIndex && !IsCurrentRowDirty && manager.Count == Rows.Count)
             {
