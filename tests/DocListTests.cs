@@ -75,6 +75,52 @@ namespace Tests
             Ui.Call(f, "CmdReg_Click");
         }
 
+        /// <summary>Types into a box as a user does: focus it, type; the next focus move validates it.</summary>
+        static void Type(Form f, string name, string text)
+        {
+            var c = Ui.Get<Control>(f, name);
+            f.ActiveControl = c;
+            c.Text = text;
+            if (c is TextBox tb) tb.Modified = true;
+        }
+
+        /// <summary>Picks an item in a combo box as a user does.</summary>
+        static void Pick(Form f, string name, string item)
+        {
+            var c = Ui.Get<ComboBox>(f, name);
+            f.ActiveControl = c;
+            c.SelectedIndex = c.FindStringExact(item);
+        }
+
+        /// <summary>Clicks a grid cell, double-clicks it and picks name in FormMasterSelect.</summary>
+        static void Pick_InGrid(FormListInput f, string column, int row, string name)
+        {
+            var grid = Ui.Get<DataGridView>(f, "dataGridViewEx1");
+            int col = grid.Columns[column].Index;
+            f.ActiveControl = grid;
+            grid.CurrentCell = grid[col, row];
+            var timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                var select = Application.OpenForms.OfType<FormMasterSelect>().FirstOrDefault(x => x.Visible);
+                if (select == null) return;
+                timer.Stop();
+                var list = Ui.Get<DataGridView>(select, "dataGridViewEx1");
+                int i = list.Rows.Cast<DataGridViewRow>().First(r => name.Equals(r.Cells["name"].Value)).Index;
+                list.CurrentCell = list[list.Columns["name"].Index, i];
+                Ui.Call(select, "dataGridViewEx1_CellDoubleClick", null, new DataGridViewCellEventArgs(0, i));
+            };
+            timer.Start();
+            Ui.Call(f, "dataGridViewEx1_CellDoubleClick", grid, new DataGridViewCellEventArgs(col, row));
+        }
+
+        /// <summary>Moves the focus to 登録 and clicks it.</summary>
+        static void Register(FormListInput f)
+        {
+            f.ActiveControl = Ui.Get<Button>(f, "CmdReg");
+            Ui.Call(f, "CmdReg_Click");
+        }
+
         [Fact]
         public void Open_ShowsThisYearsDocuments()
         {
@@ -324,6 +370,92 @@ namespace Tests
                 form.ActiveControl = Ui.Get<Button>(form, "CmdEND");
                 Ui.Call(form, "ProcessDialogKey", Keys.Return);
                 Assert.True(form.IsDisposed);
+            }
+        }
+
+        [Fact]
+        public void NewDocument_KeepsTheFirstValuesTypedAndPicked()
+        {
+            TestDb.Fresh();
+            TestDb.Exec("INSERT INTO Mhsn100 (no, name) VALUES (1, '教育委員会'), (2, '県庁')", StaticDB.DBPathName);
+            using (var form = Ui.Show(new FormListInput()))
+            {
+                Tab(form, 1);
+                Ui.Call(form, "CmdNew_Click");
+                // 収受日付 first, then the title and 発信人
+                Type(form, "TbInpJSjGengo", "R");
+                Type(form, "TbInpJSjYear", "8");
+                Type(form, "TbInpJSjMonth", "4");
+                Type(form, "TbInpJSjDay", "10");
+                Type(form, "TbInpJTitle", "研修会の案内");
+                Pick(form, "CmbHsn", "県庁");
+                Register(form);
+                Assert.Contains("登録しました。", Ui.Messages);
+            }
+            DataRow saved = Docs().Rows[0];
+            Assert.Equal("2026-04-10", saved["sjyymmdd"]);
+            Assert.Equal("研修会の案内", saved["title"]);
+            Assert.Equal("県庁", saved["hsn"]);
+        }
+
+        [Fact]
+        public void PicksFromTheMasterLists_OfASavedDocument_AreAllStored()
+        {
+            TestDb.Fresh();
+            TestDb.Exec("INSERT INTO Mhsn100 (no, name) VALUES (1, '教育委員会'), (2, '県庁')", StaticDB.DBPathName);
+            TestDb.Exec("INSERT INTO Mjsn100 (no, name) VALUES (1, '校長'), (2, '教頭')", StaticDB.DBPathName);
+            TestDb.Exec("INSERT INTO MbnruiA VALUES ('A','総務','0','庶務','1','文書','01','文書綴','5年','1','',''), ('B','学務','1','教務','1','x','01','y','5年','1','','')", StaticDB.DBPathName);
+            TestDb.Exec("INSERT INTO DbunshoD (nendo, bango, title, hsn, jsn, daicd) VALUES (" + Nendo + ", 1, '会議', '教育委員会', '教頭', 'A:総務')", StaticDB.DBPathName);
+            using (var form = Ui.Show(new FormListInput()))
+            {
+                Pick_InGrid(form, "jsn", 0, "校長");
+                Pick_InGrid(form, "daicd", 0, "B:学務");
+                Pick_InGrid(form, "hsn", 0, "県庁");
+                Register(form);
+            }
+            DataRow saved = Docs().Rows[0];
+            Assert.Equal(new object[] { "県庁", "校長", "B:学務" }, new[] { saved["hsn"], saved["jsn"], saved["daicd"] });
+        }
+
+        [Fact]
+        public void ClearConditions_ClearsEveryCondition_ThenSearchBrowseAndExitWork()
+        {
+            TestDb.Fresh();
+            for (int i = 1; i <= 4; i++) Doc(Nendo, i, "会議" + i);
+            using (var form = Ui.Show(new FormListInput()))
+            {
+                Search(form, ("ChkKewWord", null), ("TbKey1", "会議"));
+                var grid = Ui.Get<DataGridView>(form, "dataGridViewEx1");
+                form.ActiveControl = grid;
+                grid.CurrentCell = grid[5, 3];
+                Ui.Answer = DialogResult.No;
+                Ui.Call(form, "CmdClear_Click");
+                Assert.Equal("", Ui.Get<TextBox>(form, "TbKey1").Text);
+
+                Search(form, ("ChkBunsyoNo", null), ("TbSearchBunsyoNoSt", "1"), ("TbSearchBunsyoNoEd", "2"));
+                Assert.Equal(new object[] { 2L, 1L }, Bango(form));
+                Ui.Call(form, "CmdNext_Click");
+                Assert.Equal("2/2", Ui.Get<Label>(form, "LblCnt").Text);
+                Ui.Call(form, "CmdEND_Click");
+                Assert.True(form.IsDisposed || !form.Visible);
+            }
+        }
+
+        [Fact]
+        public void SearchPanel_ShowsEveryCondition_WithALargerFont()
+        {
+            TestDb.Fresh();
+            var larger = new FormListInput();
+            // a system font larger than the designed one scales the form (AutoScaleMode.Font)
+            larger.Font = new System.Drawing.Font(larger.Font.FontFamily, larger.Font.Size * 1.2f);
+            using (var form = Ui.Show(larger))
+            {
+                var panel = Ui.Get<Panel>(form, "SearchPanel");
+                foreach (string name in new[] { "ChkKi", "TbKiDayEd", "TbKey3", "TbKey4" })
+                {
+                    var box = Ui.Get<Control>(form, name);
+                    Assert.True(panel.PointToClient(box.PointToScreen(new System.Drawing.Point(0, box.Height))).Y <= panel.ClientSize.Height, name);
+                }
             }
         }
     }

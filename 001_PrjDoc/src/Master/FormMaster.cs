@@ -259,6 +259,8 @@ namespace PrjDoc.Master
             {
                 ClsBunruiDBList list = new ClsBunruiDBList();
                 list.Load(openFileDialog1.FileName);
+                // Monoで読んだ最後の行が隠れないよう、読む間は新規行を出さない（CSVデータ入力と同じ）
+                dataGridViewEx1.AllowUserToAddRows = false;
                 foreach (ClsBunruiDB item in list.Convert())
                 {
                     DataRow rw = dtBunsho.NewRow();
@@ -268,6 +270,7 @@ namespace PrjDoc.Master
                     }
                     dtBunsho.Rows.Add(rw);
                 }
+                dataGridViewEx1.AllowUserToAddRows = true;
             }
         }
         /// <summary>
@@ -300,6 +303,8 @@ namespace PrjDoc.Master
             if (result == DialogResult.OK)
             {
                 var obj = ClsSystem.GetStringData(0, openFileDialog1.FileName);
+                // Monoでは空の一覧に行を加えると、一覧が新規行（*）に移って行の追加を始め、読んだ最後の行が隠れるため、読む間は新規行を出さない
+                dataGridViewEx1.AllowUserToAddRows = false;
                 foreach (string inpStr in obj)
                 {
                     // Split on a plain comma with no quote handling, so a value containing a comma
@@ -315,6 +320,7 @@ namespace PrjDoc.Master
                     }
                     dtBunsho.Rows.Add(rw);
                 }
+                dataGridViewEx1.AllowUserToAddRows = true;
             }
         }
         private void MenuCsvSave_Click(object sender, EventArgs e)
@@ -383,6 +389,7 @@ namespace PrjDoc.Master
             // 
             // CmdEND
             // 
+            this.CmdEND.Anchor = System.Windows.Forms.AnchorStyles.Bottom;
             this.CmdEND.Location = new System.Drawing.Point(471, 365);
             this.CmdEND.Name = "CmdEND";
             this.CmdEND.Size = new System.Drawing.Size(75, 31);
@@ -563,11 +570,13 @@ namespace PrjDoc.Master
             // dataGridViewEx1
             // 
             this.dataGridViewEx1.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
-            this.dataGridViewEx1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.dataGridViewEx1.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
+            | System.Windows.Forms.AnchorStyles.Left) 
+            | System.Windows.Forms.AnchorStyles.Right)));
             this.dataGridViewEx1.Location = new System.Drawing.Point(0, 28);
             this.dataGridViewEx1.Name = "dataGridViewEx1";
             this.dataGridViewEx1.RowTemplate.Height = 21;
-            this.dataGridViewEx1.Size = new System.Drawing.Size(763, 380);
+            this.dataGridViewEx1.Size = new System.Drawing.Size(763, 331);
             this.dataGridViewEx1.TabIndex = 3;
             // 
             // FormMaster

@@ -62,7 +62,8 @@ namespace PrjDoc.Search
                 CmdDel.Enabled = true;
             }
 
-            if (row != null)
+            // Monoでは新規行の確定（EndEdit）でも位置の変更が起き、入力中の日付の欄を消すため、同じ行のときは表示し直さない
+            if (row != null && row != _shownRow)
             {
                 //--- 収受年月日 ------------------------------------------
                 SetYMD(row["sjyymmdd"], TbInpJSjGengo, TbInpJSjYear, TbInpJSjMonth, TbInpJSjDay);
@@ -88,6 +89,7 @@ namespace PrjDoc.Search
                 //--- 配布年月日 ------------------------------------------
                 SetYMD(row["haifuyymmdd"], TbInpJHfGengo, TbInpJHfYear, TbInpJHfMonth, TbInpJHfDay);
             }
+            _shownRow = row;
 
             //表示更新
             LblCnt.Text = ((_bindingSource.Position + 1) + "/" + _bindingSource.Count);
@@ -570,8 +572,8 @@ namespace PrjDoc.Search
         /// </summary>
         private void SerachClear()
         {
-            // Only direct children of SearchPanel are reset. Controls nested inside group boxes
-            // would keep their values.
+            // The direct children of SearchPanel are reset here; the 題名 keyword boxes, which sit
+            // in their own table layouts, are reset after the loop.
             foreach (System.Windows.Forms.Control ctl in SearchPanel.Controls)
             {
                 if (ctl is System.Windows.Forms.TextBox)
@@ -583,8 +585,14 @@ namespace PrjDoc.Search
                     ((System.Windows.Forms.CheckBox)ctl).Checked = false;
                 }
             }
+            TbKey1.ResetText();
+            TbKey2.ResetText();
+            TbKey3.ResetText();
+            TbKey4.ResetText();
             // The bound table is emptied instead of replaced, so the binding source and grid keep
             // their data source and the counter shows the empty position.
+            // Monoでは現在のセルが消した行に残り、後のセルの移動で例外になるため、先に外す
+            dataGridViewEx1.CurrentCell = null;
             _tableData.Rows.Clear();
             //移動イベント
             LblCnt.Text = ((_bindingSource.Position + 1) + "/" + _bindingSource.Count);

@@ -459,13 +459,30 @@ namespace PrjDoc.Search
 			return ClsCommon.WarekiToSeireki(ClsCommon.GetShortNameToGengo(date.gengo) + date.warekiNengo + "年" + date.Tuki + "月" + date.day + "日");
 		}
 
+		/// <summary>検索条件の行の高さ</summary>
+		private float _searchHeight = 270;
+
+		/// <summary>
+		/// 拡大縮小（Monoでは表のレイアウトの固定の高さの行を拡大しないため、フォントで拡大したときに検索条件が隠れる。検索条件の行の高さを合わせる）
+		/// </summary>
+		protected override void ScaleControl(SizeF factor, BoundsSpecified specified)
+		{
+			if (Type.GetType("Mono.Runtime") != null)
+			{
+				_searchHeight *= factor.Height;
+				tableLayoutPanelIchiran.RowStyles[0].Height = _searchHeight;
+			}
+			base.ScaleControl(factor, specified);
+		}
+
 		private void chkSearchDisp_CheckedChanged(object sender, EventArgs e)
 		{
 			if (chkSearchDisp.Checked)
 			{
-				// While search is shown, the first row keeps a fixed height of 270 and the list
-				// sizes itself; when hidden, the first row shrinks to 0% and the list takes 100%.
-				tableLayoutPanelIchiran.RowStyles[0] = new RowStyle(SizeType.Absolute, 270);
+				// While search is shown, the first row keeps a fixed height of 270 (scaled with the
+				// form) and the list sizes itself; when hidden, the first row shrinks to 0% and the
+				// list takes 100%.
+				tableLayoutPanelIchiran.RowStyles[0] = new RowStyle(SizeType.Absolute, _searchHeight);
 				tableLayoutPanelIchiran.RowStyles[1] = new RowStyle(SizeType.AutoSize);
 			}
 			else

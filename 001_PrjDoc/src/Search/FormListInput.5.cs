@@ -466,12 +466,14 @@ namespace PrjDoc.Search
 				// 変更有のフラグを解除
 				tb.Modified = false;
 
-				// 値は常に登録
+				// 値は常に登録（Monoでは EndEdit が入力中の値を送らず、新規行の確定で行の値に戻すため、先に送る）
+				tb.DataBindings[0].WriteValue();
 				_bindingSource.EndEdit();
 			}
 			else if (sender is ComboBox)
 			{
-				// 値は常に登録
+				// 値は常に登録（同上）
+				((ComboBox)sender).DataBindings[0].WriteValue();
 				_bindingSource.EndEdit();
 			}
 
@@ -794,6 +796,8 @@ namespace PrjDoc.Search
 			if (fms.IsCancel == false)
 			{
 				dataGridViewEx1[e.ColumnIndex, e.RowIndex].Value = fms.MasterName;
+				// Monoでは編集中のセルに値を入れても編集コントロールに前の値が残り、セルを離れるときに書き戻すため、読み直す
+				if (dataGridViewEx1.EditingControl != null) dataGridViewEx1.RefreshEdit();
 			}
 
 			fms.Dispose();

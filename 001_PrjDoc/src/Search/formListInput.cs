@@ -12,6 +12,8 @@ namespace PrjDoc.Search
     {
         ClsSearch _objBunsho = new ClsSearch();
         private DataTable _tableData;
+        /// <summary>日付の欄に表示している行</summary>
+        private DataRow _shownRow;
         BindingSource _bindingSource = new BindingSource();
         DataGridViewCellStyle _dgcs;
         CultureInfo _culture = ClsCommon.GetCultureInfo();

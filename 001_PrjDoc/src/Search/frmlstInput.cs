@@ -66,6 +66,8 @@ namespace PrjDoc.Search
         private void Cmd_csv_out_Click(object sender, EventArgs e)
         {
             string tempPath = Environment.GetFolderPath(Environment.SpecialFolder.Desktop);
+            // Monoではデスクトップのフォルダが無いことがあるため、作っておく
+            System.IO.Directory.CreateDirectory(tempPath);
 
             Csv.ClsCsvOutput clsCsvOutput = new Csv.ClsCsvOutput();
 
