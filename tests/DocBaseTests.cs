@@ -176,6 +176,36 @@ namespace Tests
         }
 
         [Fact]
+        public void FormMaster_CsvIn_ListsEveryRowRead()
+        {
+            string folder = TestDb.Fresh();
+            string csv = Path.Combine(folder, "hsn.csv");
+            File.WriteAllLines(csv, new[] { "1,県庁", "2,県教育事務所" }, Encoding.GetEncoding("Shift_JIS"));
+            using (var form = Open_Master())
+            {
+                Answer_FileDialog(csv);
+                Ui.Call(form, "MenuCsvLoad_Click");
+                DataGridView grid = Ui.Get<DataGridView>(form, "dataGridViewEx1");
+                Assert.Equal(new object[] { "県庁", "県教育事務所" },
+                    grid.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).Select(r => r.Cells[1].Value).ToArray());
+            }
+        }
+
+        [Fact]
+        public void FormMaster_EndButton_IsVisible_AndCloses()
+        {
+            TestDb.Fresh();
+            using (var form = Open_Master())
+            {
+                Button end = Ui.Get<Button>(form, "CmdEND");
+                var center = new System.Drawing.Point(end.Left + end.Width / 2, end.Top + end.Height / 2);
+                Assert.Same(end, form.GetChildAtPoint(center));
+                end.PerformClick();
+                Assert.True(form.IsDisposed);
+            }
+        }
+
+        [Fact]
         public void CompanyLibraryStandIns_SplitQuotedCsv_AndTreatBadNumbersAsZero()
         {
             var kiri = new ClsKiri();

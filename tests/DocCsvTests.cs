@@ -127,6 +127,19 @@ namespace Tests
         }
 
         [Fact]
+        public void Export_WithoutADesktopFolder_CreatesIt()
+        {
+            string desktop = Three_Documents();
+            Directory.Delete(desktop);
+            using (var form = Ui.Show(new FormListInput()))
+            {
+                Csv(form, csv => { Ui.Call(csv, "Cmd_csv_out_Click"); Ui.Call(csv, "Cmd_Back_Click"); });
+                Assert.Contains("文書CSVをデスクトップに「文書.csv」という名前で出力しました。", Ui.Messages);
+                Assert.Equal(4, Lines(Path.Combine(desktop, "文書.csv")).Length);
+            }
+        }
+
+        [Fact]
         public void Import_OfAnEditedFile_ChangesTheList_AndIsSavedBy登録()
         {
             string desktop = Three_Documents();
