@@ -1,0 +1,153 @@
+using System.Data;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+using PrjStaff2.Ctl;
+using PrjStaff2.DataMaster;
+using PrjStaff2.DB;
+using PrjStaff2.Huyou;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>The shared grid (DataGridViewEx) and bound boxes under Mono, driven as the user does.</summary>
+    public class SharedGridTests
+    {
+        /// <summary>Types into the current grid cell's editor, as the keyboard does, without ending the edit.</summary>
+        private static void Type(DataGridView grid, int column, int row, string text)
+        {
+            grid.Focus();
+            grid.CurrentCell = grid[column, row];
+            if (!grid.IsCurrentCellInEditMode) grid.BeginEdit(true);
+            if (grid.EditingControl is ComboBox combo) combo.SelectedIndex = combo.FindStringExact(text);
+            else grid.EditingControl.Text = text;
+            grid.NotifyCurrentCellDirty(true);
+            Ui.Pump();
+        }
+
+        [Fact]
+        public void Huyou_RowTypedIntoTheNewRow_IsSavedBy登録()
+        {
+            TestDb.Fresh();
+            TestDb.Exec("INSERT INTO SyokuinDaityou (SyokuinID, SyokuID, SyokuMei, SyokuinName, TokureiCheck) VALUES ('1001', 1, '教諭', '山田太郎', 0);"
+                + "INSERT INTO Zokugara VALUES (1, '子');");
+            using (var form = Ui.Show(new FormHuyou()))
+            {
+                var grid = Ui.Get<CustomHeaderDataGridView>(form, "customHeaderDataGridView1");
+                int row = grid.NewRowIndex;
+                Type(grid, 2, row, "山田花子");
+                Type(grid, 8, row, "平成");
+                Type(grid, 9, row, "27");
+                Type(grid, 10, row, "5");
+                Type(grid, 11, row, "1");
+                Type(grid, 4, row, "子");
+                var enter = Ui.Get<Button>(form, "Cmd_Enter");
+                enter.Focus();
+                Ui.Pump();
+                enter.PerformClick();
+                Assert.Contains("登録しました。", Ui.Messages);
+            }
+            Assert.Equal("山田花子", TestDb.Query("SELECT Name FROM HuyouDaityou").Rows[0][0]);
+        }
+    
+        /// <summary>Whether anything darker than the background is drawn inside a cell.</summary>
+        private static bool Inked(DataGridView grid, int column, int row)
+        {
+            using (var bitmap = new Bitmap(grid.Width, grid.Height))
+            {
+                grid.DrawToBitmap(bitmap, new Rectangle(Point.Empty, grid.Size));
+                Rectangle cell = grid.GetCellDisplayRectangle(column, row, false);
+                for (int x = cell.Left + 2; x < cell.Right - 2; x++)
+                    for (int y = cell.Top + 2; y < cell.Bottom - 2; y++)
+                        if (bitmap.GetPixel(x, y).GetBrightness() < 0.5f) return true;
+            }
+            return false;
+        }
+
+        [Fact]
+        public void Master_DigitsAndLatinText_AreDrawnInTheCells()
+        {
+            TestDb.Fresh();
+            TestDb.Exec("INSERT INTO Gakka (ID, Gakka) VALUES (1, 'abc')");
+            using (var form = Ui.Show(new FormMaster(DBName.学科)))
+            {
+                var grid = Ui.Get<DataGridView>(form, "dataGridViewEx1");
+                Assert.True(Inked(grid, 0, 0));
+                Assert.True(Inked(grid, 1, 0));
+            }
+        }
+    
+        [Fact]
+        public void Doc_BrowsingWithTheButtons_LeavesTheRowsUnchanged()
+        {
+            TestDb.Fresh();
+            DocRows(2);
+            using (var form = Ui.Show(new PrjDoc.Search.FormListInput()))
+            {
+                Ui.Get<Button>(form, "CmdNext").PerformClick();
+                Ui.Pump();
+                Ui.Get<Button>(form, "CmdPre").PerformClick();
+                Ui.Pump();
+                Assert.Null(Ui.Get<DataTable>(form, "_tableData").GetChanges());
+            }
+        }
+
+        private static void DocRows(int count)
+        {
+            int nendo = ClsCommon.GetTodaySeirekiNendo(true);
+            for (int i = 1; i <= count; i++)
+                TestDb.Exec($"INSERT INTO DbunshoD (nendo, bango, title) VALUES ({nendo}, {i}, '文書{i}')", PrjDoc.Ini.StaticDB.DBPathName);
+        }
+    
+        [Fact]
+        public void Staff_PassingThroughTheBoxes_ThenClosing_AsksNothing()
+        {
+            TestDb.Fresh();
+            TestDb.Exec("INSERT INTO Syoku (ID, SyokuMei) VALUES (1, '教諭');"
+                + "INSERT INTO SyokuinDaityou (SyokuinID, SyokuID, SyokuMei, SyokuinName, Birthday, Saiyouday, Genkouday, KinmuCheck, TokureiCheck) VALUES "
+                + "('1001', 1, '教諭', '山田太郎', '1985-04-01', '2010-04-01', '2020-04-01', 1, 0)");
+            using (var form = Ui.Show(new PrjStaff2.SyokuinDaityou.FormSyokuinDaityou()))
+            {
+                foreach (string box in new[] { "tbSyokuinName", "tbAddress", "tbBikou" })
+                {
+                    Ui.Get<Control>(form, box).Focus();
+                    Ui.Pump();
+                }
+                Ui.Call(form, "Cmd_Close_Click");
+                Assert.Empty(Ui.Messages);
+            }
+        }
+    
+        [Fact]
+        public void Kurikoshi_TwoLineHeaders_ShowBothLines()
+        {
+            TestDb.Fresh();
+            using (var form = Ui.Show(new PrjStaff2.NenjiKurikoshi.FormKurikoshi()))
+            {
+                var grid = Ui.Get<DataGridView>(form, "dataGridViewEx1");
+                Font font = grid.ColumnHeadersDefaultCellStyle.Font ?? grid.Font;
+                Assert.True(grid.ColumnHeadersHeight >= TextRenderer.MeasureText(grid.Columns[6].HeaderText, font).Height);
+            }
+        }
+    
+        [Fact]
+        public void ComboCells_ShowTheNames()
+        {
+            TestDb.Fresh();
+            TestDb.Exec("INSERT INTO Syoku (ID, SyokuMei) VALUES (1, '教諭');"
+                + "INSERT INTO SyokuinDaityou (SyokuinID, SyokuID, SyokuMei, SyokuinName, TokureiCheck) VALUES ('1001', 1, '教諭', '山田太郎', 0);"
+                + "INSERT INTO Zokugara VALUES (1, '子');"
+                + "INSERT INTO HuyouDaityou (SyokuinID, HuyouID, Name, Birthday, ZokugaraID) VALUES ('1001', 1, '山田花子', '2015-05-01', 1)");
+            using (var form = Ui.Show(new FormHuyou()))
+            {
+                var grid = Ui.Get<CustomHeaderDataGridView>(form, "customHeaderDataGridView1");
+                Assert.Equal("子", grid[4, 0].FormattedValue);
+            }
+            using (var form = Ui.Show(new PrjStaff2.SyokuinDaityou.FormSyokuinDaityou()))
+            {
+                var grid = Ui.Get<DataGridView>(form, "dataGridViewEx2");
+                Assert.Equal("教諭", grid["SyokuID", 0].FormattedValue);
+            }
+        }
+    }
+}
