@@ -381,8 +381,8 @@ namespace Tests
             using (var form = Ui.Show(new FormListInput()))
             {
                 Tab(form, 1);
-                Ui.Call(form, "CmdNew_Click");
                 // 収受日付 first, then the title and 発信人
+                Ui.Call(form, "CmdNew_Click");
                 Type(form, "TbInpJSjGengo", "R");
                 Type(form, "TbInpJSjYear", "8");
                 Type(form, "TbInpJSjMonth", "4");
@@ -390,12 +390,15 @@ namespace Tests
                 Type(form, "TbInpJTitle", "研修会の案内");
                 Pick(form, "CmbHsn", "県庁");
                 Register(form);
-                Assert.Contains("登録しました。", Ui.Messages);
+                // 発信人 first, then the title
+                Ui.Call(form, "CmdNew_Click");
+                Pick(form, "CmbHsn", "教育委員会");
+                Type(form, "TbInpJTitle", "運動会");
+                Register(form);
             }
-            DataRow saved = Docs().Rows[0];
-            Assert.Equal("2026-04-10", saved["sjyymmdd"]);
-            Assert.Equal("研修会の案内", saved["title"]);
-            Assert.Equal("県庁", saved["hsn"]);
+            DataRow first = Docs().Rows[0], second = Docs().Rows[1];
+            Assert.Equal(new object[] { "2026-04-10", "研修会の案内", "県庁" }, new[] { first["sjyymmdd"], first["title"], first["hsn"] });
+            Assert.Equal(new object[] { "運動会", "教育委員会" }, new[] { second["title"], second["hsn"] });
         }
 
         [Fact]
@@ -412,9 +415,17 @@ namespace Tests
                 Pick_InGrid(form, "daicd", 0, "B:学務");
                 Pick_InGrid(form, "hsn", 0, "県庁");
                 Register(form);
+
+                // a new one on the 受信 tab: 発信人 picked as the item still highlighted in the list
+                Tab(form, 1);
+                Ui.Call(form, "CmdNew_Click");
+                Type(form, "TbInpJTitle", "研修会");
+                Pick(form, "CmbHsn", "県庁");
+                Register(form);
             }
             DataRow saved = Docs().Rows[0];
             Assert.Equal(new object[] { "県庁", "校長", "B:学務" }, new[] { saved["hsn"], saved["jsn"], saved["daicd"] });
+            Assert.Equal("県庁", Docs().Rows[1]["hsn"]);
         }
 
         [Fact]

@@ -466,18 +466,27 @@ namespace PrjDoc.Search
 				// 変更有のフラグを解除
 				tb.Modified = false;
 
-				// 値は常に登録（Monoでは EndEdit が入力中の値を送らず、新規行の確定で行の値に戻すため、先に送る）
-				tb.DataBindings[0].WriteValue();
+				// 値は常に登録
+				Write_Changed(tb);
 				_bindingSource.EndEdit();
 			}
 			else if (sender is ComboBox)
 			{
-				// 値は常に登録（同上）
-				((ComboBox)sender).DataBindings[0].WriteValue();
+				// 値は常に登録
+				Write_Changed((ComboBox)sender);
 				_bindingSource.EndEdit();
 			}
 
 			Row_Status_Update();
+		}
+
+		/// <summary>
+		/// 変わった値を行に送る（Monoでは EndEdit が.NETと違い入力中の値を送らず、新規行の確定で行の値に戻すため、EndEdit の前に送る）
+		/// </summary>
+		private void Write_Changed(Control ctl)
+		{
+			Binding binding = ctl.DataBindings[0];
+			if (ctl.Text != ((DataRowView)_bindingSource.Current)[binding.BindingMemberInfo.BindingField].ToString()) binding.WriteValue();
 		}
 		#endregion
 
