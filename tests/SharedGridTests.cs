@@ -149,5 +149,70 @@ namespace Tests
                 Assert.Equal("教諭", grid["SyokuID", 0].FormattedValue);
             }
         }
+    
+        [Fact]
+        public void DocMaster_DeletingTheLastRow_ThenSaving_SavesNoBlankRow()
+        {
+            TestDb.Fresh();
+            string db = PrjDoc.Ini.StaticDB.DBPathName;
+            TestDb.Exec("INSERT INTO Mhsn100 (no, name) VALUES (1, '県庁')", db);
+            using (var form = Ui.Show(new PrjDoc.Master.FormMaster { strDataSource = db }))
+            {
+                var grid = Ui.Get<DataGridView>(form, "dataGridViewEx1");
+                grid.Focus();
+                grid.CurrentCell = grid[0, 0];
+                grid.Rows[0].Selected = true;
+                Ui.Call(grid, "ProcessDataGridViewKey", new KeyEventArgs(Keys.Delete));
+                Ui.Pump();
+                grid.CurrentCell = grid[1, grid.NewRowIndex];
+                Ui.Pump();
+                Ui.Call(form, "MenuUpDate_Click");
+                Ui.Pump();
+                Ui.Call(form, "MenuUpDate_Click");
+                Assert.Equal(0, Ui.Get<DataTable>(form, "dtBunsho").Rows.Count);
+            }
+            Assert.Equal(0, TestDb.Query("SELECT * FROM Mhsn100", db).Rows.Count);
+        }
+    
+        [Fact]
+        public void PostInfo_RowTypedIntoTheNewRow_IsSavedAsTyped()
+        {
+            TestDb.Fresh();
+            using (var form = Ui.Show(new PrjStaff2.SyokuinDaityou.FormPostInfo()))
+            {
+                var grid = Ui.Get<DataGridView>(form, "dataGridView1");
+                int row = grid.NewRowIndex;
+                foreach (var (column, text) in new[] { ("PostNo", "1000001"), ("Sityouson", "東京都千代田区"), ("Tyoumei", "千代田") })
+                {
+                    Type(grid, grid.Columns[column].Index, row, text);
+                    Ui.Call(grid, "ProcessDataGridViewKey", new KeyEventArgs(Keys.Tab));
+                    Ui.Pump();
+                }
+                var enter = Ui.Get<Button>(form, "Cmd_Enter");
+                enter.Focus();
+                Ui.Pump();
+                enter.PerformClick();
+            }
+            DataTable saved = TestDb.Query("SELECT PostNo, Sityouson, Tyoumei FROM Post_Address");
+            Assert.Equal(new[] { "1000001/東京都千代田区/千代田" }, saved.Rows.Cast<DataRow>().Select(r => string.Join("/", r.ItemArray)));
+        }
+    
+        [Fact]
+        public void Doc_EditorOfACellScrolledIntoView_SitsOnTheCell()
+        {
+            TestDb.Fresh();
+            DocRows(2);
+            using (var form = Ui.Show(new PrjDoc.Search.FormListInput()))
+            {
+                var grid = Ui.Get<DataGridView>(form, "dataGridViewEx1");
+                grid.Focus();
+                grid.CurrentCell = grid["sjyymmdd", 1];
+                Ui.Pump();
+                grid.CurrentCell = grid["hozon", 1];
+                Ui.Pump();
+                Rectangle cell = grid.GetCellDisplayRectangle(grid.CurrentCell.ColumnIndex, 1, false);
+                Assert.True(cell.Contains(grid.EditingControl.Bounds.Location));
+            }
+        }
     }
 }

@@ -141,6 +141,10 @@ namespace PrjStaff2.Holiday
                 {
                     // The current year's rows are deleted before the copies are added. Otherwise
                     // the copies would show as duplicates of the old dates.
+                    // Monoでは行の削除・追加のたびにグリッドが行の揃う前に位置を合わせようとして行と合わなくなるため、
+                    // 間はグリッドを外し一覧の通知（エラーチェックの再描画）も止め、位置を直してから結び直す
+                    this.dataGridViewEx1.DataSource = null;
+                    this.Child_bindingSource.RaiseListChangedEvents = false;
                     foreach (DataRow row2 in this.dataTable_Holidays.Select("Year = " + year.ToString()))
                     {
                         row2.Delete();
@@ -157,6 +161,9 @@ namespace PrjStaff2.Holiday
                         row4["Name"] = row3["Name"];
                         this.dataTable_Holidays.Rows.Add(row4);
                     }
+                    this.Child_bindingSource.RaiseListChangedEvents = true;
+                    this.Child_bindingSource.ResetBindings(false);
+                    this.dgv_Ini();
                 }
             }
         }
@@ -188,6 +195,8 @@ namespace PrjStaff2.Holiday
                     default:
                         if (MessageBox.Show("削除しますか。", "質問", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) == DialogResult.Yes)
                         {
+                            // Monoでは削除した行で開いていた編集の文字が次の行へ書き込まれるため、先に現在のセルを外して編集を終える
+                            this.dataGridViewEx1.CurrentCell = null;
                             this.Child_bindingSource.RemoveCurrent();
                         }
                         break;
@@ -531,7 +540,6 @@ namespace PrjStaff2.Holiday
             this.Child_bindingSource.DataMember = "YearANDHolidays";
             this.CmbYear.DataSource = this.bindingSource;
             this.CmbYear.DisplayMember = "Display";
-            this.dataGridViewEx1.DataSource = this.Child_bindingSource;
             // Newest year first in the combo box; the position then moves to the current year.
             this.bindingSource.Sort = "Year DESC";
             this.dataTable_Holidays.TableNewRow += new DataTableNewRowEventHandler(this.DataTable_Holidays_TableNewRow);
@@ -541,6 +549,9 @@ namespace PrjStaff2.Holiday
             this.Child_bindingSource.CurrentChanged += new EventHandler(this.Child_bindingSource_CurrentChanged);
             this.Child_bindingSource.ListChanged += new ListChangedEventHandler(this.Child_bindingSource_ListChanged);
             this.bindingSource.Position = this.bindingSource.Find("Year", DateTime.Today.Year);
+            // Monoでは年を切り替えて一覧を作り直すとき、グリッドが前の年の位置の行へ移ろうとして例外になるため、切替の間はグリッドを外す
+            this.bindingSource.CurrentChanged += (s, e) => this.dataGridViewEx1.DataSource = null;
+            this.bindingSource.PositionChanged += (s, e) => this.dgv_Ini();
         }
 
         protected override void Dispose(bool disposing)
@@ -636,6 +647,8 @@ namespace PrjStaff2.Holiday
         {
             this.dataGridViewEx1.DataSource = this.Child_bindingSource;
             this.dgv_Column_Edit();
+            // Monoでは結び付けたときに先頭の列（rowid、隠す列）の編集を始めてその値を出すため、現在のセルを外す
+            this.dataGridViewEx1.CurrentCell = null;
         }
 
         private void Error_Chk()
@@ -752,7 +765,8 @@ namespace PrjStaff2.Holiday
                 this.bindingSource.Position = this.bindingSource.Find("Year", row1["Year"]);
                 this.Child_bindingSource.Position = this.Child_bindingSource.Find("rowid", row1["rowid"]);
             }
-            this.dataGridViewEx1.FirstDisplayedScrollingRowIndex = this.dataGridViewEx1.CurrentRow.Index;
+            // 現在のセルが無いこともある（Monoでは新規行からフォーカスが移ると外れる）ため、一覧の位置の行を表示する
+            this.dataGridViewEx1.FirstDisplayedScrollingRowIndex = this.Child_bindingSource.Position;
         }
 
         private DataTable TextFieldParser_ver()

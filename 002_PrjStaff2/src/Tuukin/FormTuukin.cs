@@ -438,6 +438,8 @@ namespace PrjStaff2.Tuukin
                 lb_Kukan_B5.Text = e.Row["Kukan4"].ToString();
             }
 
+            // Monoでは式の列（手当額）のバインドが行の変更を読み直さないため、読み直す
+            lb_Teate.DataBindings["Text"].ReadValue();
             Set_Error_TextBox();
 
         }
@@ -841,6 +843,8 @@ namespace PrjStaff2.Tuukin
             {
                 dataTable.RejectChanges();
                 bindingSource.ResetBindings(false);
+                // 行が無くなった職員では、入力した値をボックスに残さない（Monoではバインドがボックスを空にしない）
+                Set_SubRow();
                 dataTable.TableNewRow += DataTable_TableNewRow;
                 dataTable.RowChanged += DataTable_RowChanged;
                 foreach (DataRow Dr in dataTable_Syokuin.GetErrors())
