@@ -467,15 +467,26 @@ namespace PrjDoc.Search
 				tb.Modified = false;
 
 				// 値は常に登録
+				Write_Changed(tb);
 				_bindingSource.EndEdit();
 			}
 			else if (sender is ComboBox)
 			{
 				// 値は常に登録
+				Write_Changed((ComboBox)sender);
 				_bindingSource.EndEdit();
 			}
 
 			Row_Status_Update();
+		}
+
+		/// <summary>
+		/// 変わった値を行に送る（Monoでは EndEdit が.NETと違い入力中の値を送らず、新規行の確定で行の値に戻すため、EndEdit の前に送る）
+		/// </summary>
+		private void Write_Changed(Control ctl)
+		{
+			Binding binding = ctl.DataBindings[0];
+			if (ctl.Text != ((DataRowView)_bindingSource.Current)[binding.BindingMemberInfo.BindingField].ToString()) binding.WriteValue();
 		}
 		#endregion
 
@@ -794,6 +805,8 @@ namespace PrjDoc.Search
 			if (fms.IsCancel == false)
 			{
 				dataGridViewEx1[e.ColumnIndex, e.RowIndex].Value = fms.MasterName;
+				// Monoでは編集中のセルに値を入れても編集コントロールに前の値が残り、セルを離れるときに書き戻すため、読み直す
+				if (dataGridViewEx1.EditingControl != null) dataGridViewEx1.RefreshEdit();
 			}
 
 			fms.Dispose();
