@@ -224,6 +224,8 @@ namespace Tests
                 var grid = Ui.Get<DataGridView>(form, "dataGridViewEx2");
                 int[] order = { 0, 1, 3, 4, 31, 32, 33, 34, 27, 35, 36, 37, 38, 28, 39, 40, 41, 42, 29, 8, 10, 12, 14, 16, 17, 18, 19, 20, 21, 22, 23, 24, 25, 26 };
                 Assert.Equal(order, grid.Columns.Cast<DataGridViewColumn>().OrderBy(c => c.DisplayIndex).Take(order.Length).Select(c => c.Index));
+                var list = Ui.Get<DataGridView>(form, "dataGridViewEx1");
+                Assert.Equal(new[] { 0, 3, 2 }, list.Columns.Cast<DataGridViewColumn>().OrderBy(c => c.DisplayIndex).Take(3).Select(c => c.Index));
             }
         }
     }

@@ -2,6 +2,7 @@
 {
     using System;
     using System.Data;
+    using System.Linq;
     using System.Windows.Forms;
     using System.Security.Permissions;
 
@@ -217,6 +218,17 @@
                 System.Drawing.Rectangle cell = GetCellDisplayRectangle(CurrentCell.ColumnIndex, CurrentCell.RowIndex, false);
                 CurrentCell.PositionEditingControl(true, true, cell, cell, CurrentCell.InheritedStyle, false, false, false, false);
             }
+        }
+
+        /// <summary>
+        /// 列の表示順（Monoでは DisplayIndex を変えると、その位置にあった列との前後が決まらず並びが崩れるため、
+        /// DisplayIndex を指定した列をその順に重ならない位置（列数）へ送って並べ直し、残りの列をその後ろに送る）
+        /// </summary>
+        public static void Set_DisplayOrder(DataGridView dgv, params int[] order)
+        {
+            if (!IsMono) return;
+            foreach (int index in order) dgv.Columns[index].DisplayIndex = dgv.Columns.Count;
+            foreach (DataGridViewColumn column in dgv.Columns.Cast<DataGridViewColumn>().Where(c => !order.Contains(c.Index)).ToList()) column.DisplayIndex = dgv.Columns.Count;
         }
 
         /// <summary>

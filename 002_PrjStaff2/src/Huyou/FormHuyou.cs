@@ -650,6 +650,7 @@ namespace PrjStaff2.Huyou
             dgv.Columns[5].DisplayIndex = 7;    // 在学先
             dgv.Columns[6].DisplayIndex = 8;    // 学年
             dgv.Columns[7].DisplayIndex = 9;    // 手当
+            DataGridViewEx.Set_DisplayOrder(dgv, 2, 8, 9, 10, 11, 12, 4, 5, 6, 7);
         }
 
         private void Add_Combobox(DataGridView dgv)

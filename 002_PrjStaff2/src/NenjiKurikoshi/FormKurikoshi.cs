@@ -179,6 +179,7 @@ namespace PrjStaff2.NenjiKurikoshi
             dataGridViewEx1.Columns[2].DisplayIndex = 1;
             dataGridViewEx1.Columns[10].DisplayIndex = 2;
             dataGridViewEx1.Columns[3].DisplayIndex = 3;
+            DataGridViewEx.Set_DisplayOrder(dataGridViewEx1, 0, 2, 10, 3);
             // Mono starts editing the current cell while binding, before the columns above are set.
             if (dataGridViewEx1.IsCurrentCellInEditMode) dataGridViewEx1.CancelEdit();
         }

@@ -209,6 +209,7 @@ namespace PrjStaff2.NenjiKurikoshi
             dataGridViewEx1.Columns[2].DisplayIndex = 2;
             dataGridViewEx1.Columns[10].DisplayIndex = 3;
             dataGridViewEx1.Columns[3].DisplayIndex = 4;
+            Ctl.DataGridViewEx.Set_DisplayOrder(dataGridViewEx1, 13, 0, 2, 10, 3);
         }
 
         private void dataGridViewEx1_RowPostPaint(object sender, DataGridViewRowPostPaintEventArgs e)

@@ -988,6 +988,7 @@ namespace PrjStaff2.SyokuinDaityou
             dataGridViewEx1.Columns[0].DisplayIndex = 0;
             dataGridViewEx1.Columns[3].DisplayIndex = 1;
             dataGridViewEx1.Columns[2].DisplayIndex = 2;
+            Ctl.DataGridViewEx.Set_DisplayOrder(dataGridViewEx1, 0, 3, 2);
         }
 
         /// <summary>
@@ -1268,14 +1269,7 @@ namespace PrjStaff2.SyokuinDaityou
             dgv.Columns[25].DisplayIndex = 32;
             dgv.Columns[26].DisplayIndex = 33;
 
-            // Monoでは DisplayIndex を変えると、その位置にあった列との前後が決まらず並びが崩れるため、
-            // 上の順に列を末尾（重ならない位置）へ送って並べ直し、残りの列をその後ろに送る
-            if (Type.GetType("Mono.Runtime") != null)
-            {
-                int[] order = { 0, 1, 3, 4, 31, 32, 33, 34, 27, 35, 36, 37, 38, 28, 39, 40, 41, 42, 29, 8, 10, 12, 14, 16, 17, 18, 19, 20, 21, 22, 23, 24, 25, 26 };
-                foreach (int index in order) dgv.Columns[index].DisplayIndex = dgv.Columns.Count;
-                foreach (DataGridViewColumn col in dgv.Columns.Cast<DataGridViewColumn>().Where(c => !order.Contains(c.Index)).ToList()) col.DisplayIndex = dgv.Columns.Count;
-            }
+            Ctl.DataGridViewEx.Set_DisplayOrder(dgv, 0, 1, 3, 4, 31, 32, 33, 34, 27, 35, 36, 37, 38, 28, 39, 40, 41, 42, 29, 8, 10, 12, 14, 16, 17, 18, 19, 20, 21, 22, 23, 24, 25, 26);
 
             // 列固定
             dgv.Columns[3].Frozen = true;
