@@ -1,7 +1,9 @@
 using System;
 using System.Data;
+using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
+using PrjStaff2;
 using PrjStaff2.Jidouteate;
 using Xunit;
 
@@ -39,6 +41,31 @@ namespace Tests
             var form = Ui.Show(new FormJidouteate());
             Assert.True(form.Visible);
             return form;
+        }
+
+        /// <summary>
+        /// Opens 児童手当 from FormMain's menu (ShowDialog) and runs step while it is shown. A form
+        /// still open after the step is disposed so the menu returns. Rethrows what the step threw.
+        /// </summary>
+        private static void FromMenu(Action<FormJidouteate> step)
+        {
+            Exception thrown = null;
+            using (var menu = Ui.Show(new PrjStaff2.FormMain()))
+            using (var timer = new Timer { Interval = 100 })
+            {
+                Button button = Ui.Get<FlowLayoutPanel>(menu, "flowLayoutPanel1").Controls.Cast<Button>().Single(b => b.Text == "児童手当");
+                timer.Tick += (s, e) =>
+                {
+                    var form = Application.OpenForms.OfType<FormJidouteate>().FirstOrDefault(f => f.Visible);
+                    if (form == null) return;
+                    timer.Stop();
+                    try { step(form); } catch (Exception ex) { thrown = ex; }
+                    if (!form.IsDisposed && form.Visible) form.Dispose();
+                };
+                timer.Start();
+                button.PerformClick();
+            }
+            if (thrown != null) throw thrown;
         }
 
         private static TextBox Box(Form form, string name) => Ui.Get<TextBox>(form, name);
@@ -288,6 +315,102 @@ namespace Tests
                 Assert.Contains("データ編集を取り消します。\n\nよろしいですか？", Ui.Messages);
                 Assert.Equal("10,000", Text(form, "tb_2_1"));
                 Assert.True(Ui.Get<ComboBox>(form, "Cmb_Year").Enabled);
+            }
+        }
+
+        [Fact]
+        public void J10_FromTheMenu_EveryControlIsOnA1280x1024Screen()
+        {
+            Staff();
+            Rectangle bounds = Rectangle.Empty, screen = Rectangle.Empty;
+            Rectangle[] controls = null;
+            FromMenu(form =>
+            {
+                bounds = form.Bounds;
+                screen = Screen.FromControl(form).Bounds;
+                controls = form.Controls.Cast<Control>().Select(c => form.RectangleToScreen(c.Bounds)).ToArray();
+                form.Close();
+            });
+            Assert.Equal(new Size(1280, 1024), screen.Size);
+            Assert.True(screen.Contains(bounds), bounds.ToString());
+            Assert.All(controls, c => Assert.True(screen.Contains(c), c.ToString()));
+        }
+
+        [Fact]
+        public void J10_FromTheMenu_ShowsThisYear()
+        {
+            Staff();
+            object year = null;
+            string text = null;
+            FromMenu(form =>
+            {
+                year = Ui.Get<ComboBox>(form, "Cmb_Year").SelectedValue;
+                text = Ui.Get<ComboBox>(form, "Cmb_Year").Text;
+                form.Close();
+            });
+            Assert.Equal((long)Nendo, year);
+            Assert.EndsWith("( " + Nendo + " )", text);
+        }
+
+        [Fact]
+        public void J10_FromTheMenu_SearchListsTheMatchingStaff_ThenCloses()
+        {
+            Staff();
+            int rows = 0;
+            string id = null;
+            bool open = true;
+            FromMenu(form =>
+            {
+                var search = Ui.Get<TextBox>(form, "tbSYokuinSerch");
+                search.Focus();
+                Ui.Pump();
+                search.Text = "佐藤";
+                Ui.Pump();
+                rows = Ui.Get<DataGridView>(form, "dataGridViewEx1").Rows.Count;
+                id = Text(form, "lb_SyokuinID");
+                Ui.Get<Button>(form, "Cmd_Close").PerformClick();
+                Ui.Pump();
+                open = form.Visible;
+            });
+            Assert.Equal(1, rows);
+            Assert.Equal("260002", id);
+            Assert.False(open);
+        }
+
+        [Fact]
+        public void J11_PrintUchiwake_StoresTheSikyuDayAsTheChildrensPaymentDay()
+        {
+            Staff();
+            TestDb.InstallLayouts();
+            var day = new DateTime(Nendo, 10, 15);
+            using (var form = Open())
+            using (var timer = new Timer { Interval = 100 })
+            {
+                bool printed = false;
+                timer.Tick += (s, e) =>
+                {
+                    foreach (var preview in Application.OpenForms.OfType<jp.co.systembase.report.renderer.gdi.FmPrintPreview>().Where(f => f.Visible).ToArray()) preview.Close();
+                    var print = Application.OpenForms.OfType<FormJidouteatePrint>().FirstOrDefault(f => f.Visible);
+                    if (print == null || printed) return;
+                    printed = true;
+                    Ui.Get<RadioButton>(print, "rb_Report4").Checked = true;
+                    Ui.Get<RadioButton>(print, "rb_All").Checked = true;
+                    Ui.Get<ComboBox>(print, "Cmb_SikyuTuki").SelectedIndex = 1;   // 10月
+                    Ui.Get<DateTimePicker>(print, "dtp_SikyuYMD").Value = day;
+                    // 印刷はタイマーの外で（プレビューを次の Tick で閉じる）
+                    print.BeginInvoke((Action)(() => { Ui.Get<Button>(print, "Cmd_Print").PerformClick(); print.Close(); }));
+                };
+                timer.Start();
+                Ui.Call(form, "Cmd_Print_Click");
+                timer.Stop();
+
+                Assert.Equal(day.ToWarekiDateString_Kanji(), Text(form, "lb_ShiharaiDay10"));
+                Assert.Equal("", Text(form, "lb_ShiharaiDay6"));
+                Assert.True(Ui.Get<ComboBox>(form, "Cmb_Year").Enabled);   // 未登録の変更は増えない
+                Assert.All(TestDb.Query("SELECT ShiharaiDay10 FROM Jidouteate WHERE Year = " + Nendo).Rows.Cast<DataRow>(), r => Assert.Equal(day, r[0]));
+                DataTable keisan = Print(form, "rb_Report3", true, "Make_Keisansyo");
+                Assert.All(keisan.Rows.Cast<DataRow>(), r => Assert.Equal(day, r["M10Ymd"]));
+                Assert.All(keisan.Rows.Cast<DataRow>(), r => Assert.Equal(DBNull.Value, r["M06Ymd"]));
             }
         }
 

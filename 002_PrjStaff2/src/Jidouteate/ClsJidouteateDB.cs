@@ -184,6 +184,30 @@ namespace PrjStaff2.Jidouteate
             return true;
         }
         /// <summary>
+        /// 児童ごとに支払日を書く。column は ShiharaiDay6/10/2 か RinjiShiharaiDay。
+        /// </summary>
+        public static void Update_ShiharaiDay(string column, DateTime date, DataRow[] rows)
+        {
+            using (SQLiteConnection cn = new SQLiteConnection(sb_Ini()))
+            {
+                cn.Open();
+                using (SQLiteTransaction tr = cn.BeginTransaction())
+                using (SQLiteCommand cm = new SQLiteCommand("UPDATE Jidouteate SET " + column + " = @Day WHERE Year = @Year AND SyokuinID = @SyokuinID AND HuyouID = @HuyouID", cn, tr))
+                {
+                    foreach (DataRow row in rows)
+                    {
+                        cm.Parameters.Clear();
+                        cm.Parameters.AddWithValue("@Day", date.ToSQLiteDateString());
+                        cm.Parameters.AddWithValue("@Year", row["Year"]);
+                        cm.Parameters.AddWithValue("@SyokuinID", row["SyokuinID"].ToString());
+                        cm.Parameters.AddWithValue("@HuyouID", row["HuyouID"]);
+                        cm.ExecuteNonQuery();
+                    }
+                    tr.Commit();
+                }
+            }
+        }
+        /// <summary>
         /// Writes TokureiCheck only for rows whose RowState is Modified. Added, unchanged and
         /// deleted rows are skipped.
         /// </summary>

@@ -147,7 +147,8 @@ namespace PrjStaff2.Jidouteate
                     }
                 }
 
-                if (this.ActiveControl is TextBox)
+                // 検索欄は月の欄ではない
+                if (this.ActiveControl is TextBox && this.ActiveControl != tbSYokuinSerch)
                 {
                     Common_Enter(this.ActiveControl, null);
                 }
@@ -687,7 +688,10 @@ namespace PrjStaff2.Jidouteate
                 dataTable = dataTable,
                 Year = Year,
             }; ;
+            // 印刷で支払日を書いた行の RowChanged では年度を選べなくしない（未登録の変更は増えない）
+            bool yearEnabled = Cmb_Year.Enabled;
             form.ShowDialog();
+            Cmb_Year.Enabled = yearEnabled;
             form.Dispose();
         }
 

@@ -514,7 +514,8 @@ namespace PrjStaff2.Jidouteate
         this.Cmb_Year.DisplayMember = "Display";
         this.Cmb_Year.SelectedIndexChanged -= new EventHandler(this.Cmb_Year_SelectedIndexChanged);
         this.Cmb_Year.DataSource = (object) dataView;
-        this.Cmb_Year.SelectedValue = (object) this.Year;
+        // 値の列は long：int のままでは Mono で一致する項目が無く、年度が空欄になる
+        this.Cmb_Year.SelectedValue = (object) (long) this.Year;
         this.Cmb_Year.SelectedIndexChanged += new EventHandler(this.Cmb_Year_SelectedIndexChanged);
       }
 

@@ -95,6 +95,7 @@ namespace PrjStaff2.Jidouteate
                 case 4:
                 case 5:
                     print.PrintPreview(Make_Uchiwake(syokuin, reportNumber == 4 ? ReportName.内訳書 : ReportName.内訳書_臨時, globalData.SikyuTuki), globalData, reportNumber);
+                    Set_ShiharaiDay(syokuin, reportNumber == 4 ? "ShiharaiDay" + globalData.SikyuTuki.ToString() : "RinjiShiharaiDay", globalData.SikyuTuki, globalData.SikyuYMD);
                     break;
                 case 6:
                     print.PrintPreview(Make_Tuuchi(syokuin), globalData, reportNumber);
@@ -130,6 +131,30 @@ namespace PrjStaff2.Jidouteate
         private DataRow[] Get_Children(DataRow syokuin)
         {
             return dataTable.Select("Year = " + Year.ToString() + " And SyokuinID = '" + syokuin["SyokuinID"].ToString().Replace("'", "''") + "'", "Birthday ASC");
+        }
+
+        /// <summary>
+        /// 支給月の4か月分に支給のある児童（支給内訳書に載る児童）
+        /// </summary>
+        private DataRow[] Get_Sikyu_Children(DataRow syokuin, int[] months)
+        {
+            return Get_Children(syokuin).Where(c => months.Sum(m => Get_Int(c["Teate" + m.ToString()])) > 0).ToArray();
+        }
+
+        /// <summary>
+        /// 支給内訳書の支給日を、印刷した児童の支払日（column）として児童手当テーブルと画面の表に書く。
+        /// 未登録の編集の無い行は変更の無い行のままにする。
+        /// </summary>
+        private void Set_ShiharaiDay(DataRow[] syokuin, string column, int sikyuTuki, DateTime sikyuYMD)
+        {
+            DataRow[] children = syokuin.SelectMany(row => Get_Sikyu_Children(row, Sikyu_Months(sikyuTuki))).ToArray();
+            ClsJidouteateDB.Update_ShiharaiDay(column, sikyuYMD, children);
+            foreach (DataRow child in children)
+            {
+                bool unchanged = child.RowState == DataRowState.Unchanged;
+                child[column] = sikyuYMD;
+                if (unchanged) child.AcceptChanges();
+            }
         }
 
         private static int Get_Int(object value)
@@ -301,7 +326,7 @@ namespace PrjStaff2.Jidouteate
             int[] months = Sikyu_Months(sikyuTuki);
             foreach (DataRow row in syokuin)
             {
-                DataRow[] children = Get_Children(row).Where(c => months.Sum(m => Get_Int(c["Teate" + m.ToString()])) > 0).ToArray();
+                DataRow[] children = Get_Sikyu_Children(row, months);
                 int sikyuSum = children.Sum(c => months.Sum(m => Get_Int(c["Teate" + m.ToString()])));
                 foreach (DataRow child in children)
                 {
