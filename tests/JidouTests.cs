@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
 using System.Linq;
@@ -377,6 +378,36 @@ namespace Tests
             Assert.False(open);
         }
 
+        /// <summary>
+        /// Presses 印刷 on FormJidouteate, makes the choices in FormJidouteatePrint, presses its 印刷
+        /// and returns the lines of the preview.
+        /// </summary>
+        private static List<string> Preview(FormJidouteate form, Action<FormJidouteatePrint> choose)
+        {
+            var lines = new List<string>();
+            bool chosen = false;
+            using (var timer = new Timer { Interval = 100 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    foreach (var preview in Application.OpenForms.OfType<jp.co.systembase.report.renderer.gdi.FmPrintPreview>().Where(f => f.Visible).ToArray())
+                    {
+                        lines.AddRange(Ui.Get<List<string[]>>(Ui.Get<object>(preview, "printer"), "pages").SelectMany(p => p));
+                        preview.Close();
+                    }
+                    var print = Application.OpenForms.OfType<FormJidouteatePrint>().FirstOrDefault(f => f.Visible);
+                    if (print == null || chosen) return;
+                    chosen = true;
+                    choose(print);
+                    // 印刷はタイマーの外で（プレビューは次の Tick で閉じる）
+                    print.BeginInvoke((Action)(() => { Ui.Get<Button>(print, "Cmd_Print").PerformClick(); print.Close(); }));
+                };
+                timer.Start();
+                Ui.Call(form, "Cmd_Print_Click");
+            }
+            return lines;
+        }
+
         [Fact]
         public void J11_PrintUchiwake_StoresTheSikyuDayAsTheChildrensPaymentDay()
         {
@@ -384,33 +415,21 @@ namespace Tests
             TestDb.InstallLayouts();
             var day = new DateTime(Nendo, 10, 15);
             using (var form = Open())
-            using (var timer = new Timer { Interval = 100 })
             {
-                bool printed = false;
-                timer.Tick += (s, e) =>
+                Preview(form, print =>
                 {
-                    foreach (var preview in Application.OpenForms.OfType<jp.co.systembase.report.renderer.gdi.FmPrintPreview>().Where(f => f.Visible).ToArray()) preview.Close();
-                    var print = Application.OpenForms.OfType<FormJidouteatePrint>().FirstOrDefault(f => f.Visible);
-                    if (print == null || printed) return;
-                    printed = true;
                     Ui.Get<RadioButton>(print, "rb_Report4").Checked = true;
                     Ui.Get<RadioButton>(print, "rb_All").Checked = true;
                     Ui.Get<ComboBox>(print, "Cmb_SikyuTuki").SelectedIndex = 1;   // 10月
                     Ui.Get<DateTimePicker>(print, "dtp_SikyuYMD").Value = day;
-                    // 印刷はタイマーの外で（プレビューを次の Tick で閉じる）
-                    print.BeginInvoke((Action)(() => { Ui.Get<Button>(print, "Cmd_Print").PerformClick(); print.Close(); }));
-                };
-                timer.Start();
-                Ui.Call(form, "Cmd_Print_Click");
-                timer.Stop();
-
+                });
                 Assert.Equal(day.ToWarekiDateString_Kanji(), Text(form, "lb_ShiharaiDay10"));
                 Assert.Equal("", Text(form, "lb_ShiharaiDay6"));
                 Assert.True(Ui.Get<ComboBox>(form, "Cmb_Year").Enabled);   // 未登録の変更は増えない
                 Assert.All(TestDb.Query("SELECT ShiharaiDay10 FROM Jidouteate WHERE Year = " + Nendo).Rows.Cast<DataRow>(), r => Assert.Equal(day, r[0]));
-                DataTable keisan = Print(form, "rb_Report3", true, "Make_Keisansyo");
-                Assert.All(keisan.Rows.Cast<DataRow>(), r => Assert.Equal(day, r["M10Ymd"]));
-                Assert.All(keisan.Rows.Cast<DataRow>(), r => Assert.Equal(DBNull.Value, r["M06Ymd"]));
+
+                List<string> keisan = Preview(form, print => Ui.Get<RadioButton>(print, "rb_Report3").Checked = true);
+                Assert.Equal(2, keisan.Count(l => l.Contains(day.ToString("yyyy/MM/dd"))));   // 山田の2人
             }
         }
 
