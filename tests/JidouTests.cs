@@ -51,7 +51,7 @@ namespace Tests
         private static void FromMenu(Action<FormJidouteate> step)
         {
             Exception thrown = null;
-            using (var menu = Ui.Show(new PrjStaff2.FormMain()))
+            using (var menu = Ui.Show(new FormMain()))
             using (var timer = new Timer { Interval = 100 })
             {
                 Button button = Ui.Get<FlowLayoutPanel>(menu, "flowLayoutPanel1").Controls.Cast<Button>().Single(b => b.Text == "児童手当");
@@ -380,7 +380,8 @@ namespace Tests
 
         /// <summary>
         /// Presses 印刷 on FormJidouteate, makes the choices in FormJidouteatePrint, presses its 印刷
-        /// and returns the lines of the preview.
+        /// and returns the lines of the preview. The layouts go to the test host's folder, which other
+        /// worktrees' test runs share, just before.
         /// </summary>
         private static List<string> Preview(FormJidouteate form, Action<FormJidouteatePrint> choose)
         {
@@ -403,6 +404,7 @@ namespace Tests
                     print.BeginInvoke((Action)(() => { Ui.Get<Button>(print, "Cmd_Print").PerformClick(); print.Close(); }));
                 };
                 timer.Start();
+                TestDb.InstallLayouts();
                 Ui.Call(form, "Cmd_Print_Click");
             }
             return lines;
@@ -412,7 +414,6 @@ namespace Tests
         public void J11_PrintUchiwake_StoresTheSikyuDayAsTheChildrensPaymentDay()
         {
             Staff();
-            TestDb.InstallLayouts();
             var day = new DateTime(Nendo, 10, 15);
             using (var form = Open())
             {
