@@ -1,7 +1,10 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
+using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
+using PrjStaff2;
 using PrjStaff2.Jidouteate;
 using Xunit;
 
@@ -39,6 +42,31 @@ namespace Tests
             var form = Ui.Show(new FormJidouteate());
             Assert.True(form.Visible);
             return form;
+        }
+
+        /// <summary>
+        /// Opens 児童手当 from FormMain's menu (ShowDialog) and runs step while it is shown. A form
+        /// still open after the step is disposed so the menu returns. Rethrows what the step threw.
+        /// </summary>
+        private static void FromMenu(Action<FormJidouteate> step)
+        {
+            Exception thrown = null;
+            using (var menu = Ui.Show(new FormMain()))
+            using (var timer = new Timer { Interval = 100 })
+            {
+                Button button = Ui.Get<FlowLayoutPanel>(menu, "flowLayoutPanel1").Controls.Cast<Button>().Single(b => b.Text == "児童手当");
+                timer.Tick += (s, e) =>
+                {
+                    var form = Application.OpenForms.OfType<FormJidouteate>().FirstOrDefault(f => f.Visible);
+                    if (form == null) return;
+                    timer.Stop();
+                    try { step(form); } catch (Exception ex) { thrown = ex; }
+                    if (!form.IsDisposed && form.Visible) form.Dispose();
+                };
+                timer.Start();
+                button.PerformClick();
+            }
+            if (thrown != null) throw thrown;
         }
 
         private static TextBox Box(Form form, string name) => Ui.Get<TextBox>(form, name);
@@ -288,6 +316,121 @@ namespace Tests
                 Assert.Contains("データ編集を取り消します。\n\nよろしいですか？", Ui.Messages);
                 Assert.Equal("10,000", Text(form, "tb_2_1"));
                 Assert.True(Ui.Get<ComboBox>(form, "Cmb_Year").Enabled);
+            }
+        }
+
+        [Fact]
+        public void J10_FromTheMenu_EveryControlIsOnA1280x1024Screen()
+        {
+            Staff();
+            Rectangle bounds = Rectangle.Empty, screen = Rectangle.Empty;
+            Rectangle[] controls = null;
+            FromMenu(form =>
+            {
+                bounds = form.Bounds;
+                screen = Screen.FromControl(form).Bounds;
+                controls = form.Controls.Cast<Control>().Select(c => form.RectangleToScreen(c.Bounds)).ToArray();
+                form.Close();
+            });
+            Assert.Equal(new Size(1280, 1024), screen.Size);
+            Assert.True(screen.Contains(bounds), bounds.ToString());
+            Assert.All(controls, c => Assert.True(screen.Contains(c), c.ToString()));
+        }
+
+        [Fact]
+        public void J10_FromTheMenu_ShowsThisYear()
+        {
+            Staff();
+            object year = null;
+            string text = null;
+            FromMenu(form =>
+            {
+                year = Ui.Get<ComboBox>(form, "Cmb_Year").SelectedValue;
+                text = Ui.Get<ComboBox>(form, "Cmb_Year").Text;
+                form.Close();
+            });
+            Assert.Equal((long)Nendo, year);
+            Assert.EndsWith("( " + Nendo + " )", text);
+        }
+
+        [Fact]
+        public void J10_FromTheMenu_SearchListsTheMatchingStaff_ThenCloses()
+        {
+            Staff();
+            int rows = 0;
+            string id = null;
+            bool open = true;
+            FromMenu(form =>
+            {
+                var search = Ui.Get<TextBox>(form, "tbSYokuinSerch");
+                search.Focus();
+                Ui.Pump();
+                search.Text = "佐藤";
+                Ui.Pump();
+                rows = Ui.Get<DataGridView>(form, "dataGridViewEx1").Rows.Count;
+                id = Text(form, "lb_SyokuinID");
+                Ui.Get<Button>(form, "Cmd_Close").PerformClick();
+                Ui.Pump();
+                open = form.Visible;
+            });
+            Assert.Equal(1, rows);
+            Assert.Equal("260002", id);
+            Assert.False(open);
+        }
+
+        /// <summary>
+        /// Presses 印刷 on FormJidouteate, makes the choices in FormJidouteatePrint, presses its 印刷
+        /// and returns the lines of the preview. The layouts go to the test host's folder, which other
+        /// worktrees' test runs share, just before.
+        /// </summary>
+        private static List<string> Preview(FormJidouteate form, Action<FormJidouteatePrint> choose)
+        {
+            var lines = new List<string>();
+            bool chosen = false;
+            using (var timer = new Timer { Interval = 100 })
+            {
+                timer.Tick += (s, e) =>
+                {
+                    foreach (var preview in Application.OpenForms.OfType<jp.co.systembase.report.renderer.gdi.FmPrintPreview>().Where(f => f.Visible).ToArray())
+                    {
+                        lines.AddRange(Ui.Get<List<string[]>>(Ui.Get<object>(preview, "printer"), "pages").SelectMany(p => p));
+                        preview.Close();
+                    }
+                    var print = Application.OpenForms.OfType<FormJidouteatePrint>().FirstOrDefault(f => f.Visible);
+                    if (print == null || chosen) return;
+                    chosen = true;
+                    choose(print);
+                    // 印刷はタイマーの外で（プレビューは次の Tick で閉じる）
+                    print.BeginInvoke((Action)(() => { Ui.Get<Button>(print, "Cmd_Print").PerformClick(); print.Close(); }));
+                };
+                timer.Start();
+                TestDb.InstallLayouts();
+                Ui.Call(form, "Cmd_Print_Click");
+            }
+            return lines;
+        }
+
+        [Fact]
+        public void J11_PrintUchiwake_StoresTheSikyuDayAsTheChildrensPaymentDay()
+        {
+            Staff();
+            var day = new DateTime(Nendo, 10, 15);
+            using (var form = Open())
+            {
+                Preview(form, print =>
+                {
+                    Ui.Get<RadioButton>(print, "rb_Report4").Checked = true;
+                    Ui.Get<RadioButton>(print, "rb_All").Checked = true;
+                    Ui.Get<ComboBox>(print, "Cmb_SikyuTuki").SelectedIndex = 1;   // 10月
+                    Ui.Get<DateTimePicker>(print, "dtp_SikyuYMD").Value = day;
+                });
+                Assert.Equal(day.ToWarekiDateString_Kanji(), Text(form, "lb_ShiharaiDay10"));
+                Assert.Equal("", Text(form, "lb_ShiharaiDay6"));
+                Assert.True(Ui.Get<ComboBox>(form, "Cmb_Year").Enabled);   // 未登録の変更は増えない
+                Assert.All(TestDb.Query("SELECT ShiharaiDay10 FROM Jidouteate WHERE Year = " + Nendo).Rows.Cast<DataRow>(), r => Assert.Equal(day, r[0]));
+
+                List<string> keisan = Preview(form, print => Ui.Get<RadioButton>(print, "rb_Report3").Checked = true);
+                Assert.Equal(2, keisan.Count(l => l.Contains(day.ToString("yyyy/MM/dd"))));   // 山田の2人
             }
         }
 
