@@ -312,6 +312,7 @@ namespace PrjStaff2.Jidouteate
             dataGridViewEx1.Columns[0].DisplayIndex = 0;
             dataGridViewEx1.Columns[3].DisplayIndex = 1;
             dataGridViewEx1.Columns[2].DisplayIndex = 2;
+            Ctl.DataGridViewEx.Set_DisplayOrder(dataGridViewEx1, 0, 3, 2);
         }
 
 

@@ -231,6 +231,7 @@ namespace PrjStaff2.KinmuJyoukyou
             dataGridViewEx1.Columns[3].DisplayIndex = 2;
             dataGridViewEx1.Columns[2].DisplayIndex = 3;
             dataGridViewEx1.Columns[6].DisplayIndex = 4;
+            Ctl.DataGridViewEx.Set_DisplayOrder(dataGridViewEx1, 7, 0, 3, 2, 6);
 
             // ----------------------------------------------------------------
 
