@@ -125,8 +125,9 @@ namespace Tests
             using (var form = Ui.Show(new PrjStaff2.NenjiKurikoshi.FormKurikoshi()))
             {
                 var grid = Ui.Get<DataGridView>(form, "dataGridViewEx1");
-                Font font = grid.ColumnHeadersDefaultCellStyle.Font ?? grid.Font;
-                Assert.True(grid.ColumnHeadersHeight >= TextRenderer.MeasureText(grid.Columns[6].HeaderText, font).Height);
+                grid.Refresh();
+                // Mono draws no text as tall as its cell
+                Assert.True(grid.ColumnHeadersHeight > TextRenderer.MeasureText(grid.Columns[6].HeaderText, grid.ColumnHeadersDefaultCellStyle.Font ?? grid.Font).Height);
             }
         }
     

@@ -38,7 +38,13 @@
                 int height = TextRenderer.MeasureText(SampleText, DefaultCellStyle.Font ?? Font).Height + 4;
                 if (RowTemplate.Height < height) RowTemplate.Height = height;
                 foreach (DataGridViewRow row in Rows) if (row.Height < height) row.Height = height;
-                height = TextRenderer.MeasureText(SampleText, ColumnHeadersDefaultCellStyle.Font ?? Font).Height + 2;
+                System.Drawing.Font headerFont = ColumnHeadersDefaultCellStyle.Font ?? Font;
+                height = TextRenderer.MeasureText(SampleText, headerFont).Height + 2;
+                // 見出しの高さの自動調整では、2行の見出しにも合わせる（Monoでは見出しの文字を替えても高さを調整しない）
+                if (ColumnHeadersHeightSizeMode == DataGridViewColumnHeadersHeightSizeMode.AutoSize)
+                {
+                    foreach (DataGridViewColumn column in Columns) if (column.Visible) height = Math.Max(height, TextRenderer.MeasureText(column.HeaderText, headerFont).Height + 2);
+                }
                 if (ColumnHeadersHeight < height) ColumnHeadersHeight = height;
             }
             base.OnPaint(e);

@@ -168,8 +168,6 @@ namespace PrjStaff2.NenjiKurikoshi
                         break;
                 }
             }
-            // 見出しの高さを2行の見出しに合わせる（Monoでは見出しの文字を替えても自動調整しない）
-            dataGridViewEx1.AutoResizeColumnHeadersHeight();
             // Set after the columns exist; Make_Data turns it on again before it rebinds.
             dataGridViewEx1.AutoGenerateColumns = false;
 
