@@ -1,4 +1,4 @@
-﻿namespace PrjDoc.Ctl
+namespace PrjDoc.Ctl
 {
     using System;
     using System.Data;
@@ -244,9 +244,9 @@
         {
             base.OnCellFormatting(e);
             if (IsMono && !e.FormattingApplied && e.Value != null && e.ColumnIndex >= 0 && Columns[e.ColumnIndex] is DataGridViewComboBoxColumn column
-                && column.DataSource is System.Data.DataTable table && column.ValueMember != "" && column.DisplayMember != "")
+                && column.DataSource is DataTable table && column.ValueMember != "" && column.DisplayMember != "")
             {
-                foreach (System.Data.DataRow row in table.Rows)
+                foreach (DataRow row in table.Rows)
                 {
                     if (row[column.ValueMember].ToString() == e.Value.ToString())
                     {
