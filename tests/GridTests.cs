@@ -31,5 +31,32 @@ namespace Tests
             DataTable saved = TestDb.Query("SELECT ID, Gakka FROM Gakka ORDER BY ID");
             Assert.Equal(new[] { "1:普通科", "2:商業科" }, saved.Rows.Cast<DataRow>().Select(r => r["ID"] + ":" + r["Gakka"]));
         }
+
+        [Fact]
+        public void FormMaster_F5WhileTypingInACell_SavesTheRow_F10AsksAsCloseDoes()
+        {
+            TestDb.Fresh();
+            using (var form = Ui.Show(new FormMaster(DBName.勤務整理者)))
+            {
+                var grid = Ui.Get<DataGridView>(form, "dataGridViewEx1");
+                // The cell editor that Shown opened on the new row has the focus: 1, Tab, Aoki, F5.
+                grid.EditingControl.Text = "1";
+                Ui.Key(form, Keys.Tab);
+                grid.EditingControl.Text = "Aoki";
+                Ui.Key(form, Keys.F5);
+                Assert.Equal(new[] { "登録しました。" }, Ui.Messages);
+                Assert.Equal("1:Aoki", TestDb.Query("SELECT * FROM KinmuSeirisya").Rows.Cast<DataRow>().Select(r => r[0] + ":" + r[1]).Single());
+
+                // A click on the 氏名 cell opens its editor: Kato, F10.
+                grid.CurrentCell = grid[1, 0];
+                grid.BeginEdit(true);
+                grid.EditingControl.Focus();
+                grid.EditingControl.Text = "Kato";
+                Ui.Answer = DialogResult.No;
+                Ui.Key(form, Keys.F10);
+                Assert.Equal(2, Ui.Messages.Count);
+                Assert.True(form.IsDisposed);
+            }
+        }
     }
 }

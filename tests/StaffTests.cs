@@ -200,6 +200,23 @@ namespace Tests
         }
 
         [Fact]
+        public void F5RightAfterTypingIntoABox_SavesTheValue()
+        {
+            Masters();
+            Staff("260001", "山田太郎");
+            using (var form = Ui.Show(new FormSyokuinDaityou()))
+            {
+                var box = Ui.Get<TextBox>(form, "tbSyokuinName");
+                box.Focus();
+                box.Text = "山田次郎";
+                box.Modified = true;
+                Ui.Key(form, Keys.F5);
+                Assert.Equal(new[] { "登録しました。" }, Ui.Messages);
+            }
+            Assert.Equal("山田次郎", TestDb.Query("SELECT SyokuinName FROM SyokuinDaityou").Rows[0][0]);
+        }
+
+        [Fact]
         public void Card_ShowsAgeReadingAndAddress_AsTyped_AndTheRowAgainAfterCancel()
         {
             Masters();

@@ -171,6 +171,20 @@ namespace Tests
             return form;
         }
 
+        /// <summary>
+        /// Presses a key as the keyboard does: a WM_KEYDOWN to the focused control, pre-processed
+        /// (command and dialog keys) and then dispatched to it, as Mono's message loop does.
+        /// </summary>
+        public static void Key(Form form, Keys key)
+        {
+            Control focused = form;
+            while (!focused.Focused && focused.Controls.Cast<Control>().FirstOrDefault(c => c.ContainsFocus) is Control child) focused = child;
+            Message m = Message.Create(focused.Handle, 0x100, (IntPtr)(int)key, IntPtr.Zero);
+            if (focused.PreProcessControlMessage(ref m) != PreProcessControlState.MessageProcessed)
+                typeof(Control).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(focused, new object[] { m });
+            Pump();
+        }
+
         /// <summary>Processes pending window events.</summary>
         public static void Pump()
         {

@@ -2,6 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
+using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Color = System.Drawing.Color;
 
@@ -85,6 +87,25 @@ namespace PrjDoc
                 parent.Validated += check;
                 check(null, EventArgs.Empty);
             }
+        }
+
+        /// <summary>
+        /// 検証（Monoの ContainerControl.Validate は何もせず、キーでの登録ではフォーカスのあるボックスの値やグリッドの編集中のセルが
+        /// データに書き込まれないため、.NETと同じく、フォーカスのあるコントロールとフォームまでの親の Validating と Validated を起こす）
+        /// </summary>
+        public static bool Validate(ContainerControl form)
+        {
+            if (Type.GetType("Mono.Runtime") == null) return form.Validate();
+            var path = new List<Control>();
+            for (Control ctl = form; ctl != null; ctl = ctl.Focused ? null : ctl.Controls.Cast<Control>().FirstOrDefault(c => c.ContainsFocus)) path.Insert(0, ctl);
+            foreach (Control ctl in path.Where(c => c != form && c.CausesValidation))
+            {
+                var e = new CancelEventArgs();
+                typeof(Control).GetMethod("OnValidating", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(ctl, new object[] { e });
+                if (e.Cancel) return false;
+                typeof(Control).GetMethod("OnValidated", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(ctl, new object[] { EventArgs.Empty });
+            }
+            return true;
         }
 
         /// <summary>

@@ -156,6 +156,33 @@ namespace PrjDoc.Ctl
         }
 
         /// <summary>
+        /// キーのプレビュー（Monoではフォーカスのある編集コントロールが受け取るキーをフォームへ渡さず、KeyPreview のフォームに F5・F10 などが
+        /// 届かないため、.NETと同じく親へ渡す。グリッドにフォーカスがあるときは、グリッドが渡してから編集コントロールへ送る）
+        /// </summary>
+        protected override bool ProcessKeyPreview(ref Message m)
+        {
+            if (!IsMono || m.Msg != 0x100 || EditingControl == null || !EditingControl.Focused || Parent == null
+                || !((IDataGridViewEditingControl)EditingControl).EditingControlWantsInputKey((Keys)m.WParam.ToInt32() | ModifierKeys, false)) return base.ProcessKeyPreview(ref m);
+            object[] args = { m };
+            bool processed = (bool)typeof(Control).GetMethod("ProcessKeyPreview", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(Parent, args);
+            m = (Message)args[0];
+            return processed;
+        }
+
+        /// <summary>
+        /// 検証（Monoでは編集中のセルと入力された新規行を確定しないため、.NETと同じく確定する。キーでの登録の Validate で呼ばれる）
+        /// </summary>
+        protected override void OnValidating(System.ComponentModel.CancelEventArgs e)
+        {
+            if (IsMono)
+            {
+                if (EditingControl is IDataGridViewEditingControl editor && editor.EditingControlValueChanged) EndEdit();
+                Leave_NewRow();
+            }
+            base.OnValidating(e);
+        }
+
+        /// <summary>
         /// 現在のセルの値の再読込（登録の前に呼ばれる。Monoでは登録前の Validate が何もせず、追加中の新規行が登録の AcceptChanges で
         /// 空の行として残るため、フォーカスを失ったときと同じく、入力された新規行は確定し、何も入力されていなければ取り消す）
         /// </summary>

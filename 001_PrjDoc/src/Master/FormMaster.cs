@@ -211,7 +211,7 @@ namespace PrjDoc.Master
                 // Validate runs first so the cell being edited is committed to the table.
                 // RefreshEdit then reloads the current cell from its underlying value, dropping
                 // any edit still uncommitted.
-                this.Validate();
+                ClsFormCommon.Validate(this);
                 dataGridViewEx1.RefreshEdit();
                 cDbSql.pConn = connection;
                 //更新実行結果の出力

@@ -548,7 +548,7 @@ namespace PrjDoc.Search
         {
             // Validate commits any cell or text box that is still being edited into the table, so
             // GetChanges sees those pending edits too.
-            this.Validate();
+            ClsFormCommon.Validate(this);
             if (_tableData.GetChanges() != null)
             {
                 DialogResult result = MessageBox.Show("保存されていないデータがあります。\n\n保存して条件クリアしますか？", "確認",

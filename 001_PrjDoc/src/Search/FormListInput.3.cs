@@ -31,7 +31,7 @@ namespace PrjDoc.Search
 		{
 			// Validate commits the cell or textbox being edited, so GetChanges and HasErrors also
 			// see the last edit.
-			this.Validate();
+			ClsFormCommon.Validate(this);
 
 			//行の変更がない場合
 			if (_tableData.GetChanges() == null)
@@ -400,7 +400,7 @@ namespace PrjDoc.Search
 		private void CmdReg_Click(object sender, EventArgs e)
 		{
 			// Commits the pending edit first, so the change and error checks below include it.
-			this.Validate();
+			ClsFormCommon.Validate(this);
 
 			if (_bindingSource.Current == null)
 			{

@@ -954,7 +954,7 @@ namespace PrjDoc.Search
 		{
 			// Validate() pushes the focused control's pending edit into the row, so GetChanges
 			// sees it.
-			Validate();
+			ClsFormCommon.Validate(this);
 
 			// 変更がなければ
 			if (_tableData.GetChanges() == null)

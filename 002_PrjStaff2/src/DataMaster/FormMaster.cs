@@ -549,7 +549,7 @@ namespace PrjStaff2.DataMaster
         {
             // Validate commits the cell being edited so the check and GetChanges see it. Error_Chk
             // runs again here because ListChanged rechecks only on edits and deletions.
-            this.Validate();
+            ClsFormCommon.Validate(this);
             Error_Chk();
 
             if (dataTable.HasErrors)
@@ -602,7 +602,7 @@ namespace PrjStaff2.DataMaster
         /// </summary>
         private void Cmd_Close_Click(object sender, EventArgs e)
         {
-            this.Validate();
+            ClsFormCommon.Validate(this);
 
             // With no errors and nothing changed, the form closes without asking.
             if (!dataTable.HasErrors & dataTable.GetChanges() == null)
@@ -900,7 +900,7 @@ namespace PrjStaff2.DataMaster
         {
             // Validate commits the cell being edited so GetChanges includes it. OK closes and
             // drops the changes. Cancel is the default button and keeps the form open.
-            this.Validate();
+            ClsFormCommon.Validate(this);
             // 行更新した場合未登録の場合のみ表示
             if (dataTable.GetChanges() != null)
             {

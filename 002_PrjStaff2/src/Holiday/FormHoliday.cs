@@ -86,7 +86,7 @@ namespace PrjStaff2.Holiday
 
         private void Cmd_Close_Click(object sender, EventArgs e)
         {
-            this.Validate();
+            ClsFormCommon.Validate(this);
             // Closes at once only when nothing is pending. Both operands of the non-short-circuit
             // | are always evaluated.
             if (!(this.dataTable.HasErrors | (this.dataTable_Holidays.GetChanges() != null)))
@@ -206,7 +206,7 @@ namespace PrjStaff2.Holiday
 
         private void Cmd_Enter_Click(object sender, EventArgs e)
         {
-            this.Validate();
+            ClsFormCommon.Validate(this);
             this.Error_Chk();
             if (this.dataTable_Holidays.HasErrors)
             {
@@ -702,7 +702,7 @@ namespace PrjStaff2.Holiday
 
         private void FormHoliday_FormClosing(object sender, FormClosingEventArgs e)
         {
-            this.Validate();
+            ClsFormCommon.Validate(this);
             // Checks the whole data set, including the Years table.
             if (this.dataSet.GetChanges() != null)
             {

@@ -724,7 +724,7 @@ namespace PrjStaff2.Huyou
         private void Cmd_Close_Click(object sender, EventArgs e)
         {
             //エラー処理があれば停止
-            this.Validate();
+            ClsFormCommon.Validate(this);
 
             if (dataSet.GetChanges() == null)
             {
@@ -780,7 +780,7 @@ namespace PrjStaff2.Huyou
         private void Cmd_Enter_Click(object sender, EventArgs e)
         {
             //エラー処理があれば停止
-            this.Validate();
+            ClsFormCommon.Validate(this);
 
             if (dataSet.HasErrors)
             {
@@ -1108,7 +1108,7 @@ namespace PrjStaff2.Huyou
         private void FormHuyou_FormClosing(object sender, FormClosingEventArgs e)
         {
             //エラー処理があれば停止
-            this.Validate();
+            ClsFormCommon.Validate(this);
 
             // Closing with pending changes asks first, and Cancel keeps the form open.
             if (dataSet.GetChanges() != null) {

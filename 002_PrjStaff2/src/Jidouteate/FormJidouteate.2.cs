@@ -339,7 +339,7 @@ namespace PrjStaff2.Jidouteate
 
         private void Cmd_Enter_Click(object sender, EventArgs e)
         {
-            this.Validate();
+            ClsFormCommon.Validate(this);
             if (dataSet.HasErrors)
             {
                 MessageBox.Show("エラーデータを修正してください。", "情報", MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -746,7 +746,7 @@ namespace PrjStaff2.Jidouteate
 
         private void FormJidouteate_FormClosing(object sender, FormClosingEventArgs e)
         {
-            this.Validate();
+            ClsFormCommon.Validate(this);
 
             if (dataSet.HasChanges())
             {

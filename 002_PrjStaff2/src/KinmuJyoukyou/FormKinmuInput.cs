@@ -479,7 +479,7 @@ namespace PrjStaff2.KinmuJyoukyou
         {
             // Validate pushes any pending edit into the table before GetChanges is checked. This
             // handler also covers closing from the title bar.
-            this.Validate();
+            ClsFormCommon.Validate(this);
 
             if (dataTable.GetChanges() != null)
             {

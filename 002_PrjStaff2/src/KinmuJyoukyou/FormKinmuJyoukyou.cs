@@ -157,7 +157,7 @@ namespace PrjStaff2.KinmuJyoukyou
 
         private void Cmd_Enter_Click(object sender, EventArgs e)
         {
-            this.Validate();
+            ClsFormCommon.Validate(this);
             DB_Update();
         }
 
@@ -194,7 +194,7 @@ namespace PrjStaff2.KinmuJyoukyou
         // 教職員勤務状況報告書の印刷（選択中の年月）
         private void Cmd_Print_Click(object sender, EventArgs e)
         {
-            this.Validate();
+            ClsFormCommon.Validate(this);
             bindingSource.EndEdit();
             var dt = new DataView(dataTable, bindingSource.Filter, bindingSource.Sort, DataViewRowState.CurrentRows).ToTable();
 
@@ -226,7 +226,7 @@ namespace PrjStaff2.KinmuJyoukyou
         // フォームを閉じる前の処理
         private void FormKinmuJyoukyou_FormClosing(object sender, FormClosingEventArgs e)
         {
-            this.Validate();
+            ClsFormCommon.Validate(this);
 
             if (dataTable != null && dataTable.GetChanges() != null)
             {

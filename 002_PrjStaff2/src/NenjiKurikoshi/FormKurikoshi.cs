@@ -187,7 +187,7 @@ namespace PrjStaff2.NenjiKurikoshi
         private void Cmd_Enter_Click(object sender, EventArgs e)
         {
             // Validate commits a cell still being edited before the error check and the save.
-            this.Validate();
+            ClsFormCommon.Validate(this);
             if (dataTable.HasErrors)
             {
                 MessageBox.Show("エラーデータを修正してください。", "情報", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
@@ -255,7 +255,7 @@ namespace PrjStaff2.NenjiKurikoshi
 
         private void Cmd_Close_Click(object sender, EventArgs e)
         {
-            this.Validate();
+            ClsFormCommon.Validate(this);
             // Validate first, so a cell still being edited counts as a change.
             if (dataTable.GetChanges() == null)
             {
@@ -1175,7 +1175,7 @@ namespace PrjStaff2.NenjiKurikoshi
         private void FormKurikoshi_FormClosing(object sender, FormClosingEventArgs e)
         {
             // Commits a pending cell edit so it is counted in the unsaved-change check.
-            this.Validate();
+            ClsFormCommon.Validate(this);
 
             if (dataTable.GetChanges() != null)
             {

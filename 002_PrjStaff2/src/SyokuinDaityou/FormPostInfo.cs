@@ -52,7 +52,7 @@ namespace PrjStaff2.SyokuinDaityou
         /// </summary>
         private void Cmd_Enter_Click(object sender, EventArgs e)
         {
-            Validate();
+            ClsFormCommon.Validate(this);
             bindingSource.EndEdit();
 
             if (dataTable.GetChanges() == null)

@@ -1615,7 +1615,7 @@ namespace PrjStaff2.SyokuinDaityou
                 bindingSource.CancelEdit();
             }
 
-            Validate();
+            ClsFormCommon.Validate(this);
             //DB更新処理
             if (dataTable.HasErrors)
             {
@@ -2381,7 +2381,7 @@ namespace PrjStaff2.SyokuinDaityou
         /// </summary>
         private void FormSyokuinDaityou_FormClosing(object sender, FormClosingEventArgs e)
         {
-            Validate();
+            ClsFormCommon.Validate(this);
             // 行に変更があったとき
             if (dataTable.GetChanges() != null)
             {

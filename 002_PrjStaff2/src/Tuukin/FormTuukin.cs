@@ -529,7 +529,7 @@ namespace PrjStaff2.Tuukin
 
         private void Cmd_Enter_Click(object sender, EventArgs e)
         {
-            this.Validate();
+            ClsFormCommon.Validate(this);
             if (dataTable.HasErrors)
             {
                 Set_Error_Row();
@@ -594,7 +594,7 @@ namespace PrjStaff2.Tuukin
 
         private void Cmd_Close_Click(object sender, EventArgs e)
         {
-            this.Validate();
+            ClsFormCommon.Validate(this);
             if (dataTable.GetChanges() == null)
             {// データがない。
                 Close();
@@ -1051,7 +1051,7 @@ namespace PrjStaff2.Tuukin
 
         private void FormTuukin_FormClosing(object sender, FormClosingEventArgs e)
         {
-            this.Validate();
+            ClsFormCommon.Validate(this);
             if (dataSet.GetChanges() != null)
             {
                 if (MessageBox.Show("データの変更がありますが、登録されていません。\n\n" +
