@@ -224,6 +224,24 @@ namespace Tests
         }
 
         [Fact]
+        public void Pick_OfTheItemThePreviousStaffHad_IsKept()
+        {
+            Seed();
+            TestDb.Exec("INSERT INTO TuukinDaityou (SyokuinID, Kukan1, Kingaku1) VALUES ('100001', '学校', 3000), ('100002', '学校', 3000)");
+            using (var form = Ui.Show(new FormTuukin()))
+            {
+                var cmb = Ui.Get<ComboBox>(form, "Cmb_Tuukin1");
+                foreach (string id in new[] { "100001", "100002" })
+                {
+                    Select(form, id);
+                    cmb.SelectedIndex = 0;
+                    Ui.Call(cmb, "OnValidating", new CancelEventArgs());
+                }
+                Assert.Equal("バス", ((DataRowView)Ui.Get<BindingSource>(form, "bindingSource").Current)["Tuukin1"]);
+            }
+        }
+
+        [Fact]
         public void Cancel_RestoresTheRoute()
         {
             Seed();

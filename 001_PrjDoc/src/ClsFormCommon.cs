@@ -82,6 +82,13 @@ namespace PrjDoc
                 // データからの表示では書き戻さない
                 binding.Format += (s, e) => binding.DataSourceUpdateMode = DataSourceUpdateMode.Never;
                 TypeDescriptor.GetEvents(parent)[binding.PropertyName + "Changed"]?.AddEventHandler(parent, check);
+                // コンボボックスは、空の値の表示で選択を外し、選択の変更でも調べる（Monoでは前の項目が選ばれたまま残り、
+                // その項目を選んでも変わらず、選択を外した後に同じ項目を選んでもTextChangedが起きないため）
+                if (parent is ComboBox cmb)
+                {
+                    cmb.TextChanged += (s, e) => { if (cmb.Text == "" && cmb.SelectedIndex >= 0) cmb.SelectedIndex = -1; };
+                    cmb.SelectedIndexChanged += check;
+                }
                 parent.Validated += check;
                 check(null, EventArgs.Empty);
             }

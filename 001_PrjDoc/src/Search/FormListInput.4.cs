@@ -254,12 +254,6 @@ namespace PrjDoc.Search
             CmbHaifusaki.DisplayMember = "name";
             CmbHaifusaki.DataSource = _haifusakiTbl;
 
-            // Monoでは空の値を表示しても前の項目が選ばれたまま残り、その項目を選んでも値にならないため、選択を外す
-            foreach (ComboBox cmb in new[] { CmbHsn, CmbHHsn, CmbJsn, CmbHJsn, CmbDaiBunrui, CmbChuBunrui, CmbShoBunrui, CmbHDaiBunrui, CmbHChuBunrui, CmbHShoBunrui, CmbHozon, CmbHHozon, CmbKaisaichi, CmbBasyo, CmbHaifusaki })
-            {
-                cmb.TextChanged += (s, e) => { if (cmb.Text == "" && cmb.SelectedIndex >= 0) cmb.SelectedIndex = -1; };
-            }
-
 
             _kigouTbl = new DataTable();
             _kigouTbl.Columns.Add("name", typeof(string));
