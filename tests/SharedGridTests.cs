@@ -197,6 +197,38 @@ namespace Tests
             DataTable saved = TestDb.Query("SELECT PostNo, Sityouson, Tyoumei FROM Post_Address");
             Assert.Equal(new[] { "1000001/東京都千代田区/千代田" }, saved.Rows.Cast<DataRow>().Select(r => string.Join("/", r.ItemArray)));
         }
+
+        [Fact]
+        public void PostInfo_RowsTypedWithEnter_ThenARowWithoutPostNo_AreTypedAndSaved()
+        {
+            TestDb.Fresh();
+            using (var form = Ui.Show(new PrjStaff2.SyokuinDaityou.FormPostInfo()))
+            {
+                var grid = Ui.Get<DataGridView>(form, "dataGridView1");
+                grid.Focus();
+                foreach (var (column, texts) in new[] { ("PostNo", new[] { "1000001", "Chiyodaku", "Chiyoda" }), ("PostNo", new[] { "530-0001", "Kitaku", "Umeda" }), ("Sityouson", new[] { "Osaka" }) })
+                {
+                    grid.CurrentCell = grid[column, grid.NewRowIndex];
+                    for (int i = 0; i < texts.Length; i++)
+                    {
+                        grid.BeginEdit(true);
+                        grid.EditingControl.Text = texts[i];
+                        Ui.Call(grid, "ProcessDataGridViewKey", new KeyEventArgs(i == 2 ? Keys.Enter : Keys.Tab));
+                        Ui.Pump();
+                    }
+                }
+                // The three typed rows and the new row, no blank row.
+                Assert.Equal(new[] { "1000001", "530-0001", "", "" }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["PostNo"].FormattedValue));
+                Assert.Equal("Osaka", grid["Sityouson", 2].FormattedValue);
+                var enter = Ui.Get<Button>(form, "Cmd_Enter");
+                enter.Focus();
+                Ui.Pump();
+                enter.PerformClick();
+                Assert.Contains("登録しました。", Ui.Messages);
+            }
+            DataTable saved = TestDb.Query("SELECT PostNo, Sityouson, Tyoumei FROM Post_Address ORDER BY PostNo");
+            Assert.Equal(new[] { "1000001/Chiyodaku/Chiyoda", "5300001/Kitaku/Umeda" }, saved.Rows.Cast<DataRow>().Select(r => string.Join("/", r.ItemArray)));
+        }
     
         [Fact]
         public void Doc_EditorOfACellScrolledIntoView_SitsOnTheCell()

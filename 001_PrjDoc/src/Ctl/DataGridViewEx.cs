@@ -112,12 +112,16 @@ namespace PrjDoc.Ctl
             base.OnCellEndEdit(e);
         }
         /// <summary>
-        /// 現在のセルの移動（Monoで新規行を追加している間と、新規行の編集終了による移動はさせない）
+        /// 現在のセルの移動（Monoで新規行を追加している間と、新規行の編集終了による移動はさせない。
+        /// またMonoでは編集中でない新規行のセルから他のセルへ移ると、追加を取り消して新規行に戻って行を追加し直し、取り消した行のセルへ移って例外になるか、
+        /// 他の行へ移って追加し直した空の行を登録するため、フォーカスを失ったときと同じく、先に追加を取り消す）
         /// </summary>
         protected override bool SetCurrentCellAddressCore(int columnIndex, int rowIndex, bool setAnchorCellAddress, bool validateCurrentCell, bool throughMouseClick)
         {
             bool refuse = addingRow || endingNewRowEdit && rowIndex == NewRowIndex;
             endingNewRowEdit = false;
+            if (!refuse && !cancelingNewRow && rowIndex >= 0 && CurrentCell != null && CurrentCell.RowIndex == NewRowIndex && !IsCurrentCellInEditMode
+                && (columnIndex != CurrentCell.ColumnIndex || rowIndex != NewRowIndex)) Leave_NewRow();
             return !refuse && base.SetCurrentCellAddressCore(columnIndex, rowIndex, setAnchorCellAddress, validateCurrentCell, throughMouseClick);
         }
         private bool endingNewRowEdit;
