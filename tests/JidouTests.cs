@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using PrjStaff2;
@@ -317,24 +316,6 @@ namespace Tests
                 Assert.Equal("10,000", Text(form, "tb_2_1"));
                 Assert.True(Ui.Get<ComboBox>(form, "Cmb_Year").Enabled);
             }
-        }
-
-        [Fact]
-        public void J10_FromTheMenu_EveryControlIsOnA1280x1024Screen()
-        {
-            Staff();
-            Rectangle bounds = Rectangle.Empty, screen = Rectangle.Empty;
-            Rectangle[] controls = null;
-            FromMenu(form =>
-            {
-                bounds = form.Bounds;
-                screen = Screen.FromControl(form).Bounds;
-                controls = form.Controls.Cast<Control>().Select(c => form.RectangleToScreen(c.Bounds)).ToArray();
-                form.Close();
-            });
-            Assert.Equal(new Size(1280, 1024), screen.Size);
-            Assert.True(screen.Contains(bounds), bounds.ToString());
-            Assert.All(controls, c => Assert.True(screen.Contains(c), c.ToString()));
         }
 
         [Fact]

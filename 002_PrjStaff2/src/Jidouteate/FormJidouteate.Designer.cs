@@ -3372,8 +3372,9 @@ namespace PrjStaff2.Jidouteate
             // 
             // FormJidouteate
             // 
-            AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
-            ClientSize = new System.Drawing.Size(1274, 716);
+            AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
+            AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            ClientSize = new System.Drawing.Size(1280, 716);
             Controls.Add(Cmd_Close);
             Controls.Add(Cmd_Enter);
             Controls.Add(Cmd_Cancel);
