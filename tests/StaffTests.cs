@@ -178,6 +178,45 @@ namespace Tests
             }
         }
 
+        /// <summary>Clicks a button as the user does: focus moves to it, then the click.</summary>
+        private static void Click(Form form, string button)
+        {
+            Button b = Ui.Get<Button>(form, button);
+            b.Focus();
+            Ui.Pump();
+            b.PerformClick();
+            Ui.Pump();
+        }
+
+        /// <summary>新規, 300001 typed and Tab, 登録 (refused: no 氏名), then 新規 again.</summary>
+        private static void New_AfterARefusedNewRow(FormSyokuinDaityou form)
+        {
+            Click(form, "Cmd_New");
+            form.ActiveControl.Text = "300001";
+            ((TextBox)form.ActiveControl).Modified = true;
+            Ui.Call(form, "ProcessDialogKey", Keys.Tab);
+            Click(form, "Cmd_Enter");
+            Assert.Contains("エラーデータを修正してください。", Ui.Messages);
+            Click(form, "Cmd_New");
+            Assert.Equal(DataRowState.Detached, Current(form).Row.RowState);
+            Assert.Equal("職員名を入力してください。", Table(form).Select("SyokuinID = '300001'")[0].GetColumnError("SyokuinName"));
+        }
+
+        [Fact]
+        public void New_AfterARefusedNewRow_InAnEmptyRegister_AddsARow()
+        {
+            Masters();
+            using (var form = Ui.Show(new FormSyokuinDaityou())) New_AfterARefusedNewRow(form);
+        }
+
+        [Fact]
+        public void New_AfterARefusedNewRow_BelowOtherStaff_AddsARow()
+        {
+            Masters();
+            Staff("260001", "山田太郎");
+            using (var form = Ui.Show(new FormSyokuinDaityou())) New_AfterARefusedNewRow(form);
+        }
+
         [Fact]
         public void New_TwoStaffInOneOpening_AreSaved_AndCloseFindsNoError()
         {

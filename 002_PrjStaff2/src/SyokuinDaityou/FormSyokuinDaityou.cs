@@ -816,6 +816,9 @@ namespace PrjStaff2.SyokuinDaityou
         /// </summary>
         private void BindingSource_PositionChanged(object sender, EventArgs e)
         {
+            // Monoでは検索で空になった一覧に行が戻るとき、位置 -1 のまま呼ばれる（Current が例外になり、一覧が作り直されない）
+            if (bindingSource.Position < 0 && bindingSource.Count > 0) return;
+
             if (bindingSource.Current == null)
             {
                 cmbSyokuID.SelectedIndex = -1;
@@ -1909,6 +1912,9 @@ namespace PrjStaff2.SyokuinDaityou
             {
                 bindingSource.CancelEdit();
             }
+
+            // Monoでは絞り込みで一覧が今の位置より短くなると、バインドが元の位置の行を読んで例外になる（一覧が作り直されない）ため、先頭の行から絞り込む
+            bindingSource.Position = 0;
 
             // 数値検索か文字列検索かの判定
             if (int.TryParse(tbSYokuinSerch.Text.TrimStart(), out _))
