@@ -227,6 +227,43 @@ namespace Tests
         }
 
         [Fact]
+        public void J3_Search_WithTheSecondRowCurrent_ListsOnlyTheFound()
+        {
+            Staff();
+            using (var form = Open())
+            {
+                var grid = Ui.Get<DataGridView>(form, "dataGridViewEx1");
+                grid.Focus();
+                grid.CurrentCell = grid[0, 1];
+                Ui.Pump();
+                var search = Ui.Get<TextBox>(form, "tbSYokuinSerch");
+                search.Focus();
+                search.Text = "260002";
+                Ui.Pump();
+                Assert.Equal(1, grid.Rows.Count);
+                Assert.Equal("260002", Text(form, "lb_SyokuinID"));
+            }
+        }
+
+        [Fact]
+        public void J3_Search_AfterOneThatFoundNone_ListsTheFound()
+        {
+            Staff();
+            using (var form = Open())
+            {
+                var grid = Ui.Get<DataGridView>(form, "dataGridViewEx1");
+                var search = Ui.Get<TextBox>(form, "tbSYokuinSerch");
+                search.Focus();
+                search.Text = "9";
+                Ui.Pump();
+                search.Text = "2";
+                Ui.Pump();
+                Assert.Equal(2, grid.Rows.Count);
+                Assert.Equal("260001", Text(form, "lb_SyokuinID"));
+            }
+        }
+
+        [Fact]
         public void J4_EditMonth_UpdatesTotals_AndZeroClearsTheLaterMonths()
         {
             Staff();

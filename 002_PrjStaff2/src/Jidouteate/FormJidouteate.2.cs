@@ -13,6 +13,9 @@ namespace PrjStaff2.Jidouteate
         {
             DataRow Cur_Syokuin;
 
+            // Monoでは検索で空になった一覧に行が戻るとき、位置 -1 のまま呼ばれる（Current が例外になり、一覧が作り直されない）
+            if (bindingSource_Syokuin.Position < 0 && bindingSource_Syokuin.Count > 0) return;
+
             if (bindingSource_Syokuin.Current == null)
             {
                 vScrollBar1.Visible = false;
@@ -629,6 +632,8 @@ namespace PrjStaff2.Jidouteate
 
         private void tbSYokuinSerch_TextChanged(object sender, EventArgs e)
         {
+            // Monoでは絞り込みで一覧が今の位置より短くなると、バインドが元の位置の行を読んで例外になる（一覧が作り直されない）ため、先頭の行から絞り込む
+            bindingSource_Syokuin.Position = 0;
             if (int.TryParse(tbSYokuinSerch.Text.TrimStart().ToString(), out int ID))
             {
                 bindingSource_Syokuin.Filter = "Year = " + Year.ToString() + " And SyokuinID Like '" + tbSYokuinSerch.Text.TrimStart().ToString() + "%'";
