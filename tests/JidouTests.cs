@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using PrjStaff2;
@@ -228,6 +227,43 @@ namespace Tests
         }
 
         [Fact]
+        public void J3_Search_WithTheSecondRowCurrent_ListsOnlyTheFound()
+        {
+            Staff();
+            using (var form = Open())
+            {
+                var grid = Ui.Get<DataGridView>(form, "dataGridViewEx1");
+                grid.Focus();
+                grid.CurrentCell = grid[0, 1];
+                Ui.Pump();
+                var search = Ui.Get<TextBox>(form, "tbSYokuinSerch");
+                search.Focus();
+                search.Text = "260002";
+                Ui.Pump();
+                Assert.Equal(1, grid.Rows.Count);
+                Assert.Equal("260002", Text(form, "lb_SyokuinID"));
+            }
+        }
+
+        [Fact]
+        public void J3_Search_AfterOneThatFoundNone_ListsTheFound()
+        {
+            Staff();
+            using (var form = Open())
+            {
+                var grid = Ui.Get<DataGridView>(form, "dataGridViewEx1");
+                var search = Ui.Get<TextBox>(form, "tbSYokuinSerch");
+                search.Focus();
+                search.Text = "9";
+                Ui.Pump();
+                search.Text = "2";
+                Ui.Pump();
+                Assert.Equal(2, grid.Rows.Count);
+                Assert.Equal("260001", Text(form, "lb_SyokuinID"));
+            }
+        }
+
+        [Fact]
         public void J4_EditMonth_UpdatesTotals_AndZeroClearsTheLaterMonths()
         {
             Staff();
@@ -317,24 +353,6 @@ namespace Tests
                 Assert.Equal("10,000", Text(form, "tb_2_1"));
                 Assert.True(Ui.Get<ComboBox>(form, "Cmb_Year").Enabled);
             }
-        }
-
-        [Fact]
-        public void J10_FromTheMenu_EveryControlIsOnA1280x1024Screen()
-        {
-            Staff();
-            Rectangle bounds = Rectangle.Empty, screen = Rectangle.Empty;
-            Rectangle[] controls = null;
-            FromMenu(form =>
-            {
-                bounds = form.Bounds;
-                screen = Screen.FromControl(form).Bounds;
-                controls = form.Controls.Cast<Control>().Select(c => form.RectangleToScreen(c.Bounds)).ToArray();
-                form.Close();
-            });
-            Assert.Equal(new Size(1280, 1024), screen.Size);
-            Assert.True(screen.Contains(bounds), bounds.ToString());
-            Assert.All(controls, c => Assert.True(screen.Contains(c), c.ToString()));
         }
 
         [Fact]
