@@ -231,6 +231,22 @@ namespace Tests
         }
     
         [Fact]
+        public void PostInfo_EmptyTable_NewRowClickedThenLeft_LeavesNoRow()
+        {
+            TestDb.Fresh();
+            using (var form = Ui.Show(new PrjStaff2.SyokuinDaityou.FormPostInfo()))
+            {
+                var grid = Ui.Get<DataGridView>(form, "dataGridView1");
+                grid.Focus();
+                grid.CurrentCell = grid["PostNo", grid.NewRowIndex];
+                Ui.Pump();
+                Ui.Get<Button>(form, "Cmd_Close").Focus();
+                Ui.Pump();
+                Assert.Equal(1, grid.Rows.Count);
+            }
+        }
+
+        [Fact]
         public void Doc_EditorOfACellScrolledIntoView_SitsOnTheCell()
         {
             TestDb.Fresh();

@@ -128,7 +128,8 @@ namespace PrjDoc.Ctl
 
         /// <summary>
         /// フォーカスを失う（Monoでは新規行のセルの編集を始めただけで追加中の行がデータソースに残り、ボタン等での位置の移動で空の行が登録されるため、
-        /// 何も入力されていなければ、現在のセルを外して追加を取り消す。また入力された追加中の行を確定しないため、.NETと同じく確定する（確定で二重に並んだ行は除く））
+        /// 何も入力されていなければ、現在のセルを外して追加を取り消す（一覧にその行しか無いときは、外すとMonoの取消で位置が -1 になり、現在のセルが無くなって
+        /// 例外になるため、外さずに取り消す）。また入力された追加中の行を確定しないため、.NETと同じく確定する（確定で二重に並んだ行は除く））
         /// </summary>
         protected override void OnLeave(EventArgs e)
         {
@@ -151,7 +152,7 @@ namespace PrjDoc.Ctl
                 cancelingNewRow = true;
                 if (manager.List is System.ComponentModel.ICancelAddNew list)
                 {
-                    CurrentCell = null;
+                    if (manager.Count > 1) CurrentCell = null;
                     list.CancelNew(manager.Position);
                 }
                 else if (pending != null && pending.IsNew) pending.CancelEdit();
