@@ -188,7 +188,7 @@ namespace PrjDoc.Ctl
         }
 
         /// <summary>
-        /// 現在のセルの値の再読込（登録の前に呼ばれる。Monoでは登録前の Validate が何もせず、追加中の新規行が登録の AcceptChanges で
+        /// 現在のセルの値の再読込（登録の前に呼ばれる。Monoでは追加中の新規行が登録の AcceptChanges で
         /// 空の行として残るため、フォーカスを失ったときと同じく、入力された新規行は確定し、何も入力されていなければ取り消す）
         /// </summary>
         public new bool RefreshEdit()
