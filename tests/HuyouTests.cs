@@ -49,9 +49,10 @@ namespace Tests
             return ((DataRowView)grid.Rows[row].DataBoundItem).Row;
         }
 
-        /// <summary>Types into a text cell and ends the edit.</summary>
+        /// <summary>Types into a text cell (the grid focused, as a click gives it) and ends the edit.</summary>
         private static void Type(DataGridView grid, int column, int row, string text)
         {
+            grid.Focus();
             grid.CurrentCell = grid[column, row];
             if (!grid.IsCurrentCellInEditMode) grid.BeginEdit(true);
             grid.EditingControl.Text = text;
@@ -62,6 +63,7 @@ namespace Tests
         /// <summary>Picks an item of a combo cell by its text and ends the edit.</summary>
         private static void Pick(DataGridView grid, int column, int row, string text)
         {
+            grid.Focus();
             grid.CurrentCell = grid[column, row];
             if (!grid.IsCurrentCellInEditMode) grid.BeginEdit(true);
             var combo = (ComboBox)grid.EditingControl;

@@ -1,3 +1,4 @@
+using System;
 using System.Data;
 using System.Drawing;
 using System.Linq;
@@ -276,6 +277,116 @@ namespace Tests
                 var list = Ui.Get<DataGridView>(form, "dataGridViewEx1");
                 Assert.Equal(new[] { 0, 3, 2 }, list.Columns.Cast<DataGridViewColumn>().OrderBy(c => c.DisplayIndex).Take(3).Select(c => c.Index));
             }
+        }
+
+        // An untouched new row in grids that edit on entering a cell (Mono turned it into a blank row, or
+        // wrote the open editor into the cancelled row: 入力できないデータ形式です).
+
+        [Fact]
+        public void Huyou_NewRowCellsClickedThrough_AddNoRow_AndNothingIsToSave()
+        {
+            TestDb.Fresh();
+            TestDb.Exec("INSERT INTO SyokuinDaityou (SyokuinID, SyokuID, SyokuMei, SyokuinName, TokureiCheck) VALUES ('1001', 1, '教諭', '山田太郎', 0);"
+                + "INSERT INTO Zokugara VALUES (1, '子');"
+                + "INSERT INTO HuyouDaityou (SyokuinID, HuyouID, Name, Birthday, ZokugaraID) VALUES ('1001', 1, '山田花子', '2015-05-01', 1)");
+            var form = Ui.Show(new FormHuyou());
+            var grid = Ui.Get<CustomHeaderDataGridView>(form, "customHeaderDataGridView1");
+            // 被扶養者名 of the new row, Tab to 元号, then a click on its 在学
+            Ui.Click(grid, 2, 1);
+            Ui.Key(form, Keys.Tab);
+            Ui.Click(grid, 5, 1);
+            Assert.Equal(2, grid.Rows.Count);
+            Ui.Click(Ui.Get<Button>(form, "Cmd_Enter"));
+            Assert.Equal(new[] { "更新されたデータがありません。" }, Ui.Messages);
+            Ui.Click(Ui.Get<Button>(form, "Cmd_Close"));
+            Assert.True(form.IsDisposed);
+            Assert.Single(Ui.Messages);
+        }
+
+        [Fact]
+        public void Master_ValueTypedIntoTheNewRow_IsKeptWhen登録IsClicked()
+        {
+            TestDb.Fresh();
+            // Shown opened the editor of the new row's No cell.
+            var form = Ui.Show(new FormMaster(DBName.学科));
+            Ui.Type(form, "7");
+            Ui.Click(Ui.Get<Button>(form, "Cmd_Enter"));
+            Assert.Equal(new[] { "エラーデータを修正してください。" }, Ui.Messages);
+            Assert.Equal(7L, Ui.Get<DataTable>(form, "dataTable").Rows.Cast<DataRow>().Single()["ID"]);
+        }
+
+        [Fact]
+        public void Holiday_YearWithoutHolidays_PickSaveAndClose_FromTheOpenedNewRow()
+        {
+            TestDb.Fresh();
+            var form = Ui.Show(new PrjStaff2.Holiday.FormHoliday());
+            // Shown opened the editor of the new row, the list's only row; the year box is entered and the year before picked.
+            var year = Ui.Get<ComboBox>(form, "CmbYear");
+            year.Focus();
+            Ui.Pump();
+            year.SelectedIndex++;
+            Ui.Pump();
+            Assert.Empty(Ui.Messages);
+            Assert.Contains((DateTime.Today.Year - 1).ToString(), year.Text);
+            Ui.Click(Ui.Get<Button>(form, "Cmd_Enter"));
+            Assert.Equal(new[] { "更新されたデータがありません。" }, Ui.Messages);
+            Ui.Click(Ui.Get<Button>(form, "Cmd_Close"));
+            Assert.True(form.IsDisposed);
+        }
+
+        // Staff lists narrowed while a later row is current (Mono's bindings kept the old position of the
+        // shorter list: the list stayed whole, and closing or the 年度 change ended the program).
+
+        private static string[] Listed(DataGridView list)
+        {
+            return list.Rows.Cast<DataGridViewRow>().Select(r => ((DataRowView)r.DataBoundItem)["SyokuinID"].ToString()).ToArray();
+        }
+
+        private static void Click_Row(DataGridView list, int row)
+        {
+            Ui.Click(list, list.Columns.Cast<DataGridViewColumn>().First(c => c.Visible).Index, row);
+        }
+
+        [Theory]
+        [InlineData(typeof(FormHuyou))]
+        [InlineData(typeof(PrjStaff2.Tuukin.FormTuukin))]
+        public void StaffSearch_TypedWithTheLastRowCurrent_ListsTheFound_ThenCloses(Type screen)
+        {
+            TestDb.Fresh();
+            TestDb.Exec("INSERT INTO Syoku (ID, SyokuMei) VALUES (1, '教諭');"
+                + "INSERT INTO SyokuinDaityou (SyokuinID, SyokuID, SyokuMei, SyokuinName, TokureiCheck) VALUES "
+                + "('100001', 1, '教諭', '山田', 0), ('100002', 1, '教諭', '佐藤', 0), ('100003', 1, '教諭', '加藤', 0), ('100004', 1, '教諭', '伊藤', 0);"
+                + "INSERT INTO HuyouDaityou (SyokuinID, HuyouID, Name, Birthday, ZokugaraID) VALUES ('100001', 1, '山田花子', '2015-05-01', 1)");
+            var form = Ui.Show((Form)Activator.CreateInstance(screen));
+            var list = Ui.Get<DataGridView>(form, "dataGridViewEx1");
+            Click_Row(list, 3);
+            Ui.Click(Ui.Get<TextBox>(form, "tbSYokuinSerch"));
+            Ui.Type(form, "100001");
+            Assert.Equal(new[] { "100001" }, Listed(list));
+            Ui.Click(Ui.Get<Button>(form, "Cmd_Close"));
+            Assert.True(form.IsDisposed);
+        }
+
+        [Fact]
+        public void Jidou_YearPickedWithTheSecondRowCurrent_ListsThatYearsStaff_ThenCloses()
+        {
+            int nendo = DateTime.Today < new DateTime(DateTime.Today.Year, 4, 1) ? DateTime.Today.Year - 1 : DateTime.Today.Year;
+            TestDb.Fresh();
+            // 佐藤's only child was born this 年度, so the year before lists 山田 alone.
+            TestDb.Exec("INSERT INTO Jidouteategaku VALUES (1, 15000, 10000, 15000, 10000, 5000); INSERT INTO Zokugara VALUES (1, '長男');"
+                + "INSERT INTO SyokuinDaityou (SyokuinID, SyokuID, SyokuMei, SyokuinName, TokureiCheck) VALUES ('260001', 1, '教諭', '山田', 0), ('260002', 1, '教諭', '佐藤', 0);"
+                + "INSERT INTO HuyouDaityou (SyokuinID, HuyouID, Name, Birthday, ZokugaraID) VALUES "
+                + "('260001', 1, '山田一郎', '" + (nendo - 8) + "-06-10', 1), ('260002', 2, '佐藤三郎', '" + nendo + "-04-01', 1)");
+            var form = Ui.Show(new PrjStaff2.Jidouteate.FormJidouteate());
+            var list = Ui.Get<DataGridView>(form, "dataGridViewEx1");
+            Click_Row(list, 1);
+            var year = Ui.Get<ComboBox>(form, "Cmb_Year");
+            year.Focus();
+            year.SelectedValue = (long)(nendo - 1);
+            Ui.Pump();
+            Assert.Equal(new[] { "260001" }, Listed(list));
+            Ui.Click(Ui.Get<Button>(form, "Cmd_Close"));
+            Assert.True(form.IsDisposed);
         }
     }
 }

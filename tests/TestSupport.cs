@@ -177,12 +177,58 @@ namespace Tests
         /// </summary>
         public static void Key(Form form, Keys key)
         {
+            Control focused = Focused(form);
+            Message m = Message.Create(focused.Handle, 0x100, (IntPtr)(int)key, IntPtr.Zero);
+            if (focused.PreProcessControlMessage(ref m) != PreProcessControlState.MessageProcessed) Send(focused, m);
+            Pump();
+        }
+
+        /// <summary>Types text as the keyboard does: a WM_CHAR a character to whichever control has the focus then.</summary>
+        public static void Type(Form form, string text)
+        {
+            foreach (char c in text)
+            {
+                Control focused = Focused(form);
+                Send(focused, Message.Create(focused.Handle, 0x102, (IntPtr)c, IntPtr.Zero));
+                Pump();
+            }
+        }
+
+        /// <summary>
+        /// Clicks as the mouse does: a WM_LBUTTONDOWN and WM_LBUTTONUP at a point of the control (its
+        /// centre when none is given), sent to the child shown there (a cell's editor over its cell).
+        /// </summary>
+        public static void Click(Control control, System.Drawing.Point? at = null)
+        {
+            System.Drawing.Point point = at ?? new System.Drawing.Point(control.Width / 2, control.Height / 2);
+            while (control.GetChildAtPoint(point) is Control child && child.Visible)
+            {
+                point.Offset(-child.Left, -child.Top);
+                control = child;
+            }
+            var lParam = (IntPtr)((point.Y << 16) | point.X);
+            Send(control, Message.Create(control.Handle, 0x201, (IntPtr)1, lParam));
+            Send(control, Message.Create(control.Handle, 0x202, IntPtr.Zero, lParam));
+            Pump();
+        }
+
+        /// <summary>Clicks the centre of a grid cell.</summary>
+        public static void Click(DataGridView grid, int column, int row)
+        {
+            System.Drawing.Rectangle cell = grid.GetCellDisplayRectangle(column, row, false);
+            Click(grid, new System.Drawing.Point(cell.X + cell.Width / 2, cell.Y + cell.Height / 2));
+        }
+
+        private static Control Focused(Form form)
+        {
             Control focused = form;
             while (!focused.Focused && focused.Controls.Cast<Control>().FirstOrDefault(c => c.ContainsFocus) is Control child) focused = child;
-            Message m = Message.Create(focused.Handle, 0x100, (IntPtr)(int)key, IntPtr.Zero);
-            if (focused.PreProcessControlMessage(ref m) != PreProcessControlState.MessageProcessed)
-                typeof(Control).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(focused, new object[] { m });
-            Pump();
+            return focused;
+        }
+
+        private static void Send(Control control, Message m)
+        {
+            typeof(Control).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { m });
         }
 
         /// <summary>Processes pending window events.</summary>

@@ -114,22 +114,59 @@ namespace PrjDoc.Ctl
         /// <summary>
         /// 現在のセルの移動（Monoで新規行を追加している間と、新規行の編集終了による移動はさせない。
         /// またMonoでは編集中でない新規行のセルから他のセルへ移ると、追加を取り消して新規行に戻って行を追加し直し、取り消した行のセルへ移って例外になるか、
-        /// 他の行へ移って追加し直した空の行を登録するため、フォーカスを失ったときと同じく、先に追加を取り消す）
+        /// 他の行へ移って追加し直した空の行を登録するため、フォーカスを失ったときと同じく、先に追加を取り消す。何も入力していない編集中のセルは、先に書き込まずに編集を終える）
         /// </summary>
         protected override bool SetCurrentCellAddressCore(int columnIndex, int rowIndex, bool setAnchorCellAddress, bool validateCurrentCell, bool throughMouseClick)
         {
             bool refuse = addingRow || endingNewRowEdit && rowIndex == NewRowIndex;
             endingNewRowEdit = false;
-            if (!refuse && !cancelingNewRow && rowIndex >= 0 && CurrentCell != null && CurrentCell.RowIndex == NewRowIndex && !IsCurrentCellInEditMode
-                && (columnIndex != CurrentCell.ColumnIndex || rowIndex != NewRowIndex)) Leave_NewRow();
+            if (!refuse && !cancelingNewRow && rowIndex >= 0 && CurrentCell != null && CurrentCell.RowIndex == NewRowIndex
+                && (columnIndex != CurrentCell.ColumnIndex || rowIndex != NewRowIndex))
+            {
+                Discard_NewRowEdit();
+                if (!IsCurrentCellInEditMode) Leave_NewRow();
+            }
             return !refuse && base.SetCurrentCellAddressCore(columnIndex, rowIndex, setAnchorCellAddress, validateCurrentCell, throughMouseClick);
         }
         private bool endingNewRowEdit;
 
         /// <summary>
+        /// マウスのボタンを押す（Monoではクリックしたセルへ移る前に編集を終えるため、何も入力していない新規行のセルは、先に書き込まずに編集を終える）
+        /// </summary>
+        protected override void OnMouseDown(MouseEventArgs e)
+        {
+            Discard_NewRowEdit();
+            base.OnMouseDown(e);
+        }
+
+        /// <summary>
+        /// セルの編集開始（Monoではフォームの他のコントロールにフォーカスがあっても、行の移動で編集を始めて編集コントロールがフォーカスを奪い、
+        /// 検索ボックスに入力中の文字がセルに入るため、.NETと同じく編集しない。また新規行の追加の取消で現在のセルが前の行へ動いて編集を始め、
+        /// そこから戻るときにその行へ書き込むため、取消の間は編集しない）
+        /// </summary>
+        protected override void OnCellBeginEdit(DataGridViewCellCancelEventArgs e)
+        {
+            if (IsMono && !ContainsFocus && FindForm()?.ContainsFocus == true || cancelingNewRow) e.Cancel = true;
+            else base.OnCellBeginEdit(e);
+        }
+
+        /// <summary>
+        /// 新規行の編集の破棄（Monoでは何も入力していない新規行のセルの編集を終えると、空の行を確定して新規行を増やし、またその行の追加を取り消すと、
+        /// 動いた現在のセルが取り消した行へ書き込んで例外になるため、値を書き込まずに編集を終える）
+        /// </summary>
+        private void Discard_NewRowEdit()
+        {
+            if (!IsMono || CurrentCell == null || CurrentCell.RowIndex != NewRowIndex || !IsCurrentCellInEditMode
+                || !Equals(CurrentCell.EditedFormattedValue, CurrentCell.FormattedValue)) return;
+            typeof(DataGridViewCell).GetMethod("SetIsInEditMode", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(CurrentCell, new object[] { false });
+            CurrentCell.DetachEditingControl();
+        }
+
+        /// <summary>
         /// フォーカスを失う（Monoでは新規行のセルの編集を始めただけで追加中の行がデータソースに残り、ボタン等での位置の移動で空の行が登録されるため、
-        /// 何も入力されていなければ、現在のセルを外して追加を取り消す（一覧にその行しか無いときは、外すとMonoの取消で位置が -1 になり、現在のセルが無くなって
-        /// 例外になるため、外さずに取り消す）。また入力された追加中の行を確定しないため、.NETと同じく確定する（確定で二重に並んだ行は除く））
+        /// 何も入力されていなければ、編集中のセルは書き込まずに編集を終え、現在のセルを外して追加を取り消す（一覧にその行しか無いときは、外すとMonoの取消で
+        /// 位置が -1 になり、現在のセルが無くなって例外になるため、外さずに取り消す）。また入力された追加中の行を確定しないため、.NETと同じく確定する
+        /// （編集中のセルの入力も書き込み、確定で二重に並んだ行は除く。一覧が短くなっても残る元の位置は読まない））
         /// </summary>
         protected override void OnLeave(EventArgs e)
         {
@@ -140,7 +177,9 @@ namespace PrjDoc.Ctl
         {
             if (!IsMono || DataSource == null || CurrentCell == null) return;
             var manager = (CurrencyManager)BindingContext[DataSource, DataMember];
-            DataRowView pending = manager.Position >= 0 ? manager.Current as DataRowView : null;
+            Discard_NewRowEdit();
+            if (CurrentCell.RowIndex == NewRowIndex && IsCurrentCellInEditMode) EndEdit(DataGridViewDataErrorContexts.LeaveControl);
+            DataRowView pending = manager.Position >= 0 && manager.Position < manager.Count ? manager.Current as DataRowView : null;
             if (newRowTyped && pending != null && pending.IsNew)
             {
                 newRowTyped = false;

@@ -909,6 +909,8 @@ namespace PrjStaff2.Huyou
             // Text that parses as an int filters by ID prefix, and other text filters by name
             // substring. For example, "12" gives SyokuinID Like '12%'. A leading sign counts as
             // numeric, and digit strings beyond int range fall to the name search.
+            // Monoでは絞り込みで一覧が今の位置より短くなると、バインドが元の位置の行を読んで例外になる（一覧が作り直されない）ため、先頭の行から絞り込む
+            bindingSource.Position = 0;
             if (int.TryParse(tbSYokuinSerch.Text.TrimStart(), out temp))
             {
                 bindingSource.Filter = "SyokuinID Like '" + Escape_Filter(tbSYokuinSerch.Text.TrimStart()) + "%'";

@@ -714,6 +714,8 @@ namespace PrjStaff2.Jidouteate
             }
 
             Year = int.Parse(Cmb_Year.SelectedValue.ToString());
+            // Monoでは絞り込みで一覧が今の位置より短くなると、バインドが元の位置の行を読んで例外になる（一覧が作り直されない）ため、先頭の行から絞り込む
+            bindingSource_Syokuin.Position = 0;
             bindingSource_Syokuin.Filter = "Year = " + Year.ToString();
 
             if (row != null)

@@ -785,6 +785,8 @@ namespace PrjStaff2.Tuukin
         {
             int _i = 0;
             var x = int.TryParse(tbSYokuinSerch.Text.TrimStart().ToString(), out _i);
+            // Monoでは絞り込みで一覧が今の位置より短くなると、バインドが元の位置の行を読んで例外になる（一覧が作り直されない）ため、先頭の行から絞り込む
+            bindingSource_Syokuin.Position = 0;
             if (x)
             {
                 bindingSource_Syokuin.Filter = "SyokuinID Like '" + Escape_Like(tbSYokuinSerch.Text.TrimStart()) + "%'";
