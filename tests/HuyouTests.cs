@@ -173,6 +173,7 @@ namespace Tests
 
                 // 学年 typed as letters and the cell left
                 var grid = Ui.Get<CustomHeaderDataGridView>(form, "customHeaderDataGridView1");
+                grid.Focus();
                 grid.CurrentCell = grid[6, grid.Rows.Cast<DataGridViewRow>().First(r => r.DataBoundItem is DataRowView v && v.Row == row).Index];
                 if (!grid.IsCurrentCellInEditMode) grid.BeginEdit(true);
                 grid.EditingControl.Text = "abc";

@@ -366,6 +366,7 @@ namespace Tests
         /// <summary>Types a holiday into the shown grid's new row: 月, Tab, 日, Tab, (曜日) Tab, 祝日名, Enter.</summary>
         internal static void Type(DataGridView grid, int month, int day, string name)
         {
+            grid.Focus();
             grid.CurrentCell = grid[4, grid.NewRowIndex];
             foreach (var (text, key) in new[] { (month.ToString(), Keys.Tab), (day.ToString(), Keys.Tab), (null, Keys.Tab), (name, Keys.Enter) })
             {

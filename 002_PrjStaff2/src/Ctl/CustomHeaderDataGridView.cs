@@ -283,7 +283,9 @@ namespace PrjStaff2.Ctl
 
         /// <summary>
         /// 列の追加（Monoのコンボボックスのセルは、選んだ表示の文字列を値に戻さずに変換しようとするため、
-        /// 一覧から値を探し、選択の無いときはDBNullにする）
+        /// 一覧から値を探し、選択の無いときはDBNullにする。Monoは既にある行のセルを元のセルで作ってから知らせるため、それも置き換える。
+        /// また編集コントロールでセルの値を選ばず、値の変わらないセルも行に書き込み、一覧の表示の無い（Nothing）セルでもクリックで一覧を開いて
+        /// 次のクリックを受け取るため、.NETと同じく値を選び、同じ値は書き込まず、一覧は編集コントロールのクリックで開く）
         /// </summary>
         protected override void OnColumnAdded(DataGridViewColumnEventArgs e)
         {
@@ -293,11 +295,31 @@ namespace PrjStaff2.Ctl
                 ComboBoxCell cell = new ComboBoxCell { DataSource = template.DataSource, DisplayMember = template.DisplayMember, ValueMember = template.ValueMember };
                 foreach (object item in template.Items) cell.Items.Add(item);
                 e.Column.CellTemplate = cell;
+                foreach (DataGridViewRow row in Rows)
+                {
+                    if (row.IsNewRow || row.Cells.Count <= e.Column.Index) continue;
+                    row.Cells.RemoveAt(e.Column.Index);
+                    row.Cells.Insert(e.Column.Index, (DataGridViewCell)cell.Clone());
+                }
             }
             base.OnColumnAdded(e);
         }
         private class ComboBoxCell : DataGridViewComboBoxCell
         {
+            public override void InitializeEditingControl(int rowIndex, object initialFormattedValue, DataGridViewCellStyle dataGridViewCellStyle)
+            {
+                base.InitializeEditingControl(rowIndex, initialFormattedValue, dataGridViewCellStyle);
+                ComboBox combo = (ComboBox)DataGridView.EditingControl;
+                if (DataSource != null) combo.SelectedIndex = combo.FindStringExact(initialFormattedValue as string);
+            }
+            protected override bool SetValue(int rowIndex, object value)
+            {
+                return !Equals(GetValue(rowIndex), value) && base.SetValue(rowIndex, value);
+            }
+            protected override void OnMouseDown(DataGridViewCellMouseEventArgs e)
+            {
+                if (((DataGridViewComboBoxColumn)OwningColumn).DisplayStyle != DataGridViewComboBoxDisplayStyle.Nothing) base.OnMouseDown(e);
+            }
             public override object ParseFormattedValue(object formattedValue, DataGridViewCellStyle cellStyle, TypeConverter formattedValueTypeConverter, TypeConverter valueTypeConverter)
             {
                 DataTable table = DataSource as DataTable;

@@ -195,8 +195,6 @@ namespace PrjStaff2.Holiday
                     default:
                         if (MessageBox.Show("削除しますか。", "質問", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) == DialogResult.Yes)
                         {
-                            // Monoでは削除した行で開いていた編集の文字が次の行へ書き込まれるため、先に現在のセルを外して編集を終える
-                            this.dataGridViewEx1.CurrentCell = null;
                             this.Child_bindingSource.RemoveCurrent();
                         }
                         break;
