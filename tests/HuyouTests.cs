@@ -393,5 +393,82 @@ namespace Tests
                 Assert.Equal(grid.ColumnHeadersHeight, grid.Get_HeaderCellBounds(name).Single().Height);
             }
         }
+
+        // Existing dependants edited with clicks and typing, as the user does (Mono: the combo cells of the rows
+        // shown at open parsed the shown name as a number, and edits after a staff member without dependants
+        // stayed in an unfinished row edit).
+
+        /// <summary>山田太郎 with Hanako (子, 未就学), 佐藤一郎 with Ichiro, 鈴木花子 with none.</summary>
+        private static (FormHuyou, CustomHeaderDataGridView, DataGridView) Open_ThreeStaff()
+        {
+            TestDb.Fresh();
+            TestDb.Exec("INSERT INTO SyokuinDaityou (SyokuinID, SyokuID, SyokuMei, SyokuinName, TokureiCheck) VALUES "
+                + "('100001', 1, '教諭', '山田太郎', 0), ('100002', 1, '教諭', '佐藤一郎', 0), ('200001', 1, '教諭', '鈴木花子', 0);"
+                + "INSERT INTO Zokugara VALUES (1, '子'), (2, '配偶者'), (3, '父母');"
+                + "INSERT INTO HuyouDaityou (SyokuinID, HuyouID, Name, Birthday, ZokugaraID, SchoolID) VALUES "
+                + "('100001', 1, 'Hanako', '2021-05-01', 1, 1), ('100002', 2, 'Ichiro', '2015-04-10', 1, 2)");
+            var form = Open();
+            return (form, Ui.Get<CustomHeaderDataGridView>(form, "customHeaderDataGridView1"), Ui.Get<DataGridView>(form, "dataGridViewEx1"));
+        }
+
+        /// <summary>Clicks a combo cell and picks an item of its editor, as a click in its list does.</summary>
+        private static void Pick_Clicked(DataGridView grid, int column, int row, string text)
+        {
+            Ui.Click(grid, column, row);
+            var combo = (ComboBox)grid.EditingControl;
+            combo.SelectedIndex = combo.FindStringExact(text);
+            Ui.Pump();
+        }
+
+        private static void Click_Staff(DataGridView list, int row)
+        {
+            Ui.Click(list, list.Columns.Cast<DataGridViewColumn>().First(c => c.Visible).Index, row);
+        }
+
+        [Fact]
+        public void ShownAtOpen_ComboCellClickedThrough_KeepsItsValue_PicksAreSaved()
+        {
+            var (form, grid, _) = Open_ThreeStaff();
+            Ui.Click(grid, 4, 0);
+            Assert.Equal("子", grid.EditingControl.Text);
+            Ui.Click(grid, 2, 0);
+            Assert.Equal(2, grid.CurrentCell.ColumnIndex);
+            Assert.Equal("子", grid[4, 0].FormattedValue);
+            Ui.Click(Ui.Get<Button>(form, "Cmd_Enter"));
+            Assert.Equal(new[] { "更新されたデータがありません。" }, Ui.Messages);
+
+            Pick_Clicked(grid, 4, 0, "配偶者");
+            Pick_Clicked(grid, 5, 0, "小学校");
+            Ui.Click(grid, 2, 0);
+            Ui.Click(Ui.Get<Button>(form, "Cmd_Enter"));
+            Assert.Equal("登録しました。", Ui.Messages.Last());
+            Assert.Equal(new object[] { 2L, 2L }, TestDb.Query("SELECT ZokugaraID, SchoolID FROM HuyouDaityou WHERE HuyouID = 1").Rows[0].ItemArray);
+            Ui.Click(Ui.Get<Button>(form, "Cmd_Close"));
+            Assert.True(form.IsDisposed);
+        }
+
+        [Fact]
+        public void AfterAStaffMemberWithoutDependants_TypedAndPickedEdits_AreSavedBy登録And閉じる()
+        {
+            var (form, grid, list) = Open_ThreeStaff();
+            Click_Staff(list, 2);
+            Click_Staff(list, 0);
+            Ui.Click(grid, 2, 0);
+            Ui.Type(form, "Hanae");
+            Pick_Clicked(grid, 4, 0, "父母");
+            Ui.Click(grid, 11, 0);
+            Ui.Click(Ui.Get<Button>(form, "Cmd_Enter"));
+            Assert.Equal(new[] { "登録しました。" }, Ui.Messages);
+            Assert.Equal(new object[] { "Hanae", 3L }, TestDb.Query("SELECT Name, ZokugaraID FROM HuyouDaityou WHERE HuyouID = 1").Rows[0].ItemArray);
+
+            Click_Staff(list, 2);
+            Click_Staff(list, 1);
+            Ui.Click(grid, 2, 0);
+            Ui.Type(form, "Jiro");
+            Ui.Click(Ui.Get<Button>(form, "Cmd_Close"));
+            Assert.Contains(Ui.Messages, m => m.Contains("登録して終了しますか"));
+            Assert.True(form.IsDisposed);
+            Assert.Equal("Jiro", TestDb.Query("SELECT Name FROM HuyouDaityou WHERE HuyouID = 2").Rows[0][0]);
+        }
     }
 }

@@ -315,6 +315,29 @@ namespace Tests
             Assert.Equal(7L, Ui.Get<DataTable>(form, "dataTable").Rows.Cast<DataRow>().Single()["ID"]);
         }
 
+        // 削除 of the row whose cell is being edited (Mono moved the current cell to the next row and opened its
+        // editor with no text, which the next commit wrote into that row; after the last row, the new row's
+        // pending row was left to the save).
+        [Theory]
+        [InlineData(1, "1 普通科|3 工業科")]
+        [InlineData(2, "1 普通科|2 商業科")]
+        public void Master_RowDeletedFromItsCell_IsDeletedBy登録_AndTheOthersStay(int row, string kept)
+        {
+            TestDb.Fresh();
+            TestDb.Exec("INSERT INTO Gakka VALUES (1, '普通科'), (2, '商業科'), (3, '工業科')");
+            var form = Ui.Show(new FormMaster(DBName.学科));
+            var grid = Ui.Get<DataGridView>(form, "dataGridViewEx1");
+            Ui.Click(grid, 1, row);
+            Ui.Click(Ui.Get<Button>(form, "Cmd_Delete"));
+            Ui.Click(Ui.Get<Button>(form, "Cmd_Enter"));
+            Assert.Equal(new[] { "削除します。よろしいですか？", "登録しました。" }, Ui.Messages);
+            Assert.Equal(kept, string.Join("|", TestDb.Query("SELECT ID, Gakka FROM Gakka ORDER BY ID").Rows.Cast<DataRow>().Select(r => r[0] + " " + r[1])));
+            Assert.Equal(kept.Split('|'), grid.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).Select(r => r.Cells[0].FormattedValue + " " + r.Cells[1].FormattedValue));
+            Ui.Click(Ui.Get<Button>(form, "Cmd_Close"));
+            Assert.True(form.IsDisposed);
+            Assert.Equal(2, Ui.Messages.Count);
+        }
+
         [Fact]
         public void Holiday_YearWithoutHolidays_PickSaveAndClose_FromTheOpenedNewRow()
         {

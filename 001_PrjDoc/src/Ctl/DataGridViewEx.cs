@@ -114,8 +114,7 @@ namespace PrjDoc.Ctl
         /// <summary>
         /// 現在のセルの移動（Monoで新規行を追加している間と、新規行の編集終了による移動はさせない。
         /// またMonoでは編集中でない新規行のセルから他のセルへ移ると、追加を取り消して新規行に戻って行を追加し直し、取り消した行のセルへ移って例外になるか、
-        /// 他の行へ移って追加し直した空の行を登録するため、フォーカスを失ったときと同じく、先に追加を取り消す。何も入力していない編集中のセルは、先に書き込まずに編集を終える。
-        /// また一覧から除かれた現在の行をグリッドから除くとき、Monoは次の行へ移って空の文字で編集を始め、次の確定でその行へ書き込むため、移った先の行では編集しない）
+        /// 他の行へ移って追加し直した空の行を登録するため、フォーカスを失ったときと同じく、先に追加を取り消す。何も入力していない編集中のセルは、先に書き込まずに編集を終える）
         /// </summary>
         protected override bool SetCurrentCellAddressCore(int columnIndex, int rowIndex, bool setAnchorCellAddress, bool validateCurrentCell, bool throughMouseClick)
         {
@@ -127,13 +126,9 @@ namespace PrjDoc.Ctl
                 Discard_NewRowEdit();
                 if (!IsCurrentCellInEditMode) Leave_NewRow();
             }
-            removingRow = IsMono && DataSource != null && CurrentRow?.DataBoundItem is object item && ((CurrencyManager)BindingContext[DataSource, DataMember]).List.IndexOf(item) < 0;
-            bool moved = !refuse && base.SetCurrentCellAddressCore(columnIndex, rowIndex, setAnchorCellAddress, validateCurrentCell, throughMouseClick);
-            removingRow = false;
-            return moved;
+            return !refuse && base.SetCurrentCellAddressCore(columnIndex, rowIndex, setAnchorCellAddress, validateCurrentCell, throughMouseClick);
         }
         private bool endingNewRowEdit;
-        private bool removingRow;
 
         /// <summary>
         /// マウスのボタンを押す（Monoではクリックしたセルへ移る前に編集を終えるため、何も入力していない新規行のセルは、先に書き込まずに編集を終える）
@@ -145,9 +140,11 @@ namespace PrjDoc.Ctl
         }
 
         /// <summary>
-        /// セルの編集開始（Monoではフォームの他のコントロールにフォーカスがあっても（移る途中でどこにも無いときは ActiveControl で見る）、行の移動で編集を始めて編集コントロールがフォーカスを奪い、
-        /// 検索ボックスに入力中の文字がセルに入るため、.NETと同じく編集しない。また新規行の追加の取消で現在のセルが前の行へ動いて編集を始め、
-        /// そこから戻るときにその行へ書き込むため、取消の間と、除く行から移る間は編集しない。フォーカスの無いまま新規行へ移ったときは、フォーカスを失ったときと同じく追加を取り消す）
+        /// セルの編集開始（Monoではフォームの他のコントロールにフォーカスがあっても、行の移動で編集を始めて編集コントロールがフォーカスを奪い、
+        /// 検索ボックスに入力中の文字がセルに入るため、.NETと同じく編集しない（移る途中でフォーカスがどこにも無いときは ActiveControl で見る。
+        /// 削除ボタンで現在の行を除いたときも、次の行で空の文字の編集を始めて次の確定でその行へ書き込まない）。フォーカスの無いまま新規行へ移ったときは、
+        /// フォーカスを失ったときと同じく追加を取り消す。また新規行の追加の取消で現在のセルが前の行へ動いて編集を始め、
+        /// そこから戻るときにその行へ書き込むため、取消の間は編集しない）
         /// </summary>
         protected override void OnCellBeginEdit(DataGridViewCellCancelEventArgs e)
         {
@@ -157,7 +154,7 @@ namespace PrjDoc.Ctl
                 e.Cancel = true;
                 if (e.RowIndex == NewRowIndex) BeginInvoke((Action)(() => { if (!ContainsFocus) Leave_NewRow(); }));
             }
-            else if (cancelingNewRow || removingRow) e.Cancel = true;
+            else if (cancelingNewRow) e.Cancel = true;
             else base.OnCellBeginEdit(e);
         }
 
