@@ -329,6 +329,8 @@ namespace Tests
             var grid = Ui.Get<DataGridView>(form, "dataGridViewEx1");
             Ui.Click(grid, 1, row);
             Ui.Click(Ui.Get<Button>(form, "Cmd_Delete"));
+            // The row shown as current is the one a next 削除 deletes.
+            Assert.Equal(((CurrencyManager)grid.BindingContext[grid.DataSource, grid.DataMember]).Position, grid.CurrentCell?.RowIndex);
             Ui.Click(Ui.Get<Button>(form, "Cmd_Enter"));
             Assert.Equal(new[] { "削除します。よろしいですか？", "登録しました。" }, Ui.Messages);
             Assert.Equal(kept, string.Join("|", TestDb.Query("SELECT ID, Gakka FROM Gakka ORDER BY ID").Rows.Cast<DataRow>().Select(r => r[0] + " " + r[1])));

@@ -143,7 +143,7 @@ namespace PrjDoc.Ctl
         /// セルの編集開始（Monoではフォームの他のコントロールにフォーカスがあっても、行の移動で編集を始めて編集コントロールがフォーカスを奪い、
         /// 検索ボックスに入力中の文字がセルに入るため、.NETと同じく編集しない（移る途中でフォーカスがどこにも無いときは ActiveControl で見る。
         /// 削除ボタンで現在の行を除いたときも、次の行で空の文字の編集を始めて次の確定でその行へ書き込まない）。フォーカスの無いまま新規行へ移ったときは、
-        /// フォーカスを失ったときと同じく追加を取り消す。また新規行の追加の取消で現在のセルが前の行へ動いて編集を始め、
+        /// フォーカスを失ったときと同じく追加を取り消し、一覧の位置の行を現在の行にする。また新規行の追加の取消で現在のセルが前の行へ動いて編集を始め、
         /// そこから戻るときにその行へ書き込むため、取消の間は編集しない）
         /// </summary>
         protected override void OnCellBeginEdit(DataGridViewCellCancelEventArgs e)
@@ -152,7 +152,13 @@ namespace PrjDoc.Ctl
             if (IsMono && !ContainsFocus && form != null && (form.ContainsFocus || form.ActiveControl != null && form.ActiveControl != this && !form.ActiveControl.Contains(this)))
             {
                 e.Cancel = true;
-                if (e.RowIndex == NewRowIndex) BeginInvoke((Action)(() => { if (!ContainsFocus) Leave_NewRow(); }));
+                if (e.RowIndex == NewRowIndex && DataSource != null) BeginInvoke((Action)(() =>
+                {
+                    if (ContainsFocus) return;
+                    Leave_NewRow();
+                    var manager = (CurrencyManager)BindingContext[DataSource, DataMember];
+                    if (CurrentCell == null && manager.Position >= 0 && manager.Position < NewRowIndex) CurrentCell = this[e.ColumnIndex, manager.Position];
+                }));
             }
             else if (cancelingNewRow) e.Cancel = true;
             else base.OnCellBeginEdit(e);
