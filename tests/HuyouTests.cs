@@ -420,11 +420,6 @@ namespace Tests
             Ui.Pump();
         }
 
-        private static void Click_Staff(DataGridView list, int row)
-        {
-            Ui.Click(list, list.Columns.Cast<DataGridViewColumn>().First(c => c.Visible).Index, row);
-        }
-
         [Fact]
         public void ShownAtOpen_ComboCellClickedThrough_KeepsItsValue_PicksAreSaved()
         {
@@ -451,8 +446,8 @@ namespace Tests
         public void AfterAStaffMemberWithoutDependants_TypedAndPickedEdits_AreSavedBy登録And閉じる()
         {
             var (form, grid, list) = Open_ThreeStaff();
-            Click_Staff(list, 2);
-            Click_Staff(list, 0);
+            SharedGridTests.Click_Row(list, 2);
+            SharedGridTests.Click_Row(list, 0);
             Ui.Click(grid, 2, 0);
             Ui.Type(form, "Hanae");
             Pick_Clicked(grid, 4, 0, "父母");
@@ -461,8 +456,8 @@ namespace Tests
             Assert.Equal(new[] { "登録しました。" }, Ui.Messages);
             Assert.Equal(new object[] { "Hanae", 3L }, TestDb.Query("SELECT Name, ZokugaraID FROM HuyouDaityou WHERE HuyouID = 1").Rows[0].ItemArray);
 
-            Click_Staff(list, 2);
-            Click_Staff(list, 1);
+            SharedGridTests.Click_Row(list, 2);
+            SharedGridTests.Click_Row(list, 1);
             Ui.Click(grid, 2, 0);
             Ui.Type(form, "Jiro");
             Ui.Click(Ui.Get<Button>(form, "Cmd_Close"));

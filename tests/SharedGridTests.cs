@@ -367,7 +367,7 @@ namespace Tests
             return list.Rows.Cast<DataGridViewRow>().Select(r => ((DataRowView)r.DataBoundItem)["SyokuinID"].ToString()).ToArray();
         }
 
-        private static void Click_Row(DataGridView list, int row)
+        internal static void Click_Row(DataGridView list, int row)
         {
             Ui.Click(list, list.Columns.Cast<DataGridViewColumn>().First(c => c.Visible).Index, row);
         }
