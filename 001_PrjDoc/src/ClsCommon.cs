@@ -76,13 +76,12 @@ namespace PrjDoc
             return returndate;
         }
         /// <summary>
-        /// The TryParse result is ignored. On failure d stays DateTime.MinValue and is still
-        /// formatted.
+        /// A string that does not parse as a date gives an empty string.
         /// </summary>
         public static string SeirekiToWarekiSlash ( string target )
         {
             DateTime d;
-              DateTime.TryParse ( target, out d );
+              if ( !DateTime.TryParse ( target, out d ) ) return string.Empty;
 
             if ( IsReiwa ( d ) )
             {
@@ -167,9 +166,10 @@ namespace PrjDoc
 
             // Moving January to March back one year maps the date to its fiscal year. Example:
             // 2020-02-01 becomes 2019, 令和 year 1.
+            bool reiwaGannendo = IsReiwaGannendo ( dt.Date );
             if ( dt.Month >= 1 && dt.Month <= 3 ) dt = dt.AddYears ( -1 );
 
-            if ( IsReiwa ( dt ) )
+            if ( IsReiwa ( dt ) || reiwaGannendo )
             {
                 return dt.Year - 2018;
             }
