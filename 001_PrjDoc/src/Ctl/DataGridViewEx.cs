@@ -396,24 +396,23 @@ namespace PrjDoc.Ctl
                 // -⇒keyData から修飾キー（Ctrl、Shift、Alt）情報を削除・キー コードだけを返すには、Keys 列挙値を KeyCode 値との AND (And) 演算子で処理します
                 if ((((keyData & Keys.KeyCode) == Keys.Return) && (((keyData & Keys.Shift) == Keys.Shift) && (blnEnterRightMove))))
                 {
-                    // The event fires only for Shift+Enter here, but for plain Enter in
-                    // ProcessDataGridViewKey; the key argument is not forwarded to handlers.
-                    OnCheckedChanged(new EventArgs(), keyData);
-
                     //ﾌｫｰｶｽ移動できるのでShift+ﾀﾌﾞ
                     return base.ProcessTabKey(keyData | Keys.Shift);
                 }
                 // -⇒&・2 進論理積
                 else if (((((keyData & Keys.KeyCode) == Keys.Return))) && (blnEnterRightMove))
                 {
+                    // The event fires for plain Enter here, as in ProcessDataGridViewKey;
+                    // the key argument is not forwarded to handlers.
+                    OnCheckedChanged(new EventArgs(), keyData);
                     //カーソル移動してよい場合はTABキー (エンターでも右に行くように変更)
                     return base.ProcessTabKey(keyData);
                 }
                 else
                 {
-                    // CurrentCell is read before the base call, so with no current cell this
-                    // throws and the catch returns false instead of running the default handling.
-                    var rowIndex = CurrentCell.RowIndex;
+                    // CurrentCell is read before the base call; with no current cell the
+                    // row index is -1 and the default handling still runs.
+                    var rowIndex = CurrentCell != null ? CurrentCell.RowIndex : -1;
 
                     return base.ProcessDialogKey(keyData);
                 }
