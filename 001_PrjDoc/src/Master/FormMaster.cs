@@ -179,8 +179,10 @@ namespace PrjDoc.Master
         private void MenuBunrui_Click(object sender, EventArgs e)
         {
             cLog.LogOut("FormMaster MenuBunrui");
-            // Leaves the visibility of the classification import items unchanged.
+            // Shows the classification import items, which apply only to this table.
             TableNo = 4;
+            MenuBunruiCsvLoad.Visible = true;
+            MenuKiriCsvLoad.Visible = true;
             SubDisp();
         }
 
@@ -217,8 +219,8 @@ namespace PrjDoc.Master
                 //更新実行結果の出力
                 try
                 {
-                    // On failure no message is shown; only the lines in ErrList are written to the
-                    // log.
+                    // On failure an error message is shown and the lines in ErrList are written to
+                    // the log.
                     cDbSql.mUpdate();
                     MessageBox.Show("登録しました", "マスタ登録", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
@@ -232,6 +234,7 @@ namespace PrjDoc.Master
                             cLog.LogOut(str);
                         }
                     }
+                    MessageBox.Show("登録できませんでした", "マスタ登録", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
             }
         }
