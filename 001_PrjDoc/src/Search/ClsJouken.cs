@@ -218,10 +218,10 @@ namespace PrjDoc.Search
 			String strContents = "";
 			// The four ranges are joined with OR, so one meeting date inside the range matches the
 			// document.
-			strContents += "( kaigiyymmdd1>='" + Esc(strDay1) + "' and kaigiyymmdd1<='" + Esc(strDay2) + "' )";
+			strContents += "(( kaigiyymmdd1>='" + Esc(strDay1) + "' and kaigiyymmdd1<='" + Esc(strDay2) + "' )";
 			strContents += "OR ( kaigiyymmdd2>='" + Esc(strDay1) + "' and kaigiyymmdd2<='" + Esc(strDay2) + "' )";
 			strContents += "OR ( kaigiyymmdd3>='" + Esc(strDay1) + "' and kaigiyymmdd3<='" + Esc(strDay2) + "' )";
-			strContents += "OR ( kaigiyymmdd4>='" + Esc(strDay1) + "' and kaigiyymmdd4<='" + Esc(strDay2) + "' )";
+			strContents += "OR ( kaigiyymmdd4>='" + Esc(strDay1) + "' and kaigiyymmdd4<='" + Esc(strDay2) + "' ))";
 			Set(strContents,strA);
 		}
 		public void SetKaigiDay1(string strDay1, string strDay2)
@@ -284,8 +284,8 @@ namespace PrjDoc.Search
 		{
 			String strA = String.Format("来書発送期間:{0}～{1}", strDay1, strDay2);
 			String strContents = "";
-			strContents += "( rsyymmdd>='" + Esc(strDay1) + "' and rsyymmdd<='" + Esc(strDay2) + "' )";
-			strContents += "OR ( hsyymmdd>='" + Esc(strDay1) + "' and hsyymmdd<='" + Esc(strDay2) + "' )";
+			strContents += "(( rsyymmdd>='" + Esc(strDay1) + "' and rsyymmdd<='" + Esc(strDay2) + "' )";
+			strContents += "OR ( hsyymmdd>='" + Esc(strDay1) + "' and hsyymmdd<='" + Esc(strDay2) + "' ))";
 			Set(strContents, strA);
 		}
 		public void SetShujuHassoDay(string strDay1, string strDay2)
@@ -363,10 +363,10 @@ namespace PrjDoc.Search
 				foreach (ClsSrchCondition cc in this)
 				{
 					// The first clause has no leading operator. Every later clause is prefixed
-					// with " AND ".
-					if (strA != "")
+					// with " AND ". Empty clauses are skipped.
+					if (strA != "" && cc.GetStrCondition() != "")
 						strA += " AND " + cc.GetStrCondition();
-					else
+					else if (strA == "")
 						strA = cc.GetStrCondition();
 				}
 			}
@@ -382,9 +382,9 @@ namespace PrjDoc.Search
 			{
 				foreach (ClsSrchCondition cc in this)
 				{
-					if (strA != "")
+					if (strA != "" && cc.GetStrCondition() != "")
 						strA += " OR " + cc.GetStrCondition();
-					else
+					else if (strA == "")
 						strA = cc.GetStrCondition();
 				}
 			}
