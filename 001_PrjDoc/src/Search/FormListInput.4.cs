@@ -519,6 +519,7 @@ namespace PrjDoc.Search
                         // write.
                         _tableData.ColumnChanged -= _tableData_ColumnChanged;
                         SetDateTime("hsyymmdd", TbInpHHsGengo, TbInpHHsYear, TbInpHHsMonth, TbInpHHsDay);
+                        SetYMD(((DataRowView)_bindingSource.Current)["hsyymmdd"], TbInpJHsGengo, TbInpJHsYear, TbInpJHsMonth, TbInpJHsDay);
                         _tableData.ColumnChanged += _tableData_ColumnChanged;
                     }
                     else
@@ -584,6 +585,7 @@ namespace PrjDoc.Search
                         errorProvider.SetError(TbInpJHsGengo, null);
                         _tableData.ColumnChanged -= _tableData_ColumnChanged;
                         SetDateTime("hsyymmdd", TbInpJHsGengo, TbInpJHsYear, TbInpJHsMonth, TbInpJHsDay);
+                        SetYMD(((DataRowView)_bindingSource.Current)["hsyymmdd"], TbInpHHsGengo, TbInpHHsYear, TbInpHHsMonth, TbInpHHsDay);
                         _tableData.ColumnChanged += _tableData_ColumnChanged;
                     }
                     else
@@ -796,7 +798,7 @@ namespace PrjDoc.Search
         private void dataGridViewEx1_RowValidated(object sender, DataGridViewCellEventArgs e)
         {
 
-            if (_bindingSource == null)
+            if (_bindingSource == null || _bindingSource.Current == null)
             {
                 errorProvider.Clear();
                 return;
