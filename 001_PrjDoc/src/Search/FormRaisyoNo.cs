@@ -184,6 +184,7 @@ namespace PrjDoc.Search
             this.Controls.Add(this.ucInput12F1);
             this.Controls.Add(this.label1);
             this.Controls.Add(this.label4);
+            this.KeyPreview = true;
             this.Name = "FormRaisyoNo";
             this.Text = "来書番号";
             this.Load += new System.EventHandler(this.FormRaisyoNo_Load);
