@@ -32,9 +32,8 @@ namespace PrjStaff2.BackupRestore
                                                     MessageBoxIcon.Warning);
                 if (dr == DialogResult.Yes)
                 {
-                    // File.Copy without overwrite throws if the target exists, so the old file is
-                    // removed first once the user agrees.
-                    File.Delete(NetworkPathCovert(destFileName)); //ファイル上書きのため一度削除
+                    // The old file is overwritten only after the source has been read whole, so
+                    // it stays in place if the source cannot be read or is this file.
                 }
                 else
                 {
@@ -45,7 +44,7 @@ namespace PrjStaff2.BackupRestore
             if (result == true)
             {
                 //バックアップ
-                File.Copy(NetworkPathCovert(sourceFileName), NetworkPathCovert(destFileName));
+                File.WriteAllBytes(NetworkPathCovert(destFileName), File.ReadAllBytes(NetworkPathCovert(sourceFileName)));
 
                 MessageBox.Show("バックアップは終了しました", "確認", MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
@@ -90,9 +89,8 @@ namespace PrjStaff2.BackupRestore
                                                     MessageBoxIcon.Warning);
                 if (dr == DialogResult.Yes)
                 {
-                    // The current database is deleted before the copy because File.Copy will not
-                    // overwrite an existing file.
-                    File.Delete(NetworkPathCovert(strDbFlnm)); //ファイル上書きのため一度削除
+                    // The current database is overwritten only after the source has been read
+                    // whole, so it stays in place if the source cannot be read or is this file.
                 }
                 else
                 {
@@ -104,7 +102,7 @@ namespace PrjStaff2.BackupRestore
             if (result == true)
             {
                 //リストア
-                File.Copy(NetworkPathCovert(strFlnm), NetworkPathCovert(strDbFlnm));
+                File.WriteAllBytes(NetworkPathCovert(strDbFlnm), File.ReadAllBytes(NetworkPathCovert(strFlnm)));
 
                 MessageBox.Show("リストアは終了しました", "確認", MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
@@ -134,7 +132,7 @@ namespace PrjStaff2.BackupRestore
                 // Any number of leading backslashes is collapsed, then replaced with the fixed
                 // prefix below. The rest of the path is kept as it is.
                 string val1 = Regex.Replace(strVal, @"^\\+", "");
-                return @"\\\\" + val1;
+                return @"\\" + val1;
             }
             else
             {
