@@ -48,6 +48,10 @@ namespace PrjStaff2.CSV
             DataTable dt_Schema = ClsDB.SelectDB_Schema(dBName, false);
             foreach (DataRow dr in dataTable.Rows)
             {
+                if (dr.RowState == DataRowState.Deleted)
+                {
+                    continue;
+                }
                 List<string> lst_record = new List<string>();
                 foreach (DataColumn dc in dataTable.Columns)
                 {
