@@ -639,7 +639,7 @@ namespace PrjStaff2.DB
         /// <returns></returns>
         private static bool DB_Update(DBName dBName, SQLiteConnection cn, DataTable dataTable)
         {
-            if (dataTable == null) return false;
+            if (dataTable == null) return true;
 
             DataView dataView = new DataView(dataTable)
             {
