@@ -337,6 +337,10 @@ namespace PrjDoc.Master
                 ArrayList list = new ArrayList();
                 foreach (DataRow rw in dtBunsho.Rows)
                 {
+                    if (rw.RowState == DataRowState.Deleted)
+                    {
+                        continue;
+                    }
                     object[] obj = rw.ItemArray;
                     string strItem = "";
                     // Values are joined without quoting, and no header line is written, matching
