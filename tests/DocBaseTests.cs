@@ -143,9 +143,28 @@ namespace Tests
                 t.Rows.Add(1L, "重複");
                 Ui.Call(form, "MenuUpDate_Click");
                 Assert.DoesNotContain("登録しました", Ui.Messages);
+                Assert.Contains("登録できませんでした", Ui.Messages);
                 Assert.NotEmpty(Ui.Get<ClsDbSql>(form, "cDbSql").ErrList);
             }
             Assert.Equal(1, TestDb.Query("SELECT * FROM Mhsn100", StaticDB.DBPathName).Rows.Count);
+        }
+
+        [Fact]
+        public void FormMaster_Bunrui_CsvImport_AddsTheConvertedRows()
+        {
+            string folder = TestDb.Fresh();
+            string csv = Path.Combine(folder, "bunrui.csv");
+            File.WriteAllLines(csv, new[] { "見出し", "A,総務,0,x,庶務,1,x,文書,01,文書綴,5年,1,備考,総務係" }, Encoding.GetEncoding("Shift_JIS"));
+            using (var form = Open_Master("MenuBunrui_Click"))
+            {
+                var import = Ui.Get<ToolStripMenuItem>(form, "MenuBunruiCsvLoad");
+                Assert.True(import.Available);
+                Answer_FileDialog(csv);
+                import.PerformClick();
+                Ui.Call(form, "MenuUpDate_Click");
+            }
+            Assert.Equal(new object[] { "A", "総務", "0", "庶務", "1", "文書", "01", "文書綴", "5年", "1", "備考", "総務係" },
+                TestDb.Query("SELECT * FROM MbnruiA", StaticDB.DBPathName).Rows[0].ItemArray);
         }
 
         [Fact]
@@ -161,6 +180,10 @@ namespace Tests
                 Assert.Equal(new[] { "1,校長", "2,教頭" }, File.ReadAllLines(csv, Encoding.GetEncoding("Shift_JIS")));
 
                 foreach (DataRow r in Ui.Get<DataTable>(form, "dtBunsho").Rows) r.Delete();
+                string emptied = Path.Combine(folder, "emptied.csv");
+                Answer_FileDialog(emptied);
+                Ui.Call(form, "MenuCsvSave_Click");
+                Assert.Empty(File.ReadAllLines(emptied));
                 Ui.Call(form, "MenuUpDate_Click");
                 Assert.Equal(0, TestDb.Query("SELECT * FROM Mjsn100", StaticDB.DBPathName).Rows.Count);
             }

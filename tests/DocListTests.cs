@@ -261,6 +261,24 @@ namespace Tests
         }
 
         [Fact]
+        public void SendDate_EditedOnTheRequestTab_ThenOnTheInputTab_IsStoredWhole()
+        {
+            TestDb.Fresh();
+            Doc(Nendo, 1, "発信の文書");
+            TestDb.Exec("UPDATE DbunshoD SET hsyymmdd = '" + Nendo + "-04-25'", StaticDB.DBPathName);
+            using (var form = Ui.Show(new FormListInput()))
+            {
+                Tab(form, 2);
+                Type(form, "TbInpHHsMonth", "6");
+                form.ActiveControl = Ui.Get<TextBox>(form, "TbInpHHsDay");
+                Tab(form, 1);
+                Type(form, "TbInpJHsDay", "10");
+                Register(form);
+            }
+            Assert.Equal(new DateTime(Nendo, 6, 10), Convert.ToDateTime(Docs().Rows[0]["hsyymmdd"]));
+        }
+
+        [Fact]
         public void Browse_MovesThroughTheList_AndTheTabsSetTheButtons()
         {
             TestDb.Fresh();

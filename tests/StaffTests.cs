@@ -449,13 +449,18 @@ namespace Tests
         {
             Masters();
             Staff("260001", "山田太郎");
+            Staff("260003", "佐藤花子");
             string path = Path.Combine(Path.GetTempPath(), "staff-" + Guid.NewGuid().ToString("N") + ".csv");
             using (var form = Ui.Show(new FormSyokuinDaityou()))
             {
+                // A staff member deleted but not yet saved is left out of the file.
+                Source(form).Position = Source(form).Find("SyokuinID", "260003");
+                Ui.Call(form, "Cmd_Delete_Click");
                 OnDialog(d => ChooseFile(d, path));
                 Ui.Call(form, "Cmd_Csv_Out_Click");
                 Encoding sjis = Encoding.GetEncoding("shift_jis");
                 string[] lines = File.ReadAllLines(path, sjis);
+                Assert.Equal(2, lines.Length);
                 Assert.Equal(string.Join(",", ClsDB.Field_JpName(DBName.職員台帳CSV)), lines[0]);
                 File.WriteAllLines(path, new[] { lines[0], lines[1].Replace("山田太郎", "山田次郎"), lines[1].Replace("260001", "260002") }, sjis);
 

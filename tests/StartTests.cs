@@ -138,6 +138,13 @@ namespace Tests
             Assert.True(ClsBackupRestore.DB_Check(backup));
             Assert.True(ClsBackupRestore.Restore(StaticDB.DBPathName, backup));
             Assert.Equal("普通科", TestDb.Query("SELECT Gakka FROM Gakka").Rows[0][0]);
+
+            // The database itself, picked under another spelling, keeps its data either way.
+            string dbFolder = Path.GetDirectoryName(StaticDB.DBPathName);
+            string itself = Path.Combine(dbFolder, "..", Path.GetFileName(dbFolder), Path.GetFileName(StaticDB.DBPathName));
+            Assert.True(ClsBackupRestore.Restore(StaticDB.DBPathName, itself));
+            Assert.True(ClsBackupRestore.BackUp(StaticDB.DBPathName, itself));
+            Assert.Equal("普通科", TestDb.Query("SELECT Gakka FROM Gakka").Rows[0][0]);
         }
 
         [Fact]
