@@ -1148,7 +1148,7 @@ namespace PrjStaff2.NenjiKurikoshi
                 newRow["PrePreUsedDay"] = tbl_kurikoshiM2 == null ? DBNull.Value : tbl_kurikoshiM2["Used"];
                 // The carry-over from two years back is capped at 20. It is DBNull when the row is
                 // missing or either value is not numeric.
-                newRow["PreKurikosiDay"] = t(tbl_kurikoshiM2);
+                newRow["PreKurikosiDay"] = Get_KurikoshiDay(tbl_kurikoshiM2);
                 //前年データ側に持っていく
                 newRow["PreHonnenUsedDay"] = dRow["Nenkyuu"];
 
@@ -1186,7 +1186,7 @@ namespace PrjStaff2.NenjiKurikoshi
         }
 
         // 繰越日数を計算する（一覧表・繰越台帳用）
-        internal static object t(DataRow row)
+        internal static object Get_KurikoshiDay(DataRow row)
         {
             //二年前の情報がないときは、繰越日数：DBNullとしてください。
 

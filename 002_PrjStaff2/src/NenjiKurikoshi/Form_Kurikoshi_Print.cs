@@ -44,22 +44,22 @@ namespace PrjStaff2.NenjiKurikoshi
             // Enter without Ctrl or Alt on a button runs its handler. Elsewhere it moves focus
             // like Tab, and Shift+Enter moves backward.
             if ((keyData & Keys.KeyCode) == Keys.Return && (keyData & (Keys.Control | Keys.Alt)) == 0) {
-                Control _ = ActiveControl;
+                Control activeControl = ActiveControl;
                 // Swallows Enter when no control has focus.
-                if (_ == null) {
+                if (activeControl == null) {
                     return true;
                 }
-                switch (_.Name)
+                switch (activeControl.Name)
                 {
                     case "Cmd_Enter":
                         {
-                            Cmd_Enter_Click(_, null);
+                            Cmd_Enter_Click(activeControl, null);
                             return false;
                         }
 
                     case "Cmd_Cancel":
                         {
-                            Cmd_Cancel_Click(_, null);
+                            Cmd_Cancel_Click(activeControl, null);
                             return false;
                         }
 
@@ -78,124 +78,124 @@ namespace PrjStaff2.NenjiKurikoshi
         {
             dataGridViewEx1.DefaultCellStyle.Font = new Font("MS UI Gothic", 12);
             dataGridViewEx1.ColumnHeadersDefaultCellStyle.Font = new Font("MS UI Gothic", 12);
-            foreach (DataGridViewColumn _ in dataGridViewEx1.Columns) {
-                _.HeaderCell.Style.Alignment = DataGridViewContentAlignment.MiddleCenter;
-                _.SortMode = DataGridViewColumnSortMode.NotSortable;
-                Console.WriteLine(_.ValueType.Name);
-                switch (_.ValueType.Name)
+            foreach (DataGridViewColumn column in dataGridViewEx1.Columns) {
+                column.HeaderCell.Style.Alignment = DataGridViewContentAlignment.MiddleCenter;
+                column.SortMode = DataGridViewColumnSortMode.NotSortable;
+                Console.WriteLine(column.ValueType.Name);
+                switch (column.ValueType.Name)
                 {
                     case "Int32":
                     case "Int64":
                         {
-                            _.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
+                            column.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
                             break;
                         }
                     case "String":
                         {
-                            _.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleCenter;
+                            column.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleCenter;
                             break;
                         }
 
                     default:
                         {
-                            _.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleLeft;
+                            column.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleLeft;
                             break;
                         }
                 }
 
                 // Runs after the type-based alignment, so a per-index alignment overrides it.
-                switch (_.Index)
+                switch (column.Index)
                 {
                     case 0:
                         {
-                            _.HeaderText = "職員番号";
-                            _.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleCenter;
-                            _.Width = 80;
-                            _.ReadOnly = true;
+                            column.HeaderText = "職員番号";
+                            column.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleCenter;
+                            column.Width = 80;
+                            column.ReadOnly = true;
                             break;
                         }
                     case 2:
                         {
-                            _.HeaderText = "職　名";
-                            _.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleLeft;
-                            _.Width = 120;
-                            _.ReadOnly = true;
+                            column.HeaderText = "職　名";
+                            column.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleLeft;
+                            column.Width = 120;
+                            column.ReadOnly = true;
                             break;
                         }
                     case 3:
                         {
-                            _.HeaderText = "職員名";
-                            _.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleLeft;
-                            _.Width = 130;
-                            _.ReadOnly = true;
+                            column.HeaderText = "職員名";
+                            column.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleLeft;
+                            column.Width = 130;
+                            column.ReadOnly = true;
                             break;
                         }
                     case 6:
                         {
-                            _.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
-                            _.Width = 100;
-                            _.Visible = false;
+                            column.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
+                            column.Width = 100;
+                            column.Visible = false;
                             break;
                         }
                     case 7:
                         {
-                            _.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
-                            _.Width = 100;
-                            _.Visible = false;
+                            column.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
+                            column.Width = 100;
+                            column.Visible = false;
                             break;
                         }
                     case 8:
                         {
-                            _.HeaderText = "繰越日数";
-                            _.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
-                            _.Width = 100;
-                            _.Visible = false;
+                            column.HeaderText = "繰越日数";
+                            column.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
+                            column.Width = 100;
+                            column.Visible = false;
                             break;
                         }
                     case 9:
                         {
-                            _.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
-                            _.Width = 100;
-                            _.Visible = false;
+                            column.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
+                            column.Width = 100;
+                            column.Visible = false;
                             break;
                         }
                     case 10:
                         {
-                            _.HeaderText = "採用年";
-                            _.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleCenter;
-                            _.Width = 160;
-                            _.ReadOnly = true;
+                            column.HeaderText = "採用年";
+                            column.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleCenter;
+                            column.Width = 160;
+                            column.ReadOnly = true;
                             break;
                         }
                     case 11:
                         {
-                            _.HeaderText = "ソートID";
-                            _.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleCenter;
-                            _.Visible = false;
-                            _.Width = 160;
+                            column.HeaderText = "ソートID";
+                            column.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleCenter;
+                            column.Visible = false;
+                            column.Width = 160;
                             break;
                         }
                     case 12:
                         {
-                            _.HeaderText = $"印刷Check";
-                            _.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleCenter;
-                            _.ReadOnly = true;
-                            _.Visible = false;
-                            _.Width = 80;
+                            column.HeaderText = $"印刷Check";
+                            column.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleCenter;
+                            column.ReadOnly = true;
+                            column.Visible = false;
+                            column.Width = 80;
                             break;
                         }
                     case 13:
                         {
-                            _.HeaderText = "印刷選択";
-                            _.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleCenter;
-                            _.ReadOnly = true;
-                            _.Width = 80;
+                            column.HeaderText = "印刷選択";
+                            column.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleCenter;
+                            column.ReadOnly = true;
+                            column.Width = 80;
                             break;
                         }
                     default:
                         {
-                            _.Visible = false;
-                            _.Width = 150;
+                            column.Visible = false;
+                            column.Width = 150;
                             break;
                         }
                 }
@@ -215,11 +215,11 @@ namespace PrjStaff2.NenjiKurikoshi
         private void dataGridViewEx1_RowPostPaint(object sender, DataGridViewRowPostPaintEventArgs e)
         {
             // 行ヘッダーに行番号を描画する
-            var _ = e.RowBounds;
+            var rect = e.RowBounds;
             // Leaves 4 px of margin so the right-aligned number clears the header edge. Row index
             // 0 is drawn as 1.
-            _.Width = ((DataGridView)sender).RowHeadersWidth - 4;
-            TextRenderer.DrawText(e.Graphics, (e.RowIndex + 1).ToString(), e.InheritedRowStyle.Font, _, e.InheritedRowStyle.ForeColor, TextFormatFlags.Right | TextFormatFlags.VerticalCenter);
+            rect.Width = ((DataGridView)sender).RowHeadersWidth - 4;
+            TextRenderer.DrawText(e.Graphics, (e.RowIndex + 1).ToString(), e.InheritedRowStyle.Font, rect, e.InheritedRowStyle.ForeColor, TextFormatFlags.Right | TextFormatFlags.VerticalCenter);
         }
 
         private void Form_Kurikoshi_Print_Load(object sender, EventArgs e)
@@ -270,8 +270,7 @@ namespace PrjStaff2.NenjiKurikoshi
             }
         private void dataGridViewEx1_KeyDown(object sender, KeyEventArgs e)
         {
-            var _ = e.KeyCode;
-            switch (_)
+            switch (e.KeyCode)
             {
                 case Keys.Return:
                     {
