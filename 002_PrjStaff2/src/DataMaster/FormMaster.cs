@@ -58,7 +58,7 @@ namespace PrjStaff2.DataMaster
         /// F5 registers and F10 closes. The form receives these keys before the grid because
         /// KeyPreview is set in the designer.
         /// </summary>
-        private void FormSyokuinDaityou_KeyDown(object sender, KeyEventArgs e)
+        private void FormMaster_KeyDown(object sender, KeyEventArgs e)
         {
             switch (e.KeyCode)
             {
@@ -88,7 +88,7 @@ namespace PrjStaff2.DataMaster
         }
 
 
-        private void FormSyoku_Load(object sender, EventArgs e)
+        private void FormMaster_Load(object sender, EventArgs e)
         {
             // 最小サイズ指定
             MinimumSize = this.Size;

@@ -214,7 +214,7 @@ namespace PrjStaff2.DataMaster
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "初期設定メニュー";
             this.Load += new System.EventHandler(this.FormMasterMenu_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.FormSyokuinDaityou_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.FormMasterMenu_KeyDown);
             this.ResumeLayout(false);
 
         }

@@ -14,7 +14,7 @@ namespace PrjStaff2.DataMaster
             InitializeComponent();
         }
 
-        private void FormSyokuinDaityou_KeyDown(object sender, KeyEventArgs e)
+        private void FormMasterMenu_KeyDown(object sender, KeyEventArgs e)
         {
             // Esc and F10 close the menu even while a button has focus, because KeyPreview is set
             // in the designer.

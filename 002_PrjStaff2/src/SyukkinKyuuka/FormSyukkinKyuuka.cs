@@ -124,7 +124,7 @@ namespace PrjStaff2.SyukkinKyuuka
             this.InitializeComponent();
         }
 
-        private void FormSyokuinDaityou_KeyDown(object sender, KeyEventArgs e)
+        private void FormSyukkinKyuuka_KeyDown(object sender, KeyEventArgs e)
         {
             switch (e.KeyCode)
             {
@@ -459,7 +459,7 @@ namespace PrjStaff2.SyukkinKyuuka
                     {
                         G_Name = null,
                         KijyunYMD = DateTime.MinValue,
-                        SyokuCDKBN = 0
+                        SyokuCDKBN = ClsSyukkinKyuukaGlobalData.PrintSyokuinCodeKBN.SyokuinName
                     };
 
                     ClsPrintSyukkinKyuuka printSyukkin = new ClsPrintSyukkinKyuuka();
@@ -1387,7 +1387,7 @@ namespace PrjStaff2.SyukkinKyuuka
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "出勤簿・休暇処理簿印刷";
             this.Load += new System.EventHandler(this.FormSyukkinKyuuka_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.FormSyokuinDaityou_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.FormSyukkinKyuuka_KeyDown);
             this.tableLayoutPanel3.ResumeLayout(false);
             this.tableLayoutPanel3.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.dataGridViewEx1)).EndInit();

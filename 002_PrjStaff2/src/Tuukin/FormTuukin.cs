@@ -16,7 +16,7 @@ namespace PrjStaff2.Tuukin
     public class FormTuukin : Form
     {
 
-        private void FormSyokuinDaityou_KeyDown(object sender, KeyEventArgs e)
+        private void FormTuukin_KeyDown(object sender, KeyEventArgs e)
         {
 
             switch (e.KeyCode)
@@ -2355,7 +2355,7 @@ namespace PrjStaff2.Tuukin
             this.Text = "通勤事実確認簿";
             this.FormClosing += new FormClosingEventHandler(this.FormTuukin_FormClosing);
             this.Load += new EventHandler(this.FormTuukin_Load);
-            this.KeyDown += new KeyEventHandler(this.FormSyokuinDaityou_KeyDown);
+            this.KeyDown += new KeyEventHandler(this.FormTuukin_KeyDown);
             this.tableLayoutPanel1.ResumeLayout(false);
             this.tableLayoutPanel2.ResumeLayout(false);
             this.tableLayoutPanel2.PerformLayout();
