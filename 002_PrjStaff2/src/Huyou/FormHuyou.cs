@@ -655,7 +655,6 @@ namespace PrjStaff2.Huyou
 
         private void Add_Combobox(DataGridView dgv)
         {
-            DataGridViewComboBoxColumn comboBox = new DataGridViewComboBoxColumn();
             
             this.Add_Combobox(dgv, "BirthdayGengou");
             this.Add_Combobox(dgv, "ZokugaraID", DBName.続柄);

@@ -51,7 +51,6 @@ namespace PrjStaff2.KinmuJyoukyou {
 
         public static System.Data.DataTable SelectDB_Kinmu() {
             int yyyy = DateTime.Today.Year;
-            int mm = DateTime.Today.Month;
             DateTime d1 = new DateTime(yyyy, 1, 1);
             DateTime d2 = new DateTime(yyyy, 12, 31);
             string DBKinmu  = ClsDB.Get_DBName(DBName.勤務状況);

@@ -864,7 +864,6 @@ namespace PrjStaff2.NenjiKurikoshi
         {
             if ((e.Control is DataGridViewTextBoxEditingControl))
             {
-                var dgv = (DataGridView)sender;
                 var tb = (DataGridViewTextBoxEditingControl)e.Control;
                 // Grid cells take numbers only, so IME is turned off. The search box keeps
                 // Hiragana for names.

@@ -2272,11 +2272,11 @@ namespace PrjStaff2.SyokuinDaityou
 
             DataTable dtCSV = new DataTable();
             // ダイアログを開く
-            PrjStaff2.Csv.csv_read prbar = new PrjStaff2.Csv.csv_read(DB.ClsDB.SelectDB_Schema(DB.DBName.職員台帳CSV, false), DB.ClsDB.Field_JpName(DB.DBName.職員台帳CSV));
+            PrjStaff2.Csv.csv_read csvDialog = new PrjStaff2.Csv.csv_read(DB.ClsDB.SelectDB_Schema(DB.DBName.職員台帳CSV, false), DB.ClsDB.Field_JpName(DB.DBName.職員台帳CSV));
 
-            prbar.ShowDialog();
-            dtCSV = prbar.GetTable();
-            prbar.Dispose();
+            csvDialog.ShowDialog();
+            dtCSV = csvDialog.GetTable();
+            csvDialog.Dispose();
 
             if (dtCSV != null)
             {
@@ -2295,7 +2295,7 @@ namespace PrjStaff2.SyokuinDaityou
         /// <param name="dt"></param>
         private void CsvToTable(DataTable dt)
         {
-            int[] intSyokuinID = new int[2];
+            int[] counts = new int[2];
 
             // 職員番号がテーブルになければ追加し、あれば更新する
             foreach (DataRow Csvrow in dt.Rows)
@@ -2325,7 +2325,7 @@ namespace PrjStaff2.SyokuinDaityou
                     // 行の追加
                     dataTable.Rows.Add(newRow);
 
-                    intSyokuinID[0] += 1;
+                    counts[0] += 1;
                 }
                 else
                 {
@@ -2352,7 +2352,7 @@ namespace PrjStaff2.SyokuinDaityou
                     Set_Ymd(dataRow);
 
                     DB.ClsDB.Set_Nensuu(dataRow);
-                    intSyokuinID[1] += 1;
+                    counts[1] += 1;
                 }
             }
 
@@ -2377,8 +2377,8 @@ namespace PrjStaff2.SyokuinDaityou
             // データのエラーチェック
             Error_Chk(dataTable);
 
-            MessageBox.Show("追加：" + intSyokuinID[0].ToString() + " 件\n\r" +
-                            "更新：" + intSyokuinID[1].ToString() + " 件\n\r\n\r" +
+            MessageBox.Show("追加：" + counts[0].ToString() + " 件\n\r" +
+                            "更新：" + counts[1].ToString() + " 件\n\r\n\r" +
                             "のデータが登録されました。" , "情報", MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
 

@@ -39,20 +39,20 @@ namespace PrjStaff2.Tuukin
                  (keyData & (Keys.Control | Keys.Alt)) == 0)
             {
 
-                Control childForm = this.ActiveControl;
+                Control activeControl = this.ActiveControl;
 
-                if (childForm == null)
+                if (activeControl == null)
                 {
                     return true;
                 }
 
-                switch (childForm.Name)
+                switch (activeControl.Name)
                 {
                     case "Cmd_Enter":
-                        Cmd_Enter_Click(childForm, null);
+                        Cmd_Enter_Click(activeControl, null);
                         return false;
                     case "Cmd_Close":
-                        Cmd_Close_Click(childForm, null);
+                        Cmd_Close_Click(activeControl, null);
                         return false;
 
                     default:
@@ -784,10 +784,10 @@ namespace PrjStaff2.Tuukin
         private void tbSYokuinSerch_TextChanged(object sender, EventArgs e)
         {
             int _i = 0;
-            var x = int.TryParse(tbSYokuinSerch.Text.TrimStart().ToString(), out _i);
+            var isNumber = int.TryParse(tbSYokuinSerch.Text.TrimStart().ToString(), out _i);
             // Monoでは絞り込みで一覧が今の位置より短くなると、バインドが元の位置の行を読んで例外になる（一覧が作り直されない）ため、先頭の行から絞り込む
             bindingSource_Syokuin.Position = 0;
-            if (x)
+            if (isNumber)
             {
                 bindingSource_Syokuin.Filter = "SyokuinID Like '" + Escape_Like(tbSYokuinSerch.Text.TrimStart()) + "%'";
             }
