@@ -428,13 +428,9 @@ namespace PrjStaff2.Jidouteate
                 }
 
                 //児童手当
-                if (dataTable.GetChanges() == null)
+                if (dataTable.GetChanges() != null)
                 {
-                    UpDate_flag = true;
-                }
-                else
-                {
-                    UpDate_flag = ClsJidouteateDB.DB_Proc(DB.DBName.児童手当, new DataView(dataTable) { RowFilter = "Year = " + Year.ToString() }.ToTable());
+                    UpDate_flag &= ClsJidouteateDB.DB_Proc(DB.DBName.児童手当, new DataView(dataTable) { RowFilter = "Year = " + Year.ToString() }.ToTable());
                 }
 
                 if (UpDate_flag)
