@@ -218,7 +218,7 @@ namespace PrjDoc
         /// </summary>
         public static List<string> CleateWarekiGengoList()
         {
-            var wrboj = new List<string>();
+            var gengoList = new List<string>();
 
             DateTimeFormatInfo culture = GetCultureInfo().DateTimeFormat;
             foreach (int i in culture.Calendar.Eras)
@@ -226,11 +226,11 @@ namespace PrjDoc
                 string s = culture.GetEraName(i);
                 if ( s != "明治" && s != "大正" && s != "昭和")
                 {
-                    wrboj.Add(s);
+                    gengoList.Add(s);
                 }
             }
-            if ( !wrboj.Contains ( "令和" ) ) wrboj.Add ( "令和" );
-            return wrboj;
+            if ( !gengoList.Contains ( "令和" ) ) gengoList.Add ( "令和" );
+            return gengoList;
         }
         /// <summary>
         /// 元号コンボボックス用の元号リスト（昭和を含む）

@@ -410,10 +410,6 @@ namespace PrjDoc.Ctl
                 }
                 else
                 {
-                    // CurrentCell is read before the base call; with no current cell the
-                    // row index is -1 and the default handling still runs.
-                    var rowIndex = CurrentCell != null ? CurrentCell.RowIndex : -1;
-
                     return base.ProcessDialogKey(keyData);
                 }
             }catch{

@@ -268,18 +268,18 @@ namespace PrjDoc.Print
                 if (strDate.Length > 0)
                 {
 
-                    string[] cnt = strDate.Split(',');
-                    if (cnt.Length >= 2)
+                    string[] dateParts = strDate.Split(',');
+                    if (dateParts.Length >= 2)
                     {
 
-                        if (DateTime.TryParse(cnt[0], out var startDate))
+                        if (DateTime.TryParse(dateParts[0], out var startDate))
                         {
 
                             FromDate = startDate;
 
                         }
 
-                        if (DateTime.TryParse(cnt[1], out var endDate))
+                        if (DateTime.TryParse(dateParts[1], out var endDate))
                         {
 
                             ToDate = endDate;

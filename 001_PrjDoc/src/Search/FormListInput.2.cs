@@ -404,16 +404,16 @@ namespace PrjDoc.Search
             if (ChkHaifi.Checked)
             {
                 //配布先
-                string strHshnValue = "";
+                string strHaifuValue = "";
                 if (string.IsNullOrWhiteSpace(TbHaifi.Text))
                 {
-                    strHshnValue = " haifusaki =''";
+                    strHaifuValue = " haifusaki =''";
                 }
                 else
                 {
-                    strHshnValue = " haifusaki Like " + LikeEscape(TbHaifi.Text);
+                    strHaifuValue = " haifusaki Like " + LikeEscape(TbHaifi.Text);
                 }
-                dbWhere.DbSetuzokusi(strHshnValue);
+                dbWhere.DbSetuzokusi(strHaifuValue);
             }
             if (ChkKewWord.Checked)
             {
@@ -814,14 +814,14 @@ namespace PrjDoc.Search
                         }
 
                         //年度元号変換
-                        var wkint = 0;
+                        var seirekiNendo = 0;
                         // nendo arrives as a Western year and is overwritten with the era-style
                         // fiscal-year string. gengo gets the era letter for 1 April of that year.
                         // A value that is not numeric blanks both columns.
-                        if (int.TryParse(_tableData.Rows[i]["nendo"].ToString(), out wkint))
+                        if (int.TryParse(_tableData.Rows[i]["nendo"].ToString(), out seirekiNendo))
                         {
-                            _tableData.Rows[i]["nendo"] = ClsCommon.GetWarekiNendo(wkint + "/4/1");//文字列
-                            _tableData.Rows[i]["gengo"] = ClsCommon.GetTodayGengoShortName(wkint + "/4/1");//元号一文字
+                            _tableData.Rows[i]["nendo"] = ClsCommon.GetWarekiNendo(seirekiNendo + "/4/1");//文字列
+                            _tableData.Rows[i]["gengo"] = ClsCommon.GetTodayGengoShortName(seirekiNendo + "/4/1");//元号一文字
                         }
                         else
                         {

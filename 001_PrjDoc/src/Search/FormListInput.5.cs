@@ -603,19 +603,19 @@ namespace PrjDoc.Search
 
 			foreach (DataRow dr in _tableData.Rows)
 			{
-				foreach (var list in henkouList)
+				foreach (var henkou in henkouList)
 				{
-					if (string.IsNullOrWhiteSpace(list.DbColsName) != true)
+					if (string.IsNullOrWhiteSpace(henkou.DbColsName) != true)
 					{
-						if (string.IsNullOrWhiteSpace(list.Henkou))
+						if (string.IsNullOrWhiteSpace(henkou.Henkou))
 						{
 							//【NULLをセットする】
 							//空白だったらDBNullInstanceをセットする。String.Emptyは使用不可。
-							dr[list.DbColsName] = DBNull.Value;
+							dr[henkou.DbColsName] = DBNull.Value;
 						}
 						else
 						{
-							dr[list.DbColsName] = list.Henkou;
+							dr[henkou.DbColsName] = henkou.Henkou;
 						}
 					}
 				}

@@ -186,7 +186,7 @@ namespace PrjDoc.Search
         private void dataGridViewEx1_KeyPress(object sender, KeyPressEventArgs e)
         {
             // ESCキー？
-            if (e.KeyChar == 27)
+            if (e.KeyChar == (char)Keys.Escape)
             {
                 // キャンセルセット
                 this.IsCancel = true;

@@ -181,11 +181,11 @@ namespace PrjDoc.Search
                     dr.RowState != DataRowState.Unchanged)
                 {
                     where = cls.GetWhere();
-                    int uncnt;
-                    // A failed parse leaves uncnt at 0, so the number is then treated as not
+                    int duplicateCount;
+                    // A failed parse leaves duplicateCount at 0, so the number is then treated as not
                     // duplicated. Rows[0] assumes the count query always returns one row.
-                    int.TryParse(_objBunsho.DBbangoChkSelect(where).Rows[0]["cnt"].ToString(),out uncnt);
-                    if (uncnt > 0)
+                    int.TryParse(_objBunsho.DBbangoChkSelect(where).Rows[0]["cnt"].ToString(),out duplicateCount);
+                    if (duplicateCount > 0)
                     {
                         dr.SetColumnError("bango", "文書番号が重複しています。");
                         errorProvider.SetError(this.TbInpJBunshoNo, dr.GetColumnError("bango"));

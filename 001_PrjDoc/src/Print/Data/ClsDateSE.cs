@@ -17,7 +17,7 @@ namespace PrjDoc.Print.Data
             if (strD.Length > 0)
             {
                 DateTime dateIn;
-                bool kk = DateTime.TryParse(strD , out dateIn);
+                bool inputIsDate = DateTime.TryParse(strD , out dateIn);
                 DateTime dateSt;
                 if (strDateST.Length == 0)
                 {
@@ -28,7 +28,7 @@ namespace PrjDoc.Print.Data
                     if (!DateTime.TryParse(strDateST, out dateSt)){
                         strDateST = strD;
                     }
-                    if(kk && dateSt > dateIn)
+                    if(inputIsDate && dateSt > dateIn)
                     {
                         strDateST = strD; 
                     }
@@ -44,7 +44,7 @@ namespace PrjDoc.Print.Data
                     {
                         strDateED = strD;
                     }
-                    if (kk && dateEd < dateIn)
+                    if (inputIsDate && dateEd < dateIn)
                     {
                         strDateED = strD;
                     }
