@@ -41,7 +41,7 @@ namespace Tests
         }
 
         [Fact]
-        public void H1_SwitchingYears_ToFewerHolidaysOrNone_AndBack_KeepsRunning()
+        public void SwitchingYears_ToFewerHolidaysOrNone_AndBack_KeepsRunning()
         {
             TestDb.Fresh();
             TestDb.Exec("INSERT INTO Holidays (Date, Name) VALUES ('" + ThisYear + "-01-01', '元日'), ('" + ThisYear + "-02-11', '建国記念の日'), ('" + ThisYear + "-11-03', '文化の日'), ('" + (ThisYear - 1) + "-01-01', '元日')");
@@ -62,7 +62,7 @@ namespace Tests
         }
 
         [Fact]
-        public void H2_NamelessRowOr_2_30_OnEnter_AsksToMendThem_SavesNothing()
+        public void NamelessRowOr_2_30_OnEnter_AsksToMendThem_SavesNothing()
         {
             foreach (var (month, day, name) in new[] { (5, 5, (string)null), (2, 30, "x") })
             {
@@ -78,7 +78,7 @@ namespace Tests
         }
 
         [Fact]
-        public void H3_DeletingAHoliday_LeavesTheOthersAsTheyWere()
+        public void DeletingAHoliday_LeavesTheOthersAsTheyWere()
         {
             TestDb.Fresh();
             TestDb.Exec("INSERT INTO Holidays (Date, Name) VALUES ('" + ThisYear + "-01-01', '元日'), ('" + ThisYear + "-02-11', '建国記念の日'), ('" + ThisYear + "-05-04', 'みどりの日')");
@@ -95,7 +95,7 @@ namespace Tests
         }
 
         [Fact]
-        public void H4_CopyingIntoAFilledYear_ListsEveryCopiedRow_NoError()
+        public void CopyingIntoAFilledYear_ListsEveryCopiedRow_NoError()
         {
             TestDb.Fresh();
             TestDb.Exec("INSERT INTO Holidays (Date, Name) VALUES ('" + (ThisYear - 1) + "-01-01', '元日'), ('" + (ThisYear - 1) + "-02-11', '建国記念の日'), ('" + (ThisYear - 1) + "-05-04', 'みどりの日'), ('" + ThisYear + "-07-20', '海の日')");
@@ -111,7 +111,7 @@ namespace Tests
         }
 
         [Fact]
-        public void H5_OpeningAndSavingThisYear_LeavesNextYearsHolidays()
+        public void OpeningAndSavingThisYear_LeavesNextYearsHolidays()
         {
             TestDb.Fresh();
             TestDb.Exec("INSERT INTO Holidays (Date, Name) VALUES ('" + ThisYear + "-01-01', '元日'), ('" + (ThisYear + 1) + "-01-01', '元日')");

@@ -159,7 +159,7 @@ namespace Tests
         // ---- the jobs
 
         [Fact]
-        public void J1_Open_WithoutAmounts_Refuses()
+        public void Open_WithoutAmounts_Refuses()
         {
             TestDb.Fresh();
             var form = new FormJidouteate();
@@ -171,7 +171,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J1_Open_ShowsEachChildsMonthsAndTotals_AndStoresThem()
+        public void Open_ShowsEachChildsMonthsAndTotals_AndStoresThem()
         {
             Staff();
             using (var form = Open())
@@ -196,7 +196,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J2_ChooseYear_ShowsThatYear()
+        public void ChooseYear_ShowsThatYear()
         {
             Staff();
             using (var form = Open())
@@ -209,7 +209,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J3_Search_FiltersStaff_AndClearResets()
+        public void Search_FiltersStaff_AndClearResets()
         {
             Staff();
             using (var form = Open())
@@ -227,7 +227,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J3_Search_WithTheSecondRowCurrent_ListsOnlyTheFound()
+        public void Search_WithTheSecondRowCurrent_ListsOnlyTheFound()
         {
             Staff();
             using (var form = Open())
@@ -246,7 +246,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J3_Search_AfterOneThatFoundNone_ListsTheFound()
+        public void Search_AfterOneThatFoundNone_ListsTheFound()
         {
             Staff();
             using (var form = Open())
@@ -264,7 +264,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J4_EditMonth_UpdatesTotals_AndZeroClearsTheLaterMonths()
+        public void EditMonth_UpdatesTotals_AndZeroClearsTheLaterMonths()
         {
             Staff();
             using (var form = Open())
@@ -283,7 +283,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J4_MonthBoxes_TakeDigitsAndBackspaceOnly()
+        public void MonthBoxes_TakeDigitsAndBackspaceOnly()
         {
             Staff();
             using (var form = Open())
@@ -301,7 +301,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J5_Tokurei_RecalculatesThatStaffMember()
+        public void Tokurei_RecalculatesThatStaffMember()
         {
             Staff();
             using (var form = Open())
@@ -322,7 +322,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J6_Save_ThenReopen_ShowsTheSameAmounts()
+        public void Save_ThenReopen_ShowsTheSameAmounts()
         {
             Staff();
             using (var form = Open())
@@ -342,7 +342,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J7_Cancel_RestoresTheAmounts()
+        public void Cancel_RestoresTheAmounts()
         {
             Staff();
             using (var form = Open())
@@ -356,7 +356,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J10_FromTheMenu_ShowsThisYear()
+        public void FromTheMenu_ShowsThisYear()
         {
             Staff();
             object year = null;
@@ -372,7 +372,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J10_FromTheMenu_SearchListsTheMatchingStaff_ThenCloses()
+        public void FromTheMenu_SearchListsTheMatchingStaff_ThenCloses()
         {
             Staff();
             int rows = 0;
@@ -429,7 +429,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J11_PrintUchiwake_StoresTheSikyuDayAsTheChildrensPaymentDay()
+        public void PrintUchiwake_StoresTheSikyuDayAsTheChildrensPaymentDay()
         {
             Staff();
             var day = new DateTime(Nendo, 10, 15);
@@ -480,7 +480,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J8_Print_KeisanHyou_HoldsTheCurrentStaffsAmounts()
+        public void Print_KeisanHyou_HoldsTheCurrentStaffsAmounts()
         {
             Staff();
             using (var form = Open())
@@ -498,7 +498,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J8_Print_Tuuchi_SumsEachStaffMembersPayments()
+        public void Print_Tuuchi_SumsEachStaffMembersPayments()
         {
             Staff();
             using (var form = Open())
@@ -510,7 +510,7 @@ namespace Tests
         }
 
         [Fact]
-        public void J9_Close_WithChanges_AsksAndDiscardsOnNo()
+        public void Close_WithChanges_AsksAndDiscardsOnNo()
         {
             Staff();
             var form = Open();

@@ -13,7 +13,7 @@ using Xunit;
 
 namespace Tests
 {
-    /// <summary>出勤簿・休暇処理簿 (K1–K9) and 祝日編集 (D1–D8).</summary>
+    /// <summary>出勤簿・休暇処理簿 and 祝日編集.</summary>
     public class PrintTests
     {
         private static readonly int ThisYear = DateTime.Today.Year;
@@ -69,7 +69,7 @@ namespace Tests
         }
 
         [Fact]
-        public void K1_Open_ChooseYear_Search_SelectStaff()
+        public void Open_ChooseYear_Search_SelectStaff()
         {
             TwoStaff();
             using (var f = OpenSyukkin())
@@ -95,7 +95,7 @@ namespace Tests
         }
 
         [Fact]
-        public void K2_AttendanceCover_PrintsTitleAndSchool()
+        public void AttendanceCover_PrintsTitleAndSchool()
         {
             TwoStaff();
             using (var f = OpenSyukkin())
@@ -109,7 +109,7 @@ namespace Tests
         }
 
         [Fact]
-        public void K3_Attendance_JanToJun_OneRowPerStaffAndMonth_WeekendsAndHolidaysNamed()
+        public void Attendance_JanToJun_OneRowPerStaffAndMonth_WeekendsAndHolidaysNamed()
         {
             TwoStaff();
             TestDb.Exec("INSERT INTO Holidays (Date, Name) VALUES ('" + ThisYear + "-02-11', '建国記念の日'), ('" + ThisYear + "-11-03', '文化の日')");
@@ -141,7 +141,7 @@ namespace Tests
         }
 
         [Fact]
-        public void K4_Attendance_JulToDec_OtherLayout()
+        public void Attendance_JulToDec_OtherLayout()
         {
             TwoStaff();
             TestDb.Exec("INSERT INTO Holidays (Date, Name) VALUES ('" + ThisYear + "-11-03', '文化の日')");
@@ -159,7 +159,7 @@ namespace Tests
         }
 
         [Fact]
-        public void K5_LeaveCover_PrintsEvenWithoutStaff()
+        public void LeaveCover_PrintsEvenWithoutStaff()
         {
             TestDb.Fresh();
             using (var f = OpenSyukkin())
@@ -170,7 +170,7 @@ namespace Tests
         }
 
         [Fact]
-        public void K6_LeaveRegister_OneRowPerStaff_DatedFirstOfJanuary()
+        public void LeaveRegister_OneRowPerStaff_DatedFirstOfJanuary()
         {
             TwoStaff();
             using (var f = OpenSyukkin())
@@ -193,7 +193,7 @@ namespace Tests
         }
 
         [Fact]
-        public void K3K6K7_NoStaff_Or_NoneSelected_AreRefused()
+        public void NoStaff_Or_NoneSelected_AreRefused()
         {
             TestDb.Fresh();
             using (var f = OpenSyukkin())
@@ -214,7 +214,7 @@ namespace Tests
         }
 
         [Fact]
-        public void K7_IndexLabels_PrintSurnamesInChosenLayout()
+        public void IndexLabels_PrintSurnamesInChosenLayout()
         {
             TwoStaff();
             using (var f = OpenSyukkin())
@@ -227,7 +227,7 @@ namespace Tests
         }
 
         [Fact]
-        public void K2_MissingLayout_EndsInTheCodesOwnMessage()
+        public void MissingLayout_EndsInTheCodesOwnMessage()
         {
             TwoStaff();
             string layout = Path.Combine(Application.StartupPath, "report", "出勤簿表紙.rrpt");
@@ -248,7 +248,7 @@ namespace Tests
         }
 
         [Fact]
-        public void K8_K9_HolidaysOpenFormHoliday_CloseCloses()
+        public void HolidaysOpenFormHoliday_CloseCloses()
         {
             TwoStaff();
             var f = OpenSyukkin();
@@ -288,7 +288,7 @@ namespace Tests
         }
 
         [Fact]
-        public void D1_Opens_OnThisYear_EvenWithAnOldHolidayStored()
+        public void Opens_OnThisYear_EvenWithAnOldHolidayStored()
         {
             TestDb.Fresh();
             TestDb.Exec("INSERT INTO Holidays (Date, Name) VALUES ('2000-01-01', '元日'), ('" + ThisYear + "-01-01', '元日')");
@@ -301,7 +301,7 @@ namespace Tests
         }
 
         [Fact]
-        public void D2_D6_AddedHoliday_IsSaved_AndReadBack()
+        public void AddedHoliday_IsSaved_AndReadBack()
         {
             TestDb.Fresh();
             using (var f = OpenHoliday())
@@ -328,7 +328,7 @@ namespace Tests
         }
 
         [Fact]
-        public void D2_Checks_Duplicate_MissingDate_MissingName()
+        public void Checks_Duplicate_MissingDate_MissingName()
         {
             TestDb.Fresh();
             TestDb.Exec("INSERT INTO Holidays (Date, Name) VALUES ('" + ThisYear + "-11-03', '文化の日')");
@@ -349,7 +349,7 @@ namespace Tests
         }
 
         [Fact]
-        public void D3_DeleteStoredHoliday_AsksThenRemovesOnSave()
+        public void DeleteStoredHoliday_AsksThenRemovesOnSave()
         {
             TestDb.Fresh();
             TestDb.Exec("INSERT INTO Holidays (Date, Name) VALUES ('" + ThisYear + "-11-03', '文化の日'), ('" + ThisYear + "-11-23', '勤労感謝の日')");
@@ -381,7 +381,7 @@ namespace Tests
         }
 
         [Fact]
-        public void D2_TypedIntoTheNewRow_IsSaved_ADuplicateTypedIsRefused_NoBlankRow()
+        public void TypedIntoTheNewRow_IsSaved_ADuplicateTypedIsRefused_NoBlankRow()
         {
             TestDb.Fresh();
             TestDb.Exec("INSERT INTO Holidays (Date, Name) VALUES ('" + ThisYear + "-01-01', '元日')");
@@ -411,7 +411,7 @@ namespace Tests
         }
 
         [Fact]
-        public void D8_MovingThroughRowsWithoutTyping_LeavesNothingToSave_CloseClosesAtOnce()
+        public void MovingThroughRowsWithoutTyping_LeavesNothingToSave_CloseClosesAtOnce()
         {
             TestDb.Fresh();
             TestDb.Exec("INSERT INTO Holidays (Date, Name) VALUES ('" + ThisYear + "-01-01', '元日'), ('" + ThisYear + "-02-11', '建国記念の日')");
@@ -432,7 +432,7 @@ namespace Tests
         }
 
         [Fact]
-        public void D4_CopyPreviousYear_ReplacesThisYearsHolidays()
+        public void CopyPreviousYear_ReplacesThisYearsHolidays()
         {
             TestDb.Fresh();
             TestDb.Exec("INSERT INTO Holidays (Date, Name) VALUES ('" + (ThisYear - 1) + "-01-01', '元日'), ('" + (ThisYear - 1) + "-05-03', '憲法記念日'), ('" + ThisYear + "-07-20', '海の日')");
@@ -448,7 +448,7 @@ namespace Tests
         }
 
         [Fact]
-        public void D5_CsvImport_AddsItsDays_FromEarlierYearsToo()
+        public void CsvImport_AddsItsDays_FromEarlierYearsToo()
         {
             TestDb.Fresh();
             string csv = Path.Combine(Path.GetTempPath(), "syukujitsu-" + Guid.NewGuid().ToString("N") + ".csv");
@@ -473,7 +473,7 @@ namespace Tests
         }
 
         [Fact]
-        public void D7_Cancel_DropsEdits()
+        public void Cancel_DropsEdits()
         {
             TestDb.Fresh();
             using (var f = OpenHoliday())
@@ -486,7 +486,7 @@ namespace Tests
         }
 
         [Fact]
-        public void D8_CloseWithPendingEdits_SavesOnYes()
+        public void CloseWithPendingEdits_SavesOnYes()
         {
             TestDb.Fresh();
             var f = OpenHoliday();
