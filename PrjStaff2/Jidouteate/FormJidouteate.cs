@@ -322,10 +322,10 @@ namespace PrjStaff2.Jidouteate
     /// </summary>
     private void Common_Panel_MouseWheel(object sender, MouseEventArgs e)
       {
-        int num1 = e.Delta < 0 ? 1 : -1;
-        if (this.vScrollBar1.Maximum < this.vScrollBar1.Value + num1 || this.vScrollBar1.Minimum > this.vScrollBar1.Value + num1)
+        int step = e.Delta < 0 ? 1 : -1;
+        if (this.vScrollBar1.Maximum < this.vScrollBar1.Value + step || this.vScrollBar1.Minimum > this.vScrollBar1.Value + step)
           return;
-        this.vScrollBar1.Value = this.vScrollBar1.Value + num1;
+        this.vScrollBar1.Value = this.vScrollBar1.Value + step;
       }
 
     /// <summary>
@@ -337,10 +337,10 @@ namespace PrjStaff2.Jidouteate
         switch (e.KeyCode)
         {
           case Keys.F5:
-            this.Cmd_Enter_Click((object) null, (EventArgs) null);
+            this.Cmd_Enter_Click(null, null);
             break;
           case Keys.F10:
-            this.Cmd_Close_Click((object) null, (EventArgs) null);
+            this.Cmd_Close_Click(null, null);
             break;
         }
       }
@@ -365,12 +365,12 @@ namespace PrjStaff2.Jidouteate
           {
             if (str == "Cmd_Enter")
             {
-              this.Cmd_Enter_Click((object) activeControl, (EventArgs) null);
+              this.Cmd_Enter_Click(activeControl, null);
               return false;
             }
             if (str == "Cmd_Close")
             {
-              this.Cmd_Close_Click((object) activeControl, (EventArgs) null);
+              this.Cmd_Close_Click(activeControl, null);
               return false;
             }
           }
@@ -388,8 +388,8 @@ namespace PrjStaff2.Jidouteate
       {
         this.MaximumSize = this.Size;
         this.MinimumSize = this.Size;
-        ClsFormCommon.Make_Shadows((Form) this);
-        if (ClsDB.SelectDB(DBName.児童手当額, (string) null).Rows.Count == 0)
+        ClsFormCommon.Make_Shadows(this);
+        if (ClsDB.SelectDB(DBName.児童手当額, null).Rows.Count == 0)
         {
           MessageBox.Show("児童手当支給額が設定されていません。", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
           this.Close();
@@ -408,14 +408,14 @@ namespace PrjStaff2.Jidouteate
           ClsFormCommon.Write_Changed_Only(this);
           // When the current calendar year has no stored records, the computed rows are saved
           // immediately. The check uses the calendar year, not the fiscal year in this.Year.
-          if (ClsDB.SelectDB_Where(DBName.児童手当, "Year = " + DateTime.Today.Year.ToString(), (string) null).Rows.Count == 0)
+          if (ClsDB.SelectDB_Where(DBName.児童手当, "Year = " + DateTime.Today.Year.ToString(), null).Rows.Count == 0)
             this.DB_Update(false);
           // Accepting changes before the handlers are attached means the computed and normalised
           // values do not count as edits. They also do not disable the year selector through
           // RowChanged.
           this.dataTable_Syokuin.AcceptChanges();
           this.dataTable.AcceptChanges();
-          this.dataGridViewEx1.DataSource = (object) this.bindingSource_Syokuin;
+          this.dataGridViewEx1.DataSource = this.bindingSource_Syokuin;
           this.dataTable.ColumnChanging += new DataColumnChangeEventHandler(this.DataTable_ColumnChanging);
           this.dataTable.RowChanged += new DataRowChangeEventHandler(this.DataTable_RowChanged);
           this.dataTable_Syokuin.ColumnChanged += new DataColumnChangeEventHandler(this.DataTable_Syokuin_ColumnChanged);
@@ -423,14 +423,14 @@ namespace PrjStaff2.Jidouteate
           this.Dgv_Ini();
           // Called by hand so the first employee's children show without waiting for a position
           // change.
-          this.bindingSource_Syokuin_PositionChanged((object) this.bindingSource_Syokuin, (EventArgs) null);
+          this.bindingSource_Syokuin_PositionChanged(this.bindingSource_Syokuin, null);
           this.bindingSource.ListChanged += new ListChangedEventHandler(this.BindingSource_ListChanged);
-          PrjStaff2.Debug.Form_Status.Row_Status_Update((Form) this, new BindingSource[2]
+          PrjStaff2.Debug.Form_Status.Row_Status_Update(this, new BindingSource[2]
           {
             this.bindingSource_Syokuin,
             this.bindingSource
           });
-          this.BindingSource_ListChanged((object) this.bindingSource, (ListChangedEventArgs) null);
+          this.BindingSource_ListChanged(this.bindingSource, null);
         }
       }
 
@@ -443,27 +443,27 @@ namespace PrjStaff2.Jidouteate
         if (this.bindingSource.Current == null)
           return;
         DataRow row = ((DataRowView) this.bindingSource.Current).Row;
-        this.lb_ShiharaiDay6.Text = (string) null;
-        this.lb_ShiharaiDay10.Text = (string) null;
-        this.lb_ShiharaiDay2.Text = (string) null;
-        this.lb_RinjiDay.Text = (string) null;
+        this.lb_ShiharaiDay6.Text = null;
+        this.lb_ShiharaiDay10.Text = null;
+        this.lb_ShiharaiDay2.Text = null;
+        this.lb_RinjiDay.Text = null;
         DateTime result;
         if (DateTime.TryParse(row["ShiharaiDay6"].ToString(), out result))
           this.lb_ShiharaiDay6.Text = result.ToWarekiDateString_Kanji();
         else
-          this.lb_ShiharaiDay6.Text = (string) null;
+          this.lb_ShiharaiDay6.Text = null;
         if (DateTime.TryParse(row["ShiharaiDay10"].ToString(), out result))
           this.lb_ShiharaiDay10.Text = result.ToWarekiDateString_Kanji();
         else
-          this.lb_ShiharaiDay10.Text = (string) null;
+          this.lb_ShiharaiDay10.Text = null;
         if (DateTime.TryParse(row["ShiharaiDay2"].ToString(), out result))
           this.lb_ShiharaiDay2.Text = result.ToWarekiDateString_Kanji();
         else
-          this.lb_ShiharaiDay2.Text = (string) null;
+          this.lb_ShiharaiDay2.Text = null;
         if (DateTime.TryParse(row["RinjiShiharaiDay"].ToString(), out result))
           this.lb_RinjiDay.Text = result.ToWarekiDateString_Kanji();
         else
-          this.lb_RinjiDay.Text = (string) null;
+          this.lb_RinjiDay.Text = null;
       }
 
     private void DataTable_ColumnChanging(object sender, DataColumnChangeEventArgs e)
@@ -508,15 +508,15 @@ namespace PrjStaff2.Jidouteate
         if (DateTime.Today < new DateTime(DateTime.Today.Year, 4, 1))
           --this.Year;
         for (int year = this.Year - this.BackYear; year <= this.Year + this.BackYear; ++year)
-          table.Rows.Add((object) year, (object) (new DateTime(year, 12, 31).ToWarekinenString(false) + " ( " + (object) year + " )"));
+          table.Rows.Add(year, (new DateTime(year, 12, 31).ToWarekinenString(false) + " ( " + year + " )"));
         DataView dataView = new DataView(table);
         dataView.Sort = "Year DESC";
         this.Cmb_Year.ValueMember = "Year";
         this.Cmb_Year.DisplayMember = "Display";
         this.Cmb_Year.SelectedIndexChanged -= new EventHandler(this.Cmb_Year_SelectedIndexChanged);
-        this.Cmb_Year.DataSource = (object) dataView;
+        this.Cmb_Year.DataSource = dataView;
         // 値の列は long：int のままでは Mono で一致する項目が無く、年度が空欄になる
-        this.Cmb_Year.SelectedValue = (object) (long) this.Year;
+        this.Cmb_Year.SelectedValue = (long) this.Year;
         this.Cmb_Year.SelectedIndexChanged += new EventHandler(this.Cmb_Year_SelectedIndexChanged);
       }
 
@@ -528,9 +528,9 @@ namespace PrjStaff2.Jidouteate
     /// </summary>
     private void DataTable_Ini()
       {
-        DataTable dataTable1 = PrjStaff2.DB.ClsDB.SelectDB(DBName.続柄, (string) null);
-        string str1 = (string) null;
-        int num1 = 0;
+        DataTable zokugaraTable = PrjStaff2.DB.ClsDB.SelectDB(DBName.続柄, null);
+        string previousSyokuinID = null;
+        int childCount = 0;
         this.dataTable.Columns.Add("Zokugara", typeof (string));
         this.dataTable.Columns.Add("Zaigaku", typeof (string));
         this.dataTable.Columns.Add("ChildCount", typeof (int));
@@ -554,32 +554,32 @@ namespace PrjStaff2.Jidouteate
         this.dataTable.Columns["Total2"].Expression = "IsNull(Teate10, 0)+IsNull(Teate11, 0)+IsNull(Teate12, 0)+IsNull(Teate1, 0)";
         // Distinct fiscal years taken from the employee table. Child rows whose year has no
         // employee row get no ChildCount.
-        DataTable dataTable2 = new DataView(this.dataTable_Syokuin)
+        DataTable years = new DataView(this.dataTable_Syokuin)
         {
           Sort = "Year"
         }.ToTable(true, "Year");
-        foreach (DataRow row1 in (InternalDataCollectionBase) dataTable2.Rows)
+        foreach (DataRow yearRow in years.Rows)
         {
           // The previous ID is reset for each year, so counting restarts even if the same employee
           // ends one year and begins the next.
-          str1 = (string) null;
+          previousSyokuinID = null;
           DataView dataView = new DataView(this.dataTable);
-          dataView.RowFilter = "Year = " + row1["Year"].ToString();
-          foreach (DataRowView row2 in dataView)
+          dataView.RowFilter = "Year = " + yearRow["Year"].ToString();
+          foreach (DataRowView childRow in dataView)
           {
             // The counter restarts at 1 whenever SyokuinID changes. This relies on the view
             // keeping the SyokuinID sort of the underlying table. For example, children A, B and C
             // of one employee get 1, 2 and 3.
-            if (str1 == row2["SyokuinID"].ToString())
+            if (previousSyokuinID == childRow["SyokuinID"].ToString())
             {
-              ++num1;
+              ++childCount;
             }
             else
             {
-              str1 = row2["SyokuinID"].ToString();
-              num1 = 1;
+              previousSyokuinID = childRow["SyokuinID"].ToString();
+              childCount = 1;
             }
-            row2["ChildCount"] = (object) num1;
+            childRow["ChildCount"] = childCount;
           }
         }
         foreach (DataRow row in this.dataTable.Rows)
@@ -587,22 +587,22 @@ namespace PrjStaff2.Jidouteate
           // A relationship ID with no row in the lookup table leaves Zokugara empty rather than
           // throwing.
           if (row["ZokugaraID"] == DBNull.Value)
-            row["Zokugara"] = (object) DBNull.Value;
-          else if (dataTable1.Select("ID = " + row["ZokugaraID"].ToString()).Count<DataRow>() == 0)
-            row["Zokugara"] = (object) DBNull.Value;
+            row["Zokugara"] = DBNull.Value;
+          else if (zokugaraTable.Select("ID = " + row["ZokugaraID"].ToString()).Count<DataRow>() == 0)
+            row["Zokugara"] = DBNull.Value;
           else
-            row["Zokugara"] = (object) dataTable1.Select("ID = " + row["ZokugaraID"].ToString())[0]["Zokugara"].ToString();
+            row["Zokugara"] = zokugaraTable.Select("ID = " + row["ZokugaraID"].ToString())[0]["Zokugara"].ToString();
         }
-        foreach (DataRow row in (InternalDataCollectionBase) this.dataTable_Syokuin.Rows)
+        foreach (DataRow row in this.dataTable_Syokuin.Rows)
         {
           bool result;
           // TokureiCheck may be stored as text or null. Anything that does not parse as a bool
           // becomes false, so later code can cast it to bool. AcceptChanges keeps this
           // normalisation from counting as a user edit.
           if (bool.TryParse(row["TokureiCheck"].ToString(), out result))
-            row["TokureiCheck"] = (object) result;
+            row["TokureiCheck"] = result;
           else
-            row["TokureiCheck"] = (object) false;
+            row["TokureiCheck"] = false;
         }
         this.dataTable_Syokuin.AcceptChanges();
       }
@@ -628,27 +628,27 @@ namespace PrjStaff2.Jidouteate
           // from Get_Nenrei is stored as DBNull.
           if (row["Nenrei"] == DBNull.Value)
           {
-            int? nullable;
-            if ((nullable = ClsCommonJidou.Get_Nenrei(date, year)).HasValue)
-              row["Nenrei"] = (object) nullable;
+            int? nenrei;
+            if ((nenrei = ClsCommonJidou.Get_Nenrei(date, year)).HasValue)
+              row["Nenrei"] = nenrei;
             else
-              row["Nenrei"] = (object) DBNull.Value;
+              row["Nenrei"] = DBNull.Value;
           }
           // Chk_Gakunen is always called, because its result feeds the amount calculation even
           // when a Zaigaku text is already stored.
           Zaigaku zaigaku = ClsCommonJidou.Chk_Gakunen(date, year);
           if (row["Zaigaku"] == DBNull.Value)
-            row["Zaigaku"] = (object) zaigaku.ToString();
+            row["Zaigaku"] = zaigaku.ToString();
           // The returned array is indexed by month number 1 to 12, so it must hold at least 13
           // elements. Element 0 is never read. The amount depends on the child's position among
           // siblings (ChildCount), so ChildCount must already be set by DataTable_Ini.
-          int[] numArray = ClsCommonJidou.Get_Year_Teate(zaigaku, date, (int) row["ChildCount"], (bool) currentrow["TokureiCheck"]);
+          int[] teate = ClsCommonJidou.Get_Year_Teate(zaigaku, date, (int) row["ChildCount"], (bool) currentrow["TokureiCheck"]);
           for (int index = 1; index <= 12; ++index)
           {
             if (Update_Flag)
-              row["Teate" + index.ToString()] = (object) numArray[index];
+              row["Teate" + index.ToString()] = teate[index];
             else if (row["Teate" + index.ToString()] == DBNull.Value)
-              row["Teate" + index.ToString()] = (object) numArray[index];
+              row["Teate" + index.ToString()] = teate[index];
           }
         }
       }
