@@ -159,8 +159,7 @@ namespace PrjDoc.Print
         /// </summary>
         public double CvtMM2Inch(double val)
         {
-            double w = (val * 10.0) / 2.54;
-            return w;
+            return (val * 10.0) / 2.54;
         }
 
         /// <summary>

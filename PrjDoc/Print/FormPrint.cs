@@ -430,14 +430,12 @@ namespace PrjDoc.Print
         private string GetColmnFlnm()
         {
             // Example: strFlnm "X" gives "XLvColmns.Dat".
-            string strFlnm = this.strFlnm + "LvColmns.Dat";
-            return strFlnm;
+            return this.strFlnm + "LvColmns.Dat";
         }
 
         private string GetPrintFlnm()
         {
-            string strFlnm = this.strFlnm + "LineData.Dat";
-            return strFlnm;
+            return this.strFlnm + "LineData.Dat";
         }
 
         /// <summary>

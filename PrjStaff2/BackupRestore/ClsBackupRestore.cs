@@ -131,8 +131,7 @@ namespace PrjStaff2.BackupRestore
             {
                 // Any number of leading backslashes is collapsed, then replaced with the fixed
                 // prefix below. The rest of the path is kept as it is.
-                string val1 = Regex.Replace(strVal, @"^\\+", "");
-                return @"\\" + val1;
+                return @"\\" + Regex.Replace(strVal, @"^\\+", "");
             }
             else
             {

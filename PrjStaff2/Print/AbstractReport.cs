@@ -150,15 +150,13 @@ namespace PrjStaff2.Print
             // ReportDataSource as null.
             this.Report.Fill(new ReportDataSource(dt as DataTable));
 
-            ReportPages pages = this.Report.GetPages();
-            return pages;
+            return this.Report.GetPages();
         }
         protected virtual ReportPages PrintRowsDataAdd(Table dt, GroupDataProvider dataProvider)
         {
             
             this.Report.Fill(new ReportDataSource(dt as DataTable), dataProvider);
-            ReportPages pages = this.Report.GetPages();
-            return pages;
+            return this.Report.GetPages();
         }
 
         /// <summary>

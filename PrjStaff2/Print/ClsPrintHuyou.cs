@@ -18,8 +18,7 @@ namespace PrjStaff2.Print
 
             this.Report.Fill(new ReportDataSource(dt));
 
-            ReportPages pages = this.Report.GetPages();
-            return pages;
+            return this.Report.GetPages();
         }
 
         protected override void CreateGlobalScopeAdd(ClsTuukinGlobalData globalData)

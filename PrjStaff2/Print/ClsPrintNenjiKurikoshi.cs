@@ -20,8 +20,7 @@ namespace PrjStaff2.Print
             this.Report.Fill(new ReportDataSource(dt));
 
             // デザイン上にある印刷行を消費し印刷用データを生成する
-            ReportPages pages = this.Report.GetPages();
-            return pages;
+            return this.Report.GetPages();
         }
 
         /// <summary>
