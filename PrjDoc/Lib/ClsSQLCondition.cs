@@ -5,6 +5,7 @@ namespace PrjDoc.Lib
     public class ClsSQLCondition
     {
         private StringBuilder where = new StringBuilder();
+        private StringBuilder having = new StringBuilder();
         private StringBuilder orWhere = new StringBuilder();
 
         /// <summary>
@@ -25,27 +26,27 @@ namespace PrjDoc.Lib
         }
         public void DbHaving(string value)
         {
-            // Shares its buffer with DbSetuzokusi, so " Having " appears only when this is the
-            // first call.
-            if (where.Length == 0)
+            // Kept apart from the where conditions, so GetWhere gives " where ... Having ...".
+            if (having.Length == 0)
             {
-                where.Append(" Having " + value);
+                having.Append(" Having " + value);
             }
             else
             {
-                where.Append(" and " + value);
+                having.Append(" and " + value);
             }
         }
         public string GetWhere()
         {
-            return where.ToString();
+            return where.ToString() + having.ToString();
         }
         /// <summary>
-        /// Clears only the where buffer; OrClear clears the OR list.
+        /// Clears the where and having conditions; OrClear clears the OR list.
         /// </summary>
         public void Clear()
         {
             where.Clear();
+            having.Clear();
         }
 
         public void DBOr(string value)
