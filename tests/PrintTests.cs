@@ -85,6 +85,11 @@ namespace Tests
                 Assert.Equal(1, binding.Count);
                 search.Text = "00000";
                 Assert.Equal(2, binding.Count);
+                // A * typed as a wildcard is looked for as a letter.
+                search.Text = null;
+                Ui.Click(search);
+                Ui.Type(f, "鈴*");
+                Assert.Equal(0, binding.Count);
                 Ui.Call(f, "Cmd_Clear_Click");
                 Assert.Null(binding.Filter);
 

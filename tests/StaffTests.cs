@@ -125,6 +125,7 @@ namespace Tests
             Masters();
             Staff("260001", "山田太郎");
             Staff("250002", "佐藤花子");
+            Staff("270003", "Sean O''Brien");
             using (var form = Ui.Show(new FormSyokuinDaityou()))
             {
                 TextBox search = Ui.Get<TextBox>(form, "tbSYokuinSerch");
@@ -134,7 +135,12 @@ namespace Tests
                 search.Text = "花子";
                 Assert.Equal("250002", Current(form)["SyokuinID"]);
                 Ui.Call(form, "Cmd_Clear_Click");
-                Assert.Equal(2, Source(form).Count);
+                Assert.Equal(3, Source(form).Count);
+                // A quote typed in the box is a letter of the name.
+                Ui.Click(search);
+                Ui.Type(form, "O'Brien");
+                Assert.Single(Source(form));
+                Assert.Equal("270003", Current(form)["SyokuinID"]);
             }
         }
 

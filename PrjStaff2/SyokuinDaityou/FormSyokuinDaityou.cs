@@ -5,6 +5,7 @@ using System.Data;
 using System.Drawing;
 using System.Globalization;
 using System.Linq;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 
 using Microsoft.VisualBasic;
@@ -1923,8 +1924,8 @@ namespace PrjStaff2.SyokuinDaityou
             }
             else
             {
-                // 職員名で検索したときは、部分一致検索
-                bindingSource.Filter = "SyokuinName Like '%" + tbSYokuinSerch.Text.TrimStart() + "%'";
+                // 職員名で検索したときは、部分一致検索（' と * % [ ] は、その文字のまま探す）
+                bindingSource.Filter = "SyokuinName Like '%" + Regex.Replace(tbSYokuinSerch.Text.TrimStart(), @"[*%\[\]]", "[$0]").Replace("'", "''") + "%'";
             }
 
             // 検索処理が行われたとき、条件に当てはまらない行は一時的に非表示になるために

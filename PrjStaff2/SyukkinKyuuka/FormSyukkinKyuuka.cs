@@ -9,6 +9,7 @@ namespace PrjStaff2.SyukkinKyuuka
     using System.Data;
     using System.Drawing;
     using System.Linq;
+    using System.Text.RegularExpressions;
     using System.Windows.Forms;
     using static PrjStaff2.DB.ClsDB;
     using ClsDBName = PrjStaff2.DB.DBName;
@@ -312,8 +313,8 @@ namespace PrjStaff2.SyukkinKyuuka
         {
             int n;
             // Numeric input does a prefix match on SyokuinID, e.g. "12" matches IDs starting with
-            // 12. Any other input matches part of SyokuinName. Single quotes are doubled so the
-            // text stays inside the filter literal.
+            // 12. Any other input matches part of SyokuinName. Single quotes are doubled and
+            // * % [ ] bracketed, so the text is matched as typed.
             bool isNumeric = int.TryParse(tbSYokuinSerch.Text.TrimStart(), out n);
             if (isNumeric)
             {
@@ -321,7 +322,7 @@ namespace PrjStaff2.SyukkinKyuuka
             }
             else
             {
-                this.bindingSource.Filter = "SyokuinName Like '%" + tbSYokuinSerch.Text.TrimStart().Replace("'", "''") + "%'";
+                this.bindingSource.Filter = "SyokuinName Like '%" + Regex.Replace(tbSYokuinSerch.Text.TrimStart(), @"[*%\[\]]", "[$0]").Replace("'", "''") + "%'";
             }
             // Runs after the filter is set, so blank or whitespace-only input always clears it.
             if (string.IsNullOrWhiteSpace(tbSYokuinSerch.Text))
