@@ -146,8 +146,14 @@ namespace Tests
                 DataRow row = AddDependant(form, "1001", " ", "平成", "27", "5", "1");
                 Assert.Equal("被扶養者名を入力してください。", row.GetColumnError("Name"));
                 Assert.Equal("エラーを修正してください。", row.RowError);
+                // The search hides her staff member: 登録 clears it to show the row in error.
+                var box = Ui.Get<TextBox>(form, "tbSYokuinSerch");
+                Ui.Click(box);
+                Ui.Type(form, "佐藤");
                 Ui.Call(form, "Cmd_Enter_Click");
                 Assert.Contains("エラーデータを修正してください。", Ui.Messages);
+                Assert.Equal("", box.Text);
+                Assert.Same(row, ((DataRowView)Child(form).Current).Row);
                 Ui.Call(form, "Cmd_Print_Click");
                 Assert.Contains("エラーを修正してください。", Ui.Messages);
 

@@ -314,6 +314,27 @@ namespace Tests
         }
 
         [Fact]
+        public void Register_WithTheRowInErrorHiddenBySearch_ClearsTheSearchAndShowsIt()
+        {
+            Masters();
+            Staff("260001", "山田太郎");
+            Staff("260002", "佐藤花子");
+            using (var form = Ui.Show(new FormSyokuinDaityou()))
+            {
+                Source(form).Position = Source(form).Find("SyokuinID", "260001");
+                Edit(form, "SyokuinName", DBNull.Value);
+                TextBox search = Ui.Get<TextBox>(form, "tbSYokuinSerch");
+                Ui.Click(search);
+                Ui.Type(form, "佐藤");
+                Ui.Call(form, "Cmd_Enter_Click");
+                Assert.Contains("エラーデータを修正してください。", Ui.Messages);
+                Assert.Equal("", search.Text);
+                Assert.Equal("260001", Current(form)["SyokuinID"]);
+                Ui.Call(form, "Cmd_Cancel_Click");
+            }
+        }
+
+        [Fact]
         public void Delete_ThenSave_RemovesTheRow()
         {
             Masters();

@@ -160,8 +160,14 @@ namespace Tests
                 var row = ((DataRowView)Ui.Get<BindingSource>(form, "bindingSource").Current).Row;
                 Assert.Equal("金額を入力して下さい。", row.GetColumnError("Kingaku1"));
                 Assert.Equal("区間を入力して下さい。", row.GetColumnError("Kukan2"));
+                // The search hides him: 登録 clears it to show the staff member in error.
+                var search = Ui.Get<TextBox>(form, "tbSYokuinSerch");
+                Ui.Click(search);
+                Ui.Type(form, "鈴木");
                 Ui.Call(form, "Cmd_Enter_Click");
                 Assert.Equal(new[] { "エラーデータを修正してください。" }, Ui.Messages);
+                Assert.Equal("", search.Text);
+                Assert.Equal("100001", ((DataRowView)Ui.Get<BindingSource>(form, "bindingSource_Syokuin").Current)["SyokuinID"]);
                 Assert.Equal(0, TestDb.Query("SELECT * FROM TuukinDaityou").Rows.Count);
                 Ui.Answer = DialogResult.Yes;
                 Ui.Call(form, "Cmd_Cancel_Click");

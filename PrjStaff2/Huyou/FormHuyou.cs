@@ -799,6 +799,11 @@ namespace PrjStaff2.Huyou
             {
                 DataRow row = rs[i];
 
+                // 検索で絞り込まれて一覧に無い職員なら、検索文字を消して全件に戻す
+                if (bindingSource.Find("SyokuinID", row["SyokuinID"]) == -1)
+                {
+                    tbSYokuinSerch.Text = null;
+                }
                 bindingSource.Position = bindingSource.Find("SyokuinID", row["SyokuinID"]);
                 Child_bindingSource.Position = Child_bindingSource.Find("HuyouID", row["HuyouID"]);
 

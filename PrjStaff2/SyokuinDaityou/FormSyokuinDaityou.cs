@@ -1671,6 +1671,11 @@ namespace PrjStaff2.SyokuinDaityou
             }
             DataRow row = dataTable.GetErrors()[0];
 
+            // 検索で絞り込まれて一覧に無い行なら、検索文字を消して全件に戻す
+            if (bindingSource.Find("SyokuinID", row["SyokuinID"]) == -1)
+            {
+                tbSYokuinSerch.Text = null;
+            }
             if (row["SyokuinID"] == DBNull.Value)
             {
                 bindingSource.Position = bindingSource.Find("SyokuinID", DBNull.Value);

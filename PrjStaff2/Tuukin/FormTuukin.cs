@@ -544,6 +544,11 @@ namespace PrjStaff2.Tuukin
 
             foreach (DataRow item in dataTable.GetErrors())
             {
+                // 検索で絞り込まれて一覧に無い職員なら、検索文字を消して全件に戻す
+                if (bindingSource_Syokuin.Find("SyokuinID", item["SyokuinID"].ToString()) == -1)
+                {
+                    tbSYokuinSerch.Text = null;
+                }
                 bindingSource_Syokuin.Position = bindingSource_Syokuin.Find("SyokuinID", item["SyokuinID"].ToString());
                 bindingSource.Position = bindingSource.Find("SyokuinID", item["SyokuinID"]);
                 break;
