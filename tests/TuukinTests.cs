@@ -145,6 +145,12 @@ namespace Tests
                 Assert.Equal(1, bs.Count);
                 Ui.Call(form, "Cmd_Clear_Click");
                 Assert.Equal(2, bs.Count);
+                // After a search that found nobody, 条件削除 lists everyone again.
+                Ui.Click(search);
+                Ui.Type(form, "zzz");
+                Ui.Call(form, "Cmd_Clear_Click");
+                Assert.Equal(2, Ui.Get<DataGridView>(form, "dataGridViewEx1").RowCount);
+                Assert.Equal("100001", ((DataRowView)bs.Current)["SyokuinID"]);
             }
         }
 

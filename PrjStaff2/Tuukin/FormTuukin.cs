@@ -167,6 +167,9 @@ namespace PrjStaff2.Tuukin
 
         private void BindingSource_PositionChanged(object sender, EventArgs e)
         {
+            // Monoでは検索で空になった一覧に行が戻るとき、位置 -1 のまま呼ばれる（Current が例外になり、一覧が作り直されない）
+            if (bindingSource_Syokuin.Position < 0 && bindingSource_Syokuin.Count > 0) return;
+
             if (bindingSource_Syokuin.Current == null)
             {
                 return;
